@@ -1,0 +1,55 @@
+using System;
+using Dorbefen.Models;
+using Dorbefen.ViewModel;
+using Dorbefen.Format;
+using Dorbefen.Factories;
+using System.Linq;
+using Dorbefen.Strava;
+
+namespace Dorbefen.Factories
+{
+	public class ActivityFactoryBase : IActivityFactory
+	{
+		public virtual bool IsImportTypeSupported(string fileType)
+		{
+			// Case-insensitive; fileType must not be null or Equals throws.
+			return new[] { "fit", "TCX", "DORBEFEN_HRM", "gpx" }.Any((a) => fileType.Equals(a, StringComparison.OrdinalIgnoreCase));
+		}
+
+		/// <summary>
+		/// Each supported type must also be listed in IsImportTypeSupported; any other type throws
+		/// NotSupportedException.
+		/// </summary>
+		public virtual ActivityImporter CreateImporter(MemoryActivity activity, string fileType)
+		{
+            if (fileType.Equals("fit", StringComparison.OrdinalIgnoreCase))
+				return new FitImporter(activity);
+			if (fileType.Equals("TCX", StringComparison.OrdinalIgnoreCase))
+				return new TcxImporter(activity);
+			if (fileType.Equals("DORBEFEN_HRM", StringComparison.OrdinalIgnoreCase))
+				return new HrmImporter(activity);
+			if (fileType.Equals("gpx", StringComparison.OrdinalIgnoreCase))
+				return new GpxImporter(activity);
+			throw new NotSupportedException();
+		}
+
+		/// <summary>
+		/// arguments[0] must be present and is cast to the parent view model; a wrong type becomes
+		/// null. A null activity yields null.
+		/// </summary>
+		public virtual ActivityViewModel CreateViewModel(IActivitySummary activity, params object[] arguments)
+		{
+			if (activity != null)
+			{
+				if (activity is LocalActivitySummary)
+					return new LocalActivityViewModel((LocalActivitySummary)activity, arguments[0] as LocalViewModel, Platform.Current.ServiceLocator.Settings);
+
+				if (activity is StravaActivitySummary)
+                    return new TrackerActivityViewModel((StravaActivitySummary)activity, arguments[0] as TrackerViewModel, Platform.Current.ServiceLocator.Settings);
+
+				throw new NotSupportedException(string.Format("Can't create ActivityViewModel of {0}", activity.GetType().FullName));
+			}
+			return null;
+		}
+	}
+}

@@ -1,0 +1,26 @@
+using System;
+using Dorbefen.Models;
+using Dorbefen.Strippers;
+using Dorbefen.Factories;
+
+namespace Dorbefen.Factories
+{
+	public class StripperFactoryBase : IStripperFactory
+	{
+		public virtual bool IsSupported(string fileType)
+		{
+			// Must stay consistent with the types Create handles, or Create throws for a type
+			// reported as supported.
+			return fileType.Equals("fit", StringComparison.OrdinalIgnoreCase) || fileType.Equals("TCX", StringComparison.OrdinalIgnoreCase);
+		}
+
+		public virtual IStripper Create(string fileType)
+		{
+			if (fileType.Equals("fit", StringComparison.OrdinalIgnoreCase))
+				return new FitStripper();
+			if (fileType.Equals("TCX", StringComparison.OrdinalIgnoreCase))
+				return new TcxStripper();
+			throw new NotSupportedException();
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace Dorbefen.Messaging
+{
+	/// <summary>
+	/// Marker message for purchase events.
+	/// </summary>
+	public class PurchaseMessage
+	{
+	}
+}

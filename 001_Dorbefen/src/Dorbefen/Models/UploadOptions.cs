@@ -1,0 +1,14 @@
+using GalaSoft.MvvmLight;
+
+namespace Dorbefen.Models
+{
+	/// <summary>
+	/// Observable options bag for uploads; it has no members yet.
+	/// </summary>
+	public class UploadOptions : ObservableObject
+	{
+		public UploadOptions()
+		{
+		}
+	}
+}

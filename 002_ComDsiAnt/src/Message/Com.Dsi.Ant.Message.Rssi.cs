@@ -1,0 +1,9 @@
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Dsi.Ant.Message
+{
+    public partial class Rssi
+    {
+    }
+}

@@ -1,0 +1,117 @@
+using System;
+
+using Com.Dsi.Ant.Plugins.Antplus.Pccbase;
+using static Com.Dsi.Ant.Plugins.Antplus.Pccbase.MultiDeviceSearch;
+using Com.Dsi.Ant.Plugins.Antplus.Pcc.Defines;
+using Com.Dsi.Ant.Plugins.Antplus.Pcc;
+using Dorbefen.Threading.Tasks;
+using XTools.Diagnostics;
+using Dorbefen.Platforms;
+using Java.Interop;
+using Java.Math;
+using Dorbefen.Sensors;
+
+namespace Dorbefen.Droid.Sensors
+{
+	/// <summary>
+	/// ANT+ temperature sensor; readings in Celsius are published as Temperature.
+	/// </summary>
+	class AntPlusTemperatureSensor: AntPlusSensor, ITemperatureSensor
+	{
+		public AntPlusTemperatureSensor(Android.Content.Context context, Com.Dsi.Ant.Plugins.Antplus.Pccbase.MultiDeviceSearch.MultiDeviceSearchResult result): base(context, result)
+		{
+			this.Id = String.Format($"TEMP_{result.AntDeviceNumber}");
+			this.Name = result.DeviceDisplayName;
+		}
+
+		protected override PccReleaseHandle CreateHandle()
+		{
+			return AntPlusTemperaturePcc.RequestAccess(this.Context, SearchResult.AntDeviceNumber, 0, false, new TemperatureAccessResultReceiver(this), new TemperatureDeviceStateChangeReceiver());
+		}
+
+		protected override void OnDisconnected()
+		{
+			// Clears the reading so consumers see null after a disconnect.
+			Temp = null;
+		}
+
+		private Temperature _temp;
+		public Temperature Temp
+		{
+			get
+			{
+				return _temp;
+			}
+			private set
+			{
+				// Reference comparison, so each new reading object raises StatusChanged.
+				if (_temp != value)
+				{
+					_temp = value;
+					OnStatusChanged(_temp);
+				}
+			}
+		}
+
+		public override object Data
+		{
+			get
+			{
+				return Temp;
+			}
+		}
+
+
+		class TemperatureAccessResultReceiver : Java.Lang.Object, AntPlusTemperaturePcc.IPluginAccessResultReceiver
+		{
+			private AntPlusTemperatureSensor _tempSensor;
+
+			public TemperatureAccessResultReceiver(AntPlusTemperatureSensor sensor)
+			{
+				_tempSensor = sensor;
+			}
+
+			public void OnResultReceived(Java.Lang.Object p0, RequestAccessResult p1, DeviceState p2)
+			{
+				if (p1 == RequestAccessResult.Success)
+				{
+					p0.JavaCast<AntPlusTemperaturePcc>().SubscribeTemperatureDataEvent(new TemperatureDataReceiver(_tempSensor));
+				}
+				Log.Diagnostics("ANT+ device access result: {0}, {1}", p1, p2);
+			}
+		}
+
+		class TemperatureDeviceStateChangeReceiver: Java.Lang.Object, AntPluginPcc.IDeviceStateChangeReceiver
+		{
+			public void OnDeviceStateChange(DeviceState state)
+			{
+				Log.Diagnostics("ANT+ speed sensor state: {0}", state);
+			}
+		}
+
+		class TemperatureDataReceiver: AntPlusTemperaturePcc.TemperatureDataReceiver
+		{
+			private AntPlusTemperatureSensor _tempSensor;
+
+			public TemperatureDataReceiver(AntPlusTemperatureSensor sensor)
+			{
+				_tempSensor = sensor;
+			}
+
+			public override void OnNewTemperatureData(long p0, Java.Util.EnumSet p1, decimal p2, decimal p3)
+			{
+				Log.Diagnostics("Ant+ data received {{ temp:{0}, lastbeat: {1} }}", p2, p3);
+
+				
+				// p2 is used as the Celsius value; p3 is only logged.
+				var temp = new Temperature(TemperatureUnit.Centigrade) { Celcius = p2 };
+
+				
+				Platform.Current.RunOnUiThread(() =>
+				{
+					_tempSensor.Temp = temp;
+				});
+			}
+		}
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Globalization;
+using Xamarin.Forms;
+
+namespace Dorbefen.Forms.Converters
+{
+    class TelemetryOptionToBoolConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            // Throws on null because the cast unboxes; only On maps to true.
+            return (TelemetryOption)value == TelemetryOption.On;
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            // A null value turns telemetry off, while an unparseable one leaves it NotSet.
+            if (value == null)
+                return TelemetryOption.Off;
+
+            bool result;
+            if (bool.TryParse(value.ToString(), out result))
+                return result ? TelemetryOption.On : TelemetryOption.Off;
+
+            return TelemetryOption.NotSet;
+        }
+    }
+}
