@@ -28,7 +28,7 @@ internal class DirectoryFolder : ILocalFolder
         {
             var files = await Task.Run(() => di.GetFiles(name));
             if (files.Length > 0)
-                return new ji(files[0]);
+                return new DroidLocalFile(files[0]);
         }
         catch (FileNotFoundException) { }
 
@@ -67,7 +67,7 @@ internal class DirectoryFolder : ILocalFolder
                 }
 
             }
-            ILocalFile file = new ji(fi);
+            ILocalFile file = new DroidLocalFile(fi);
 
             return file;
         });
@@ -80,7 +80,7 @@ internal class DirectoryFolder : ILocalFolder
         {
             var files = new List<ILocalFile>();
             foreach (var f in di.GetFiles())
-                files.Add(new ji(f));
+                files.Add(new DroidLocalFile(f));
             return files;
         });
 

@@ -13,10 +13,19 @@ namespace OpenWeatherMapSharp
     public class Client
     {
         private string _apiKey;
+        private string _baseUrl = "http://api.openweathermap.org";
 
         public Client(string apiKey)
         {
             _apiKey = apiKey;
+        }
+
+        /// <summary>
+        /// Sends the requests to another server, e.g. "http://127.0.0.1:8080".
+        /// </summary>
+        public Client(string apiKey, string baseUrl) : this(apiKey)
+        {
+            _baseUrl = baseUrl.TrimEnd('/');
         }
 
         /// <summary>
@@ -32,7 +41,7 @@ namespace OpenWeatherMapSharp
             try
             {
                 var httpClient = new HttpClient();
-                var url = GetWithApiKey(string.Format("http://api.openweathermap.org/data/2.5/station/find?lat={0}&lon={1}&cnt={2}", location.Latitude, location.Longitude, count));
+                var url = GetWithApiKey(string.Format(_baseUrl + "/data/2.5/station/find?lat={0}&lon={1}&cnt={2}", location.Latitude, location.Longitude, count));
                 var response = await httpClient.GetAsync(url);
                 var content = await response.Content.ReadAsStringAsync();
                 // The body is parsed as a JSON array whatever the HTTP status, since GetAsync does
@@ -48,7 +57,7 @@ namespace OpenWeatherMapSharp
         public async Task<Weather> GetWeatherFromCityAsync(City city)
         {
             var httpClient = new HttpClient();
-            var url = string.Format("http://api.openweathermap.org/data/2.5/weather?id={0}", city.Id);
+            var url = GetWithApiKey(string.Format(_baseUrl + "/data/2.5/weather?id={0}", city.Id));
             var response = await httpClient.GetAsync(url);
             var content = await response.Content.ReadAsStringAsync();
             return JsonConvert.DeserializeObject<Weather>(content);

@@ -12,7 +12,8 @@ namespace Dorbefen.Factories
 	{
 		public virtual bool IsImportTypeSupported(string fileType)
 		{
-			// Case-insensitive; fileType must not be null or Equals throws.
+			// Case-insensitive, with or without the extension's dot; fileType must not be null.
+			fileType = fileType.TrimStart('.');
 			return new[] { "fit", "TCX", "DORBEFEN_HRM", "gpx" }.Any((a) => fileType.Equals(a, StringComparison.OrdinalIgnoreCase));
 		}
 
@@ -22,6 +23,7 @@ namespace Dorbefen.Factories
 		/// </summary>
 		public virtual ActivityImporter CreateImporter(MemoryActivity activity, string fileType)
 		{
+			fileType = fileType.TrimStart('.');
             if (fileType.Equals("fit", StringComparison.OrdinalIgnoreCase))
 				return new FitImporter(activity);
 			if (fileType.Equals("TCX", StringComparison.OrdinalIgnoreCase))

@@ -11,11 +11,13 @@ namespace Dorbefen.Factories
 		{
 			// Must stay consistent with the types Create handles, or Create throws for a type
 			// reported as supported.
+			fileType = fileType.TrimStart('.');
 			return fileType.Equals("fit", StringComparison.OrdinalIgnoreCase) || fileType.Equals("TCX", StringComparison.OrdinalIgnoreCase);
 		}
 
 		public virtual IStripper Create(string fileType)
 		{
+			fileType = fileType.TrimStart('.');
 			if (fileType.Equals("fit", StringComparison.OrdinalIgnoreCase))
 				return new FitStripper();
 			if (fileType.Equals("TCX", StringComparison.OrdinalIgnoreCase))

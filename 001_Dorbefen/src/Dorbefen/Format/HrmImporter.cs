@@ -127,7 +127,7 @@ namespace Dorbefen.Format
 						m_version = new Version(str.Insert(2, ".").Insert(1, "."));
 						continue;
 					}
-					if (HasAttribute(line, "HRData", out str))
+					if (HasAttribute(line, "Mode", out str))
 					{
 						// Indexes 0 to 2 are read directly, so a value shorter than three
 						// characters throws.
@@ -149,7 +149,7 @@ namespace Dorbefen.Format
                     }
 					// Later flag lines override earlier ones, since sport and unit system are
 					// assigned again here.
-					if (HasAttribute(line, "ExtraData", out str))
+					if (HasAttribute(line, "SMode", out str))
 					{
 						// phrase bytes
 						if (str[0] == '1')
@@ -176,21 +176,19 @@ namespace Dorbefen.Format
 
 					}
 					// Start time must match the tenth-of-second pattern exactly; otherwise it
-					// stays at its previous value.
+					// stays at its previous value. It is the time of day of Date.
 					if (HasAttribute(line, "StartTime", out str))
 					{
 						DateTime time;
-						if (DateTime.TryParseExact(str, "yyyy/MM/dd HH:mm:ss.f", null, DateTimeStyles.None, out time))
-							m_recordingStartTime = time;
+						if (DateTime.TryParseExact(str, "HH:mm:ss.f", CultureInfo.InvariantCulture, DateTimeStyles.None, out time))
+							m_recordingStartTime = m_recordingStartTime.Date.Add(time.TimeOfDay);
 						continue;
 					}
 					if (HasAttribute(line, "Date", out str))
 					{
-						// The last two characters are dropped before parsing as yyyyMMdd.
-						str = str.Remove(str.Length - 2);
 						DateTime time;
-						if (DateTime.TryParseExact(str, "yyyyMMdd", null, DateTimeStyles.None, out time))
-							m_recordingStartTime = m_recordingStartTime.Add(time.TimeOfDay);
+						if (DateTime.TryParseExact(str, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out time))
+							m_recordingStartTime = time.Add(m_recordingStartTime.TimeOfDay);
 						continue;
 					}
 					if (HasAttribute(line, "Interval", out str))

@@ -91,8 +91,8 @@ namespace Dorbefen.Format
 									// altitude is set to zero.
 									frame.Position = new SharpGeo.Position
 									(
-										(float)MathEx.Rad2Deg(elem.GetAttributeValue<double>("latitude")),
 										(float)MathEx.Rad2Deg(elem.GetAttributeValue<double>("longitude")),
+										(float)MathEx.Rad2Deg(elem.GetAttributeValue<double>("latitude")),
 										0f
 									);
 								}

@@ -14,6 +14,8 @@ namespace Dorbefen.Format
 	/// </summary>
 	public class TcxImporter : ActivityImporter
 	{
+		public const string DefaultExtension = ".tcx";
+
 		private const string m_trackpoint = "Trackpoint";
 
 		private ActivityTimeFrame currentTimeFrame;

@@ -18,7 +18,7 @@ namespace Dorbefen.Models
 	{
 		/// <summary>
 		/// Index order must match SpeedUnit. A speed converts as Value*factor[from]/factor[to],
-		/// e.g. 10 at factor 3.6 to factor 1 gives 2.78.
+		/// e.g. 10 at factor 1 to factor 3.6 gives 2.78; a pace the other way round.
 		/// </summary>
 		private static readonly float[] conversionFactors =
 		{
@@ -52,7 +52,10 @@ namespace Dorbefen.Models
 				return (conversionFactors[(int)unit] / (Value * conversionFactors[(int)Unit]));
 
 			if (!unit.IsPace() && Unit.IsPace())
-				return (conversionFactors[(int)unit] / (Value * conversionFactors[(int)Unit]));
+				return (conversionFactors[(int)Unit] / (Value * conversionFactors[(int)unit]));
+
+			if (unit.IsPace() && Unit.IsPace())
+				return (Value * conversionFactors[(int)unit] / conversionFactors[(int)Unit]);
 
 			return (Value * conversionFactors[(int)Unit] / conversionFactors[(int)unit]);
 		}

@@ -229,7 +229,7 @@ namespace Dorbefen.Strava
         {
             var stravaActivity = activity as StravaActivitySummary;
 
-            var streams = await _client.Streams.GetStreams(StreamType.Time, StreamType.Latlng, StreamType.Altitude, StreamType.Velocity,
+            var streams = await _client.Streams.GetStreams(stravaActivity.Activity.Id, StreamType.Time, StreamType.Latlng, StreamType.Altitude, StreamType.Velocity,
                                                            StreamType.HeartRate, StreamType.Cadence, StreamType.Watts, StreamType.Moving);
 
             var timeStream = streams.SingleOrDefault(w => w.StreamType == StreamType.Time);

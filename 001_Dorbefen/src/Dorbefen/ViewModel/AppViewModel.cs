@@ -172,7 +172,8 @@ namespace Dorbefen.ViewModel
 				await Platform.Current.UserInterface.DialogService.ShowError(
 					string.Format(Properties.Resources.Dorbefen_TrackerFailedToLogin_Format, tracker.Name),
 					Properties.Resources.Global_Error,
-					Properties.Resources.Global_Ok);
+					Properties.Resources.Global_Ok,
+					null);
 			}
 		}
 
@@ -321,7 +322,7 @@ namespace Dorbefen.ViewModel
 					Platform.Current.UserInterface.NavigationService.NavigatedFrom += this.PageNavigatedFrom;
 
 					// should ask to provide permission?
-					if (this.ServiceLocator.Settings.TelemetryOption == TelemetryOption.None)
+					if (this.ServiceLocator.Settings.TelemetryOption == TelemetryOption.NotSet)
 					{
 						// The consent prompt appears only while no choice has been stored. The
 						// answer becomes Enabled or Disabled through ChangeTelemetryOption.

@@ -1,6 +1,4 @@
 using System;
-using Android.Content;
-using Java.Util;
 using System.Collections.Generic;
 using Dorbefen.Views;
 using GalaSoft.MvvmLight.Command;

@@ -1,9 +1,6 @@
-using Android.OS;
-using Android.Util;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
 using GalaSoft.MvvmLight.Messaging;
-using Java.Util;
 using System;
 
 namespace Dorbefen.ViewModel

@@ -60,7 +60,7 @@ namespace Dorbefen.ViewModel
         {
             // Only Description is refreshed on a unit change; other formatted values update only
             // when bound again.
-            if (e.PropertyName == ("UseMiles"))
+            if (e.PropertyName == Models.Settings.UnitSystemProperty)
             {
                 RaisePropertyChanged(() => Description);
             }

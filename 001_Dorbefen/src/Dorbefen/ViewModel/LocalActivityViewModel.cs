@@ -70,16 +70,16 @@ namespace Dorbefen.ViewModel
 		{
 			switch (e.PropertyName)
 			{
-			case LocalViewModel.IsUploadingPropertyName:
+			case LocalViewModel.IsUploadingProperty:
 				RaisePropertyChanged(() => IsUploading);
 				break;
-			case LocalViewModel.IsUploadInProgressPropertyName:
+			case LocalViewModel.IsUploadInProgressProperty:
 				RaisePropertyChanged(() => IsUploadInProgress);
 				break;
-			case LocalViewModel.IsDeletingPropertyName:
+			case LocalViewModel.IsDeletingProperty:
 				RaisePropertyChanged(() => IsDeleting);
 				break;
-			case LocalViewModel.IsDeleteInProgressPropertyName:
+			case LocalViewModel.IsDeleteInProgressProperty:
 				RaisePropertyChanged(() => IsDeleteInProgress);
 				break;
 			}

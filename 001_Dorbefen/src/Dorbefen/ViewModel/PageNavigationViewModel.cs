@@ -2,7 +2,6 @@ using System;
 using System.Collections.ObjectModel;
 using Dorbefen.Helpers;
 using GalaSoft.MvvmLight.Command;
-using Dorbefen.Utils;
 
 namespace Dorbefen.ViewModel
 {

@@ -1,6 +1,5 @@
 using System;
 using Dorbefen.Helpers;
-using Dorbefen.Utils;
 using GalaSoft.MvvmLight;
 using StravaSharp;
 using System.Threading.Tasks;

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Linq.Expressions;
 using Dorbefen.Models;
 using Dorbefen.Sensors;
-using Dorbefen.Providers;
 using Dorbefen.Services;
 
 namespace Dorbefen.ViewModel

@@ -254,10 +254,11 @@ namespace Dorbefen.ViewModel
 			get { return _removeCommand ?? (_removeCommand = new RelayCommand(async () =>
 			{
 				var result = await Platform.Current.UserInterface.DialogService.ShowMessage(
-					Strings.TrackerRemovalHeader,
 					Strings.TrackerRemovalMessage,
+					Strings.TrackerRemovalHeader,
 					Strings.Ok,
-					Strings.Cancel);
+					Strings.Cancel,
+					null);
 
 				if (result)
 				{

@@ -1,11 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
-using Dorbefen.Models.Settings;
-using Dorbefen.Providers.Base;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
 using StravaSharp;
-using Dorbefen.Providers;
 using Dorbefen.Strippers;
 
 namespace Dorbefen.ViewModel

@@ -33,6 +33,11 @@ namespace Dorbefen.ViewModel
             }
         }
 
+        /// <summary>
+        /// The page of one tracker account.
+        /// </summary>
+        public const string TrackerProfilePageKey = PageNavigationViewModel.TrackerPageKey;
+
         UnitsViewModel units;
         /// <summary>
         /// Units is created lazily and kept outside the container, so Uninitialize never removes

@@ -1,10 +1,4 @@
 using System;
-using Android.App;
-using Android.Content;
-using Android.Graphics;
-using Android.OS;
-using Android.Runtime;
-using Android.Views;
 using GalaSoft.MvvmLight;
 using Dorbefen.Models;
 

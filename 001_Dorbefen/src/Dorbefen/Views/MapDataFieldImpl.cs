@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Threading.Tasks;
-using Dorbefen.Collections;
 using Dorbefen.Database;
 using Dorbefen.Geolocation;
 using Dorbefen.Messaging;

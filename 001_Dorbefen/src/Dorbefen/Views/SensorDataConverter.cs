@@ -62,7 +62,7 @@ namespace Dorbefen.Views
 					return "";
 
 				// Metric settings give km/h, any other unit system mph.
-				var unit = _settings.UnitSystem == UnitSystem.Metric ? SpeedUnit.KilometerPerHour : SpeedUnit.MilesPerHour;
+				var unit = _settings.UnitSystem == UnitSystem.Metric ? SpeedUnit.KilometerPerHour : SpeedUnit.MilePerHour;
 
 				double val = speedCadence.Speed.GetValueAs(unit);
 
@@ -76,7 +76,7 @@ namespace Dorbefen.Views
 			else if (value is Speed)
 			{
 				var speed = (Speed)value;
-				var unit = _settings.UnitSystem == UnitSystem.Metric? SpeedUnit.KilometerPerHour: SpeedUnit.MilesPerHour;
+				var unit = _settings.UnitSystem == UnitSystem.Metric? SpeedUnit.KilometerPerHour: SpeedUnit.MilePerHour;
 
 				double val = speed.GetValueAs(unit);
 

@@ -83,13 +83,13 @@ namespace Dorbefen.Views
             switch (layout)
             {
                 // Layouts are labeled with position resource strings rather than field counts.
-                case DataFieldLayout.Layout3Fields:
+                case DataFieldLayout.Basic:
                     return DorbefenResources.Position_TopLine;
-                case DataFieldLayout.Layout4Fields:
+                case DataFieldLayout.Standard:
                     return DorbefenResources.Position_TopCenter;
-                case DataFieldLayout.Layout5Fields:
+                case DataFieldLayout.Wide:
                     return DorbefenResources.Position_Top;
-                case DataFieldLayout.Layout6Fields:
+                case DataFieldLayout.ExtraWide:
                     return DorbefenResources.Position_TopAvg;
             }
             // An unlisted layout returns an empty string, so callers get a blank label instead of

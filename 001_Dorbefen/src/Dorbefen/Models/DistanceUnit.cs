@@ -1,0 +1,10 @@
+namespace Dorbefen.Models
+{
+	public enum DistanceUnit
+	{
+		Meter,
+		Kilometer,
+		Mile,
+		Foot
+	}
+}

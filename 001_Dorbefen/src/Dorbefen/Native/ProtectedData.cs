@@ -1,0 +1,15 @@
+using System;
+
+namespace Dorbefen.Native
+{
+    /// <summary>
+    /// The Strava API credentials are not part of the sources: they are read from the environment
+    /// variables DORBEFEN_STRAVA_CLIENT_ID and DORBEFEN_STRAVA_CLIENT_SECRET (null when unset).
+    /// </summary>
+    public static class ProtectedData
+    {
+        public static string StravaClientId => Environment.GetEnvironmentVariable("DORBEFEN_STRAVA_CLIENT_ID");
+
+        public static string StravaClientSecret => Environment.GetEnvironmentVariable("DORBEFEN_STRAVA_CLIENT_SECRET");
+    }
+}

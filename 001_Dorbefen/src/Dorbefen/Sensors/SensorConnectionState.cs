@@ -1,0 +1,10 @@
+namespace Dorbefen.Sensors
+{
+    public enum SensorConnectionState
+    {
+        Disconnected,
+        Connecting,
+        Connected,
+        Lost,
+    }
+}

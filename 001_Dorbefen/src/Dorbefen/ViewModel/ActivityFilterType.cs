@@ -1,0 +1,8 @@
+namespace Dorbefen.ViewModel
+{
+    public enum ActivityFilterType
+    {
+        None,
+        Month,
+    }
+}
