@@ -6,8 +6,6 @@ using Com.Dsi.Ant;
 using Com.Dsi.Ant.Message;
 using Com.Dsi.Ant.Message.Fromant;
 using Com.Dsi.Ant.Message.Ipc;
-using Com.Dsi.Ant.Message.Polled;
-using Com.Dsi.Ant.Message.Tohost;
 using Java.Lang;
 using Java.Nio;
 

@@ -11,7 +11,7 @@ namespace Com.Dsi.Ant.Channel.Ipc.Aidl
 	/// com/dsi/ant/channel/ipc/aidl/AntChannelCommunicatorAidl
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/dsi/ant/channel/ipc/aidl/AntChannelCommunicatorAidl", DoNotGenerateAcw=true)]
-	public partial class AntChannelCommunicatorAidl : global::Java.Lang.Object, global::Android.OS.IParcelable, global::Com.Dsi.Ant.Channel.Ipc.Aidl.IAntChannelCommunicator
+	public partial class AntChannelCommunicatorAidl : global::Java.Lang.Object, global::Android.OS.IParcelable, global::Com.Dsi.Ant.Channel.Ipc.IAntChannelCommunicator
 	{
 		/// <summary>
 		/// Holds the global class reference that FindClass fills in on first use. It is shared by

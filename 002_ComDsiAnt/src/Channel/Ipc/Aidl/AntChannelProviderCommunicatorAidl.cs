@@ -7,7 +7,7 @@ namespace Com.Dsi.Ant.Channel.Ipc.Aidl {
 	/// managed subclass still gets its own wrapper through the constructor path below.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute ("com/dsi/ant/channel/ipc/aidl/AntChannelProviderCommunicatorAidl", DoNotGenerateAcw=true)]
-	public class AntChannelProviderCommunicatorAidl : global::Java.Lang.Object, global::Com.Dsi.Ant.Channel.Ipc.Aidl.IAntChannelProviderCommunicator {
+	public class AntChannelProviderCommunicatorAidl : global::Java.Lang.Object, global::Com.Dsi.Ant.Channel.Ipc.IAntChannelProviderCommunicator {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {

@@ -6,7 +6,6 @@ using Com.Dsi.Ant.Plugins.Antplus.Pccbase;
 
 namespace Com.Dsi.Ant.Plugins.Antplus.Pcc {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusBikePowerPcc']"
-	[global::Android.Runtime.Register ("com/dsi/ant/plugins/antplus/pcc/AntPlusBikePowerPcc", DoNotGenerateAcw=true)]
 	public partial class AntPlusBikePowerPcc : global::Com.Dsi.Ant.Plugins.Antplus.Pccbase.AntPlusCommonPcc {
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusBikePowerPcc']/interface[@name='ICalculatedCrankCadenceReceiver']"

@@ -5,7 +5,6 @@ using Android.Widget;
 using Android.Graphics;
 
 namespace Com.Dsi.Ant.Plugins.Antplus.Pcc {
-	[global::Android.Runtime.Register ("com/dsi/ant/plugins/antplus/pcc/AntPlusBikePowerPcc", DoNotGenerateAcw=true)]
 	public partial class AntPlusBikePowerPcc : global::Com.Dsi.Ant.Plugins.Antplus.Pccbase.AntPlusCommonPcc {
 		/// <summary>
 		/// Called by the Android runtime when it registers a Java subclass's native methods. It

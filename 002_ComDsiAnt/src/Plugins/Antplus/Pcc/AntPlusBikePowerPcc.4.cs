@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Com.Dsi.Ant.Plugins.Antplus.Pcc
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusBikePowerPcc']"
-    [global::Android.Runtime.Register("com/dsi/ant/plugins/antplus/pcc/AntPlusBikePowerPcc", DoNotGenerateAcw=true)]
     public partial class AntPlusBikePowerPcc : global::Com.Dsi.Ant.Plugins.Antplus.Pccbase.AntPlusCommonPcc
     {
         /// <summary>

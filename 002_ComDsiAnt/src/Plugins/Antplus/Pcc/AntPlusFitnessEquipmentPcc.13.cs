@@ -6,7 +6,6 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pcc
 	public partial class AntPlusFitnessEquipmentPcc : global::Com.Dsi.Ant.Plugins.Antplus.Pccbase.AntPlusCommonPcc {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusFitnessEquipmentPcc']/interface[@name='AntPlusFitnessEquipmentPcc.ICalculatedTrainerTorqueReceiver']"
-	[global::Android.Runtime.Register ("com/dsi/ant/plugins/antplus/pcc/AntPlusFitnessEquipmentPcc$ICalculatedTrainerTorqueReceiver", DoNotGenerateAcw=true)]
 	internal partial class ICalculatedTrainerTorqueReceiverInvoker : global::Java.Lang.Object, global::Com.Dsi.Ant.Plugins.Antplus.Pcc.AntPlusFitnessEquipmentPcc.ICalculatedTrainerTorqueReceiver {
 
 		/// <summary>

@@ -6,13 +6,11 @@ using Java.Util;
 
 namespace Com.Dsi.Ant.Plugins.Antplus.Pcc
 {
-	[Register("com/dsi/ant/plugins/antplus/pcc/AntPlusFitnessEquipmentPcc", DoNotGenerateAcw=true)]
 	public partial class AntPlusFitnessEquipmentPcc : global::Com.Dsi.Ant.Plugins.Antplus.Pccbase.AntPlusCommonPcc
 	{
 		/// <summary>
 		///  Contains methods exclusive to 'Trainer' control devices.
 		/// </summary>
-		[Register("com/dsi/ant/plugins/antplus/pcc/AntPlusFitnessEquipmentPcc$TrainerMethods", DoNotGenerateAcw=true)]
 		public partial class TrainerMethods : global::Java.Lang.Object
 		{
 

@@ -8,36 +8,7 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pcc {
 	/// <java-name>
 	///   com/dsi/ant/plugins/antplus/pcc/AntPlusFitnessEquipmentPcc
 	/// </java-name>
-	[global::Android.Runtime.Register("com/dsi/ant/plugins/antplus/pcc/AntPlusFitnessEquipmentPcc", DoNotGenerateAcw=true)]
 	public partial class AntPlusFitnessEquipmentPcc : global::Com.Dsi.Ant.Plugins.Antplus.Pccbase.AntPlusCommonPcc {
-
-		/// <summary>
-		/// The Java class reference is looked up once and cached in mid_class through the ref
-		/// parameter. Every method ID below is resolved against this reference, so it must stay
-		/// valid for as long as the cached IDs are in use.
-		/// </summary>
-		internal static new IntPtr class_ref {
-			get {
-				return JNIEnv.FindClass ("com/dsi/ant/plugins/antplus/pcc/AntPlusFitnessEquipmentPcc", ref mid_class);
-			}
-		}
-
-		/// <summary>
-		/// The base binding uses this type to tell a plain wrapper from a managed subclass. Each
-		/// method compares GetType() with it to choose between virtual and nonvirtual dispatch.
-		/// </summary>
-		protected override global::System.Type ThresholdType {
-			get { return typeof (AntPlusFitnessEquipmentPcc); }
-		}
-
-		/// <summary>
-		/// This is the Java class that nonvirtual calls are bound to. It has to be this class, not
-		/// the runtime class of the object. Otherwise a subclass override could be reached again
-		/// and loop.
-		/// </summary>
-		protected override IntPtr ThresholdClass {
-			get { return class_ref; }
-		}
 
 		static IntPtr id_getNordicSkierMethods;
 		/// <summary>

@@ -3,7 +3,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Dsi.Ant.Plugins.Antplus.Pcc {
-	[global::Android.Runtime.Register ("com/dsi/ant/plugins/antplus/pcc/AntPlusFitnessEquipmentPcc", DoNotGenerateAcw=true)]
 	public partial class AntPlusFitnessEquipmentPcc : global::Com.Dsi.Ant.Plugins.Antplus.Pccbase.AntPlusCommonPcc {
 		/// <summary>
 		/// Method IDs are looked up once and cached in static fields. A zero value means the ID has
@@ -22,31 +21,6 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pcc {
 		static Delegate cb_requestSpinDownCalibration_Lcom_dsi_ant_plugins_antplus_pccbase_AntPlusCommonPcc_IRequestFinishedReceiver_Lcom_dsi_ant_plugins_antplus_pcc_AntPlusFitnessEquipmentPcc_ICalibrationResponseReceiver_Lcom_dsi_ant_plugins_antplus_pcc_AntPlusFitnessEquipmentPcc_ICalibrationInProgressReceiver_;
 		static IntPtr id_requestSpinDownCalibration_Lcom_dsi_ant_plugins_antplus_pccbase_AntPlusCommonPcc_IRequestFinishedReceiver_Lcom_dsi_ant_plugins_antplus_pcc_AntPlusFitnessEquipmentPcc_ICalibrationResponseReceiver_Lcom_dsi_ant_plugins_antplus_pcc_AntPlusFitnessEquipmentPcc_ICalibrationInProgressReceiver_;
 		static Delegate cb_requestTargetPower_Lcom_dsi_ant_plugins_antplus_pccbase_AntPlusCommonPcc_IRequestFinishedReceiver_Lcom_dsi_ant_plugins_antplus_pcc_AntPlusFitnessEquipmentPcc_ITargetPowerReceiver_;
-
-		/// <summary>
-		/// The JNI class handle for the Java peer type. It is used both for method ID lookups and
-		/// as the threshold class for nonvirtual calls.
-		/// </summary>
-		internal new static IntPtr class_ref {
-			get {
-				// This reads the peer type that belongs to this class's own _members. The `new`
-				// keyword hides the base class_ref, so each binding level resolves its own Java
-				// class.
-				return _members.JniPeerType.PeerReference.Handle;
-			}
-		}
-
-		/// <summary>
-		/// ThresholdClass and ThresholdType tell the request methods whether the current object is
-		/// exactly this binding type. Any subclass of this class takes the nonvirtual path.
-		/// </summary>
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
 
 		static bool n_RequestSetUserConfiguration_Lcom_dsi_ant_plugins_antplus_pcc_AntPlusFitnessEquipmentPcc_UserConfiguration_Lcom_dsi_ant_plugins_antplus_pccbase_AntPlusCommonPcc_IRequestFinishedReceiver_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{

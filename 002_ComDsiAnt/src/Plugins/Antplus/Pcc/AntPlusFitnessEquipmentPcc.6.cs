@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace Com.Dsi.Ant.Plugins.Antplus.Pcc {
-	[global::Android.Runtime.RegisterAttribute ("com/dsi/ant/plugins/antplus/pcc/AntPlusFitnessEquipmentPcc", DoNotGenerateAcw=true)]
 	public partial class AntPlusFitnessEquipmentPcc : global::Com.Dsi.Ant.Plugins.Antplus.Pccbase.AntPlusCommonPcc {
 
 

@@ -1,0 +1,27 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Dsi.Ant.Channel {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.dsi.ant.channel']/class[@name='BurstState']"
+	[global::Android.Runtime.Register ("com/dsi/ant/channel/BurstState", DoNotGenerateAcw=true)]
+	public partial class BurstState : global::Java.Lang.Object {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/dsi/ant/channel/BurstState", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (BurstState); }
+		}
+
+		protected BurstState (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
