@@ -1,9 +1,5 @@
 using Xamarin.Forms;
-using Dorbefen.DataModel;
-using Dorbefen.Common;
 using Dorbefen.ViewModel;
-using Dorbefen.Classes;
-using GalaSoft.MvvmLight.Threading;
 using GalaSoft.MvvmLight.Messaging;
 
 namespace Dorbefen.Forms

@@ -1,8 +1,5 @@
 using GalaSoft.MvvmLight.Messaging;
-using GalaSoft.MvvmLight.Threading;
 using Xamarin.Forms;
-using Dorbefen.Common;
-using Dorbefen.Messages;
 
 namespace Dorbefen.Forms
 {

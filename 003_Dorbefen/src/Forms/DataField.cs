@@ -1,4 +1,3 @@
-using Dorbefen.Ui;
 using Dorbefen.ViewModel;
 using Xamarin.Forms;
 

@@ -2,7 +2,6 @@ using Dorbefen.Models;
 using Dorbefen.ViewModel;
 using Dorbefen.Views;
 using Xamarin.Forms;
-using Dorbefen.Resx;
 
 
 namespace Dorbefen.Forms {

@@ -1,6 +1,5 @@
 using System;
 using GalaSoft.MvvmLight.Command;
-using XLabs.Platform.Services;
 using Xamarin.Forms;
 
 namespace Dorbefen.Forms
@@ -26,7 +25,7 @@ namespace Dorbefen.Forms
                                 {
                                     // The original string is passed, not the parsed Uri, so the
                                     // platform gets exactly what was bound.
-                                    Platform.Current.UserInterface.NavigateToUrl(Uri);
+                                    Dorbefen.Platform.Current.UserInterface.NavigateToUrl(Uri);
                                 }
                             })
                 });

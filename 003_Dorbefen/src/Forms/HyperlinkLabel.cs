@@ -1,6 +1,5 @@
 using System;
 using GalaSoft.MvvmLight.Command;
-using XLabs.Platform.Services;
 using Xamarin.Forms;
 
 namespace Dorbefen.Forms
@@ -26,7 +25,7 @@ namespace Dorbefen.Forms
                                 {
                                     // Navigates with the Source string as bound, not the parsed
                                     // Uri.
-                                    Platform.Current.UserInterface.NavigateToUrl(Source);
+                                    Dorbefen.Platform.Current.UserInterface.NavigateToUrl(Source);
                                 }
                             })
                 });

@@ -69,7 +69,7 @@ namespace Dorbefen.Forms
                 // Reset before the awaited dialog so the flag can become true again and raise a
                 // new request.
                 local.IsDeleting = false;
-                if (await Platform.Current.UserInterface.DialogService.ShowMessage("Are you sure to delete the selected activities?", "Delete", "yes", "no"))
+                if (await Dorbefen.Platform.Current.UserInterface.DialogService.ShowMessage("Are you sure to delete the selected activities?", "Delete", "yes", "no", null))
                     await ViewModelLocator.Instance.Local.DeleteSelectedAsync();
             }
 	    }

@@ -4,7 +4,6 @@ using Xamarin.Forms;
 using Dorbefen.Core;
 using Dorbefen.Forms;
 using XLabs.Forms;
-using XLabs.Platform.Services;
 using System.ComponentModel;
 using Dorbefen.ViewModel;
 
@@ -28,7 +27,7 @@ namespace Dorbefen.Forms {
 		}
 
 		void OnActivityDeleted (object sender, EventArgs e) {
-			Platform.Current.UserInterface.NavigationService.GoBack();
+			Dorbefen.Platform.Current.UserInterface.NavigationService.GoBack();
 		}
 
 		#region INavigationPage implementation
@@ -74,7 +73,7 @@ namespace Dorbefen.Forms {
 					// Reset before awaiting the dialog so the next delete tap raises IsDeleting
 					// again as a change.
 					_activity.IsDeleting = false;
-					if (await Platform.Current.UserInterface.DialogService.ShowMessage("Are you sure to delete this activity?", "Delete", "yes", "no", null))
+					if (await Dorbefen.Platform.Current.UserInterface.DialogService.ShowMessage("Are you sure to delete this activity?", "Delete", "yes", "no", null))
 						await _activity.DeleteAsync();
 				}
 			} else if (e.PropertyName == "IsExporting") {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Dorbefen.Droid.JavaBindings;
 using Dorbefen.Forms.Extensions;
 using Dorbefen.Forms.Maps;
 using Dorbefen.Models;

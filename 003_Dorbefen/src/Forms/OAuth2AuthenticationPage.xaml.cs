@@ -2,7 +2,6 @@ using System;
 
 using Acr.UserDialogs;
 using Dorbefen.Authentication;
-using Dorbefen.Commands;
 using Xamarin.Forms;
 
 namespace Dorbefen.Forms

@@ -33,7 +33,7 @@ namespace Dorbefen.Forms
             ViewModelLocator.Instance.Settings.Model.ActivityRecorder.PropertyChanged +=
                 ActivityRecorderOnPropertyChanged;
 
-            Platform.Current.UserInterface.NavigationService.NavigatedFrom += OnNavigatedFrom;
+            Dorbefen.Platform.Current.UserInterface.NavigationService.NavigatedFrom += OnNavigatedFrom;
 
             // Run once here so a second tab already enabled in settings appears before any change
             // notification arrives.
@@ -139,7 +139,7 @@ namespace Dorbefen.Forms
             ViewModelLocator.Instance.Settings.Model.ActivityRecorder.PropertyChanged -=
                 ActivityRecorderOnPropertyChanged;
 
-            Platform.Current.UserInterface.NavigationService.NavigatedFrom -= OnNavigatedFrom;
+            Dorbefen.Platform.Current.UserInterface.NavigationService.NavigatedFrom -= OnNavigatedFrom;
 
             UnapplyBindings();
         }

@@ -14,7 +14,7 @@ namespace Dorbefen.Forms
 
         ISensorService Sensors
         {
-            get { return Platform.Current.ServiceLocator.SensorService; }
+            get { return Dorbefen.Platform.Current.ServiceLocator.SensorService; }
         }
 
 		public async void OnNavigatedTo()

@@ -14,8 +14,8 @@ namespace Dorbefen.Forms
 			// Fill units in combo box
 			PickerUnit.Items.Add(UnitSystem.Metric.ToString());
 			// Adding order sets the picker indices that UnitSystemPickerConverter converts; keep
-			// Metric at 0, English at 1.
-			PickerUnit.Items.Add(UnitSystem.English.ToString());
+			// Metric at 0, American at 1.
+			PickerUnit.Items.Add(UnitSystem.American.ToString());
 
 			BindingContext = ViewModelLocator.Instance;
 		}

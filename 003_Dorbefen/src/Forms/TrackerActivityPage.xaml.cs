@@ -43,7 +43,7 @@ namespace Dorbefen.Forms
 		private void OnActivityDeleted(object sender, EventArgs e)
 		{
 			// Deleting closes the screen.
-			Platform.Current.UserInterface.NavigationService.GoBack();
+			Dorbefen.Platform.Current.UserInterface.NavigationService.GoBack();
 		}
 
 		private async void OnPropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)

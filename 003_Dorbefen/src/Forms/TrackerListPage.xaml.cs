@@ -21,7 +21,7 @@ namespace Dorbefen.Forms
 		{
 			// Trial users may hold only one tracker; with none yet, the add sheet still opens.
 			if (ViewModelLocator.Instance.App.Trackers.Count > 0 && ViewModelLocator.Instance.License.Service.IsTrial) {
-				await Platform.Current.UserInterface.DialogService.ShowTrialMessageAsync ("Multiple trackers can only be used in the full version.");
+				await Dorbefen.Platform.Current.UserInterface.DialogService.ShowTrialMessageAsync ("Multiple trackers can only be used in the full version.");
 				return;
 			}
 
@@ -31,7 +31,7 @@ namespace Dorbefen.Forms
 				// Copies the loop variable so each action-sheet callback creates the tracker type
 				// of its own entry.
 				TrackerTypeViewModel tracker = t;
-				c.Add (Platform.Current.ServiceLocator.TrackerService.GetTrackerName (t.TrackerType), () => {
+				c.Add (Dorbefen.Platform.Current.ServiceLocator.TrackerService.GetTrackerName (t.TrackerType), () => {
 					ViewModelLocator.Instance.App.NewTracker (tracker.TrackerType);
 				});
 			}

@@ -1,6 +1,5 @@
 using Xamarin.Forms;
 
-using Dorbefen.Core.Enums;
 using Dorbefen.Forms.Common;
 using Dorbefen.ViewModel;
 

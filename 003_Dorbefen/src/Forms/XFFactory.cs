@@ -1,6 +1,5 @@
 using Dorbefen.Authentication;
 using Dorbefen.Factories;
-using Dorbefen.FileConverters;
 using Dorbefen.Forms;
 using Dorbefen.Helpers;
 using Dorbefen.Models;

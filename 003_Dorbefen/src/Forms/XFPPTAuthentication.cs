@@ -1,5 +1,3 @@
-using Robotics.Mobile.Core.Bluetooth;
-using Dorbefen.Forms.AppContext;
 using Dorbefen.Models;
 using GalaSoft.MvvmLight;
 using System;

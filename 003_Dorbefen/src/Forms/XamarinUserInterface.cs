@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using XLabs.Platform.Device;
 using Xamarin.Forms;
 using System.Collections.Generic;
 using System.Net.Http;
@@ -98,6 +97,11 @@ namespace Dorbefen.Forms
                     service.Configure("Sensor", typeof(SensorPage));
                     service.Configure("LocalActivitiesPage", typeof(LocalActivityMultiSelectListPage));
                     service.Configure("SegmentDetails", typeof(SegmentDetailsPage));
+                    // Keys the shared code asks for under other names; added after the keys above so
+                    // each page still reports its first key.
+                    service.Configure("ActivityDetails", typeof(TrackerActivityPage));
+                    service.Configure("SensorDetail", typeof(SensorPage));
+                    service.Configure("/LoginPage", typeof(OAuth2AuthenticationPage));
                     service.NavigatedTo += OnPageNavigatedTo;
                     service.NavigatedFrom += OnPageNavigatedFrom;
                     _navigationService = service;

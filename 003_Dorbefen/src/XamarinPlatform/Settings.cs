@@ -1,5 +1,4 @@
 using System;
-using XLabs.Platform.Services.Media;
 using Xamarin.Auth;
 using System.Linq;
 

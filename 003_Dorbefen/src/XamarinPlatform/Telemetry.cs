@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using Xamarin;
-using XLabs.Platform.Services;
 
 namespace Dorbefen.XamarinPlatform
 {
@@ -10,7 +9,7 @@ namespace Dorbefen.XamarinPlatform
     /// Sends page views, events and exceptions to Xamarin Insights; a subclass provides
     /// initialization.
     /// </summary>
-    abstract class Telemetry : Dorbefen.Models.ITelemetry
+    abstract class Telemetry : Dorbefen.ITelemetry
     {
         protected abstract void Initialize();
 

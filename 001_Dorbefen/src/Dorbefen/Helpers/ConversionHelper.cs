@@ -81,5 +81,19 @@ namespace Dorbefen.Helpers
             var text = value.ToString("0", CultureInfo.CurrentCulture);
             return withUnits ? text + " " + GetAscentUnits(settings, distance) : text;
         }
+
+        /// <summary>Watts as "0", or "0 W" withUnits.</summary>
+        public static string FormatPower(int watts, bool withUnits)
+        {
+            var text = watts.ToString(CultureInfo.CurrentCulture);
+            return withUnits ? text + " W" : text;
+        }
+
+        /// <summary>Revolutions per minute as "0", or "0 rpm" withUnits.</summary>
+        public static string FormatCadence(int revolutionsPerMinute, bool withUnits)
+        {
+            var text = revolutionsPerMinute.ToString(CultureInfo.CurrentCulture);
+            return withUnits ? text + " rpm" : text;
+        }
     }
 }

@@ -26,4 +26,10 @@ namespace Dorbefen.Sensors
         /// <summary>Wheel circumference in millimetres.</summary>
         int WheelSize { get; }
     }
+
+    /// <summary>A running foot pod: speed and stride cadence.</summary>
+    public interface IStrideSensor : ISpeedSensor, ICadenceSensor
+    {
+        SpeedAndCadence SpeedAndCadence { get; }
+    }
 }

@@ -19,7 +19,7 @@ namespace Dorbefen.Forms.Converters
                 case UnitSystem.Metric:
                     return "kph";
 
-                case UnitSystem.Imperial:
+                case UnitSystem.American:
                     return "mph";
 
                 default:

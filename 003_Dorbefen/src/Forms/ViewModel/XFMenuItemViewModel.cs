@@ -1,5 +1,4 @@
 using GalaSoft.MvvmLight;
-using Dorbefen.Droid;
 
 namespace Dorbefen.Forms.ViewModel
 {

@@ -3,7 +3,6 @@ using Dorbefen.ViewModel;
 using System.Linq;
 using GalaSoft.MvvmLight.Views;
 using GalaSoft.MvvmLight;
-using Dorbefen.Services.Interfaces;
 using GalaSoft.MvvmLight.Messaging;
 using Dorbefen.Messaging;
 

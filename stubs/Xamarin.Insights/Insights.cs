@@ -1,0 +1,52 @@
+// Stand-in for Xamarin.Insights: the retired telemetry service is not reached. Initialize only
+// marks it ready; what is tracked or reported is kept in memory and written to the debug output.
+using System;
+using System.Collections.Generic;
+
+namespace Xamarin
+{
+    public static class Insights
+    {
+        static readonly object _lock = new object();
+
+        public static bool IsInitialized { get; private set; }
+
+        /// <summary>
+        /// Events and reports received since start, oldest first.
+        /// </summary>
+        public static List<string> Received { get; } = new List<string>();
+
+        /// <summary>
+        /// The key and the platform context (an Android Context) are not used: nothing is sent.
+        /// </summary>
+        public static void Initialize(string apiKey, object context, bool blockOnStartupCrashes)
+        {
+            IsInitialized = true;
+        }
+
+        public static void Track(string trackIdentifier, Dictionary<string, string> table = null)
+        {
+            var text = trackIdentifier;
+            if (table != null)
+            {
+                foreach (var entry in table)
+                    text += " " + entry.Key + "=" + entry.Value;
+            }
+            Add(text);
+        }
+
+        public static void Report(Exception exception)
+        {
+            Add("Exception: " + exception);
+        }
+
+        static void Add(string text)
+        {
+            lock (_lock)
+            {
+                Received.Add(text);
+            }
+            System.Diagnostics.Debug.WriteLine("Insights: " + text);
+        }
+    }
+}
