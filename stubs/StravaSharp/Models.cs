@@ -150,8 +150,8 @@ namespace StravaSharp
         public float Distance { get; set; }
         /// <summary>Percent.</summary>
         public float AverageGrade { get; set; }
-        public LatLng StartLatLng { get; set; }
-        public LatLng EndLatLng { get; set; }
+        [JsonProperty("start_latlng")] public LatLng StartLatLng { get; set; }
+        [JsonProperty("end_latlng")] public LatLng EndLatLng { get; set; }
         public Map Map { get; set; }
     }
 

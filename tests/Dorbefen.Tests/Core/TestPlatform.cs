@@ -39,7 +39,7 @@ namespace Dorbefen.Tests.Core
         public IUserInterface UserInterface => this;
         public IServiceLocator ServiceLocator => this;
         public IDevice Device => null;
-        public ICrypt Cryptography => null;
+        public ICrypt Cryptography { get; set; }
         public Task EnableBluetoothAsync() => Task.CompletedTask;
         public ITimer CreateTimer() => null;
         public IStorage CreateStorage() => this;

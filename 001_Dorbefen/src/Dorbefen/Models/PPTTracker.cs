@@ -1,17 +1,20 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Threading.Tasks;
 using Dorbefen.Extensions;
+using Dynastream.Fit;
 using Newtonsoft.Json.Linq;
+using PolarPersonalTrainerLib;
 
 namespace Dorbefen.Models
 {
     /// <summary>
     /// A Polar Personal Trainer account. Signing in goes through the user name and password form
-    /// of the authentication; the stored credentials keep the user name. The Polar Personal
-    /// Trainer web service library is not part of this build, so listing activities fails with
-    /// NotSupportedException, and upload, download and delete are not offered.
+    /// of the authentication; the stored credentials keep the user name only, so the service is
+    /// signed in to with the password of the form. Exercises are listed a month at a time and
+    /// downloaded from their samples; upload and delete are not offered.
     /// </summary>
     public class PPTTracker : ITracker
     {
@@ -20,6 +23,7 @@ namespace Dorbefen.Models
         readonly IPPTTrackerAuthentication authentication;
         JObject credentials;
         bool isLoggedIn;
+        PolarClient client;
 
         public PPTTracker(IPPTTrackerAuthentication authentication)
         {
@@ -76,6 +80,7 @@ namespace Dorbefen.Models
         public void Logout()
         {
             authentication.Reset();
+            client = null;
             credentials = null;
             IsLoggedIn = false;
         }
@@ -91,9 +96,26 @@ namespace Dorbefen.Models
             return Task.FromResult(profile);
         }
 
-        public Task<IEnumerable<IActivitySummary>> GetActivitiesAsync(object last)
+        async Task<PolarClient> GetClientAsync()
         {
-            throw new NotSupportedException("The Polar Personal Trainer service is not available.");
+            if (client == null || !client.IsSignedIn)
+            {
+                var signingIn = new PolarClient();
+                await signingIn.SignInAsync(credentials.Value<string>(UserNameKey), authentication.Password);
+                client = signingIn;
+            }
+            return client;
+        }
+
+        /// <summary>
+        /// The exercises of the month before <paramref name="last"/> (a time; now when none is
+        /// given), newest first.
+        /// </summary>
+        public async Task<IEnumerable<IActivitySummary>> GetActivitiesAsync(object last)
+        {
+            var end = last as DateTime? ?? DateTime.Now;
+            var exercises = await (await GetClientAsync()).GetExercisesAsync(end.AddMonths(-1), end);
+            return exercises.Select(e => new ExerciseSummary(e)).ToList();
         }
 
         public Task UploadAsync(LocalActivitySummary activity, Stream source, UploadOptions options)
@@ -101,9 +123,32 @@ namespace Dorbefen.Models
             throw new NotSupportedException();
         }
 
-        public Task<MemoryActivity> DownloadAsync(IActivitySummary activity)
+        public async Task<MemoryActivity> DownloadAsync(IActivitySummary activity)
         {
-            throw new NotSupportedException();
+            var summary = (ExerciseSummary)activity;
+            var samples = await (await GetClientAsync()).GetSamplesAsync(summary.Exercise);
+            var count = new[] { samples.HeartRate?.Length, samples.Speed?.Length, samples.Cadence?.Length, samples.Altitude?.Length }.Max() ?? 0;
+
+            var result = new MemoryActivity();
+            for (int i = 0; i < count; i++)
+            {
+                var frame = new ActivityTimeFrame
+                {
+                    Timestamp = summary.StartTime.AddSeconds(i * samples.Interval),
+                    Type = i == 0 ? ActivityTimeFrameType.Start : ActivityTimeFrameType.None,
+                };
+                if (samples.HeartRate != null)
+                    frame.HeartRate = (byte)samples.HeartRate[i];
+                if (samples.Speed != null)
+                    frame.Speed = new Speed((float)samples.Speed[i], SpeedUnit.MeterPerSecond);
+                if (samples.Cadence != null)
+                    frame.Cadence = (byte)samples.Cadence[i];
+                if (samples.Altitude != null)
+                    frame.Altitude = new Distance((float)samples.Altitude[i], DistanceUnit.Meter);
+                result.AddTimeFrame(frame);
+            }
+            result.SetSummary(ActivitySummary.FromActivity(summary));
+            return result;
         }
 
         public Task DeleteAsync(IActivitySummary activity)
@@ -113,7 +158,7 @@ namespace Dorbefen.Models
 
         public bool CanUpload => false;
 
-        public bool CanDownload => false;
+        public bool CanDownload => true;
 
         public bool CanDelete => false;
 
@@ -122,6 +167,24 @@ namespace Dorbefen.Models
         public void Cleanup()
         {
             authentication.Authenticated -= OnAuthenticated;
+        }
+
+        /// <summary>An exercise as the service lists it.</summary>
+        class ExerciseSummary : ActivitySummary
+        {
+            public ExerciseSummary(Exercise exercise)
+            {
+                Exercise = exercise;
+                Name = exercise.Name;
+                Sport = Enum.TryParse(exercise.Sport, true, out Sport sport) ? sport : Sport.Generic;
+                StartTime = exercise.StartTime;
+                Distance = new Distance((float)exercise.Distance, DistanceUnit.Meter);
+                ElapsedTime = exercise.Duration;
+                AvgHeartRate = exercise.AverageHeartRate;
+                MaxHeartRate = exercise.MaximumHeartRate;
+            }
+
+            public Exercise Exercise { get; }
         }
 
         class UserProfile : IUserProfile

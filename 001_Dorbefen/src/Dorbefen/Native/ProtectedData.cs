@@ -11,5 +11,8 @@ namespace Dorbefen.Native
         public static string StravaClientId => Environment.GetEnvironmentVariable("DORBEFEN_STRAVA_CLIENT_ID");
 
         public static string StravaClientSecret => Environment.GetEnvironmentVariable("DORBEFEN_STRAVA_CLIENT_SECRET");
+
+        /// <summary>The RSA key (RSAParameters as XML) that tracker credentials are kept in cipher with, from DORBEFEN_CRYPTOGRAPHY_KEY.</summary>
+        public static string CryptographyKey => Environment.GetEnvironmentVariable("DORBEFEN_CRYPTOGRAPHY_KEY");
     }
 }

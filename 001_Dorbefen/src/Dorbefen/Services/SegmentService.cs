@@ -27,7 +27,7 @@ namespace Dorbefen.Services
         public async Task<IEnumerable<Segment>> GetSegmentsAsync(Bound bound)
         {
             SQLite.SQLiteAsyncConnection conn = helper.CreateAsyncConnection();
-            string q = "SELECT * FROM [Segment] WHERE Latitude <= ? AND Longitude >= ? AND Latitude >= ? AND Longitude <= ?";
+            string q = "SELECT * FROM [Segment] WHERE StartLatitude <= ? AND StartLongitude >= ? AND StartLatitude >= ? AND StartLongitude <= ?";
             // Arguments follow the placeholder order: North, West, South, East.
             return await conn.QueryAsync<Segment>(q, bound.North, bound.West, bound.South, bound.East);
         }

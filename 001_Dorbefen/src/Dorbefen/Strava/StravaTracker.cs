@@ -142,14 +142,14 @@ namespace Dorbefen.Strava
 
         public async Task LoginAsync()
         {
-            // Authenticate is skipped when a token is already held. In both cases IsLoggedIn ends
-            // as true.
+            // Authenticate is skipped when a token is already held. Otherwise it only opens the
+            // sign-in page, and OnTokenReceived sets IsLoggedIn once a token arrives.
             if (!_authenticator.IsAuthenticated)
             {
                 await _authenticator.Authenticate();
             }
 
-            IsLoggedIn = true;
+            IsLoggedIn = _authenticator.IsAuthenticated;
         }
 
         public void Logout()

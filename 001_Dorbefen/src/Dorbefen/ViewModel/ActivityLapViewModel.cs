@@ -22,8 +22,8 @@ namespace Dorbefen.ViewModel
 
 		void _activityViewModel_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
 		{
-			// A new activity model can change the current lap, so IsCurrent is re-raised.
-			if (e.PropertyName == "Model")
+			// Another lap made current changes this lap's IsCurrent as well.
+			if (e.PropertyName == "CurrentLap")
 				RaisePropertyChanged(() => IsCurrent);
 		}
 
@@ -65,8 +65,7 @@ namespace Dorbefen.ViewModel
 		void OnSetCurrent()
 		{
 			_activityViewModel.CurrentLap = this;
-			// Raised only on this lap; other laps learn of the change only when the activity
-			// raises "Model".
+			// Other laps learn of the change when the activity raises "CurrentLap".
 			RaisePropertyChanged(() => IsCurrent);
 		}
 

@@ -528,7 +528,7 @@ namespace Dorbefen.ViewModel
             if (e.PageKey == Pages.SettingsPage)
             {
                 // Unsubscribes itself so multi-select mode is left only once, on the first
-                // navigation away from the settings page.
+                // navigation away from the multi-select page.
                 Platform.Current.UserInterface.NavigationService.NavigatedFrom -= OnNavigateFrom;
                 IsMultiSelect = false;
             }
@@ -659,7 +659,7 @@ namespace Dorbefen.ViewModel
         private void OnMultiSelect()
         {
             IsMultiSelect = true;
-            // Subscribed before navigating so leaving the settings page turns multi-select off
+            // Subscribed before navigating so leaving the multi-select page turns multi-select off
             // again.
             Platform.Current.UserInterface.NavigationService.NavigatedFrom += OnNavigateFrom;
             Platform.Current.UserInterface.NavigationService.NavigateTo(Pages.SettingsPage);

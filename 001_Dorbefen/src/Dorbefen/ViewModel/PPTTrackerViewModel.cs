@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using GalaSoft.MvvmLight.Ioc;
 using GalaSoft.MvvmLight.Messaging;
 using Newtonsoft.Json;
+using PolarPersonalTrainerLib;
 
 namespace Dorbefen.ViewModel
 {

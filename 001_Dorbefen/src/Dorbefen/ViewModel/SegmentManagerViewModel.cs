@@ -392,7 +392,7 @@ namespace Dorbefen.ViewModel
 
                 for (int ii = 0; ii < current.Length; ii++)
                 {
-                    await this.UpdateSegmentWeatherData(current[ii].Model, forceUpdate: false);
+                    await this.UpdateSegmentWeatherData(current[ii].Model, forceUpdate: true);
                 }
             }
             catch (Exception ex)

@@ -131,13 +131,13 @@ namespace Dorbefen.ViewModel
             // which yields null when the tracker cannot download.
             var activity = HasDetails ? DetailsActivity.Model as MemoryActivity : await GetDetailsAsync();
             var folder = await Tracker.ViewModelLocator.Local.GetFolderAsync();
-            var fileName = string.Format("{0}", this.ExportOptions.DestinationFileName);
+            var fileName = string.Format("{0}.fit", this.ExportOptions.DestinationFileName);
             // Any local file with the same name is overwritten.
             var file = await folder.CreateFileAsync(fileName, CreateFileOption.ReplaceExisting);
             Platform.Current.CreateStorage();
-            // A file with the chosen name plus ".fit" is removed so that only the newly written
-            // file remains for this workout.
-            var folder2 = await folder.GetFileAsync(fileName + ".fit");
+            // The summary cached for an earlier file of that name is removed so that the list
+            // decodes the newly written file.
+            var folder2 = await folder.GetFileAsync(fileName + ".ex_meta");
             if (folder2 != null)
                 await folder2.DeleteAsync();
 

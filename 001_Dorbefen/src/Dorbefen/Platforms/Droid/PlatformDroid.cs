@@ -16,7 +16,7 @@ namespace Dorbefen.Platforms.Droid
     /// </summary>
     public abstract class PlatformDroid : IPlatform
     {
-        private const string CryptographyKey = "YOUR_RSA_KEY_XML";
+        private static string CryptographyKey => Dorbefen.Native.ProtectedData.CryptographyKey;
 
         private Context _context;
         private readonly Handler _handler;

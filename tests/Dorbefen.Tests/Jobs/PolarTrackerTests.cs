@@ -1,0 +1,114 @@
+// The Polar Personal Trainer job: the app's PPTTracker and PPTTrackerViewModel, as the tracker
+// service makes them, browse the exercises of the local Polar stand-in server month by month.
+using System;
+using System.Linq;
+using System.Net.Http;
+using System.Text;
+using System.Threading.Tasks;
+using Dorbefen.Factories;
+using Dorbefen.Models;
+using Dorbefen.Services;
+using Dorbefen.Tests.Core;
+using Dorbefen.ViewModel;
+using GalaSoft.MvvmLight;
+using Newtonsoft.Json.Linq;
+using PolarPersonalTrainerLib;
+using RestSharp.Portable.OAuth2;
+using WebApis;
+using Xunit;
+
+namespace Dorbefen.Tests.Jobs
+{
+    [Collection("Platform.Current")]
+    public class PolarTrackerTests : IDisposable
+    {
+        /// <summary>The sign-in form, filled in with the test's user at once.</summary>
+        class SignIn : ObservableObject, IPPTTrackerAuthentication
+        {
+            public event EventHandler Authenticated;
+            public bool IsAuthenticated { get; private set; }
+            public string UserName { get; set; }
+            public string Password { get; set; }
+            public Task Authenticate() { OnAuthenticated(); return Task.CompletedTask; }
+            public void OnAuthenticated() { IsAuthenticated = true; Authenticated?.Invoke(this, EventArgs.Empty); }
+            public void Reset() { IsAuthenticated = false; }
+        }
+
+        class PolarFactory : FactoryBase
+        {
+            public SignIn SignIn;
+            public override Authentication.OAuth2Authenticator CreateOAuth2Authenticator(OAuth2Client client) => throw new NotSupportedException();
+            public override IPPTTrackerAuthentication CreatePPTAuthentication() => SignIn;
+        }
+
+        readonly PolarServer server = PolarServer.Start();
+        readonly string savedUrl = PolarClient.BaseUrl;
+        static readonly HttpClient http = new HttpClient();
+
+        public PolarTrackerTests()
+        {
+            PolarClient.BaseUrl = server.Url;
+        }
+
+        public void Dispose()
+        {
+            PolarClient.BaseUrl = savedUrl;
+            server.Dispose();
+        }
+
+        async Task Seed(string path, JObject body)
+        {
+            var response = await http.PostAsync(server.Url + path, new StringContent(body.ToString(), Encoding.UTF8, "application/json"));
+            response.EnsureSuccessStatusCode();
+        }
+
+        async Task<TrackerViewModel> SignedInViewModel(string user, string password)
+        {
+            new TestPlatform();
+            Factory.Instance = new PolarFactory { SignIn = new SignIn { UserName = user, Password = password } };
+            var service = new TrackerService();
+            var tracker = service.CreateTracker(typeof(PPTTracker).FullName);
+            await tracker.LoginAsync();
+            var viewModel = service.CreateTrackerViewModel(new ViewModelLocator(), tracker, new TrackerViewModelCollection());
+            await viewModel.ReloadActivitiesAsync();
+            return viewModel;
+        }
+
+        [Fact]
+        public async Task BrowsesTheMonthsExercisesAndStepsBackOverAnEmptyMonth()
+        {
+            var now = DateTime.Now;
+            await Seed("/seed/users", new JObject { ["username"] = "rider", ["password"] = "secret" });
+            await Seed("/seed/users", new JObject { ["username"] = "walker", ["password"] = "secret" });
+            await Seed("/seed/exercises", new JObject
+            {
+                ["username"] = "rider", ["name"] = "Hill ride", ["sport"] = "Cycling", ["start"] = now.AddDays(-2), ["interval"] = 5,
+                ["heart_rate"] = new JArray(120, 130, 140), ["speed"] = new JArray(8.0, 9.0, 10.0)
+            });
+            await Seed("/seed/exercises", new JObject { ["username"] = "rider", ["name"] = "Run", ["sport"] = "Running", ["start"] = now.AddDays(-9), ["duration"] = 1800 });
+            await Seed("/seed/exercises", new JObject { ["username"] = "rider", ["name"] = "Old run", ["sport"] = "Running", ["start"] = now.AddDays(-50), ["duration"] = 1200 });
+            await Seed("/seed/exercises", new JObject { ["username"] = "walker", ["name"] = "Walk", ["sport"] = "Walking", ["start"] = now.AddDays(-45), ["duration"] = 2400 });
+
+            var rider = await SignedInViewModel("rider", "secret");
+            Assert.Equal(new[] { "Hill ride", "Run" }, rider.Activities.Select(a => a.Model.Name));
+            var ride = rider.Activities[0].Model;
+            Assert.Equal(Dynastream.Fit.Sport.Cycling, ride.Sport);
+            Assert.Equal(15, ride.ElapsedTime);
+            Assert.Equal(130, ride.AvgHeartRate);
+            Assert.Equal(135, ride.Distance.GetValueAs(DistanceUnit.Meter), 1);
+
+            var details = await ((TrackerActivityViewModel)rider.Activities[0]).GetDetailsAsync();
+            Assert.Equal(3, details.TimeFrames.Count);
+            Assert.Equal(140, details.TimeFrames[2].HeartRate);
+            Assert.Equal(ride.StartTime.AddSeconds(10), details.TimeFrames[2].Timestamp);
+
+            // Nothing this month: the view model goes back a month and finds the walk.
+            var walker = await SignedInViewModel("walker", "secret");
+            Assert.Equal("Walk", Assert.Single(walker.Activities).Model.Name);
+
+            // A wrong password lists nothing.
+            var stranger = await SignedInViewModel("rider", "wrong");
+            Assert.Empty(stranger.Activities);
+        }
+    }
+}
