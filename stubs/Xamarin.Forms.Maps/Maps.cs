@@ -1,23 +1,8 @@
-// Replacement for Xamarin.Forms.Maps (Position, MapSpan, Map) and the platform's FormsMaps.Init.
+// Replacement for Xamarin.Forms.Maps (Position, MapSpan, Map).
 // No native map is drawn: the element keeps its region itself, and moving to a region makes it the
 // visible one at once (a renderer would report it back later).
 using System;
 
-namespace Xamarin
-{
-    public static class FormsMaps
-    {
-        public static bool IsInitialized { get; private set; }
-
-        /// <summary>
-        /// The platform's activity and saved state are not used: there is no native map.
-        /// </summary>
-        public static void Init(object activity, object bundle)
-        {
-            IsInitialized = true;
-        }
-    }
-}
 
 namespace Xamarin.Forms.Maps
 {

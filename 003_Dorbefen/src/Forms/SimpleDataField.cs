@@ -46,7 +46,7 @@ namespace Dorbefen.Forms
 
 		public static readonly BindableProperty TypeProperty =
 			BindableProperty.Create("Type", typeof(SimpleDataFieldType), typeof(SimpleDataField),
-				SimpleDataFieldType.Speed, propertyChanged : OnTypeChanged);
+				SimpleDataFieldType.None, propertyChanged : OnTypeChanged);
 
 		static void OnTypeChanged(BindableObject bindable, object oldvalue, object newvalue)
 		{

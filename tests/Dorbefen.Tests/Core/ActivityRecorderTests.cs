@@ -70,7 +70,7 @@ namespace Dorbefen.Tests.Core
         public async Task AutoPauseLeavesOutTicksSlowerThanTheLimit()
         {
             var platform = new TestPlatform();
-            var sensor = new TestSensor { Speed = new Speed(0.2f, SpeedUnit.MeterPerSecond) };
+            var sensor = new TestSensor { Speed = new Speed(0.1f, SpeedUnit.MeterPerSecond) };
             var sensors = new TestSensorService { SpeedSensor = sensor };
             platform.SensorService = sensors;
             platform.Settings.AutoPause = true;

@@ -23,7 +23,7 @@ namespace Dorbefen.Models
     /// speed of the GPS and the readings of the heart rate monitor, speed and cadence sensors and
     /// power meter. Stop pauses, StartAsync resumes; Finish saves the activity as a FIT file in
     /// the activity folder and empties the recording for the next one. With AutoPause set, ticks
-    /// slower than AutoPauseSpeedLimit (m/s) are not recorded.
+    /// slower than AutoPauseSpeedLimit (kph, or mph in the American unit system) are not recorded.
     /// </summary>
     public class ActivityRecorder
     {
@@ -202,7 +202,9 @@ namespace Dorbefen.Models
             if (power != null && power.Power.HasValue)
                 frame.Power = (ushort)Math.Max(0, Math.Min(ushort.MaxValue, power.Power.Watts));
 
-            if (Settings.AutoPause && frame.Speed.GetValueAs(SpeedUnit.MeterPerSecond) < Settings.AutoPauseSpeedLimit)
+            // The limit is entered in the speed unit of the unit system (kph or mph).
+            var limitUnit = Settings.UnitSystem == UnitSystem.Metric ? SpeedUnit.KilometerPerHour : SpeedUnit.MilePerHour;
+            if (Settings.AutoPause && frame.Speed.GetValueAs(limitUnit) < Settings.AutoPauseSpeedLimit)
                 return;
 
             lock (sync)

@@ -68,6 +68,18 @@ namespace Dorbefen.Models
 		}
 
 		/// <summary>
+		/// The whole activity as one lap, for what only a lap computes (decoupling).
+		/// </summary>
+		internal MemoryLap AsLap()
+		{
+			var lap = new MemoryLap();
+			lock (this)
+				foreach (var frame in timeFrames)
+					lap.Add(frame);
+			return lap;
+		}
+
+		/// <summary>
 		/// Ends the current lap; the next frames go to a new one. Does nothing while the current lap
 		/// is empty.
 		/// </summary>

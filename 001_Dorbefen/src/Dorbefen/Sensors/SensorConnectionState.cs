@@ -5,6 +5,8 @@ namespace Dorbefen.Sensors
         Disconnected,
         Connecting,
         Connected,
+        Disconnecting,
+        Error,
         Lost,
     }
 }

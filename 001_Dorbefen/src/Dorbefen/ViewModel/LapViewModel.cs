@@ -313,12 +313,13 @@ namespace Dorbefen.ViewModel
         }
 
         /// <summary>
-        /// Decoupling is only computed for in-memory laps; other summaries give NaN, which the
+        /// Decoupling is only computed for in-memory laps and activities; other summaries give NaN, which the
         /// formatters show as blank.
         /// </summary>
         private double GetFromMemoryLap(Func<MemoryLap, double> getterFromMemoryLap)
         {
-            if (!(Model is MemoryLap memoryLap)) return double.NaN;
+            var memoryLap = Model as MemoryLap ?? (Model as MemoryActivity)?.AsLap();
+            if (memoryLap == null) return double.NaN;
             return getterFromMemoryLap(memoryLap);
         }
 

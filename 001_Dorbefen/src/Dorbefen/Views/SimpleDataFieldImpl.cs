@@ -117,15 +117,13 @@ namespace Dorbefen.Views
 				Type == SimpleDataFieldType.Time ||
 				Type == SimpleDataFieldType.Cadence || Type == SimpleDataFieldType.Power)
 			{
-				// Toggles the subscription: the first call with an activity subscribes, and a
-				// later call while subscribed unsubscribes, so a second activity change to a live
-				// type leaves the field unsubscribed.
+				// Subscribes once an activity is set, and unsubscribes when the activity goes.
 				if (Activity != null && !_initializedHrSensor)
 				{
 					ServiceLocator.SensorService.Clock.StatusChanged += OnClockStatusChanged;
 					_initializedHrSensor = true;
 				}
-				else if (_initializedHrSensor)
+				else if (Activity == null && _initializedHrSensor)
 				{
 					ServiceLocator.SensorService.Clock.StatusChanged -= OnClockStatusChanged;
 					_initializedHrSensor = false;
