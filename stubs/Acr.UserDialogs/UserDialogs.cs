@@ -1,6 +1,6 @@
 // Stand-in for Acr.UserDialogs (IUserDialogs, UserDialogs.Instance/Init, UserDialogsImpl and the
-// configs the app builds). There is no screen: every dialog is printed and recorded, and it is
-// answered from the answers a host or test has queued (no answer = cancel / no / not ok).
+// configs the app builds). There is no screen: every dialog is printed, and it is answered by
+// the AnswerProvider a host may set (no answer = cancel / no / not ok).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -39,7 +39,7 @@ namespace Acr.UserDialogs
     }
 
     /// <summary>
-    /// One dialog as it was shown: its kind ("ActionSheet", "Prompt", "Confirm", "Toast"), texts,
+    /// One dialog as it is shown: its kind ("ActionSheet", "Prompt", "Confirm", "Toast"), texts,
     /// the choices offered and the answer given.
     /// </summary>
     public class ShownDialog
@@ -59,49 +59,30 @@ namespace Acr.UserDialogs
 
     public class UserDialogsImpl : IUserDialogs
     {
-        readonly Func<object> _getTopWindow;
-        readonly object _lock = new object();
-
+        /// <summary>
+        /// The host hands in how to find the window that shows dialogs; with no screen, none is used.
+        /// </summary>
         public UserDialogsImpl(Func<object> getTopWindow)
         {
-            _getTopWindow = getTopWindow;
         }
 
         /// <summary>
-        /// Answers for the coming dialogs, taken in order: the text of an action-sheet entry, the
-        /// ok text (or "true") of a confirmation, the text typed into a prompt. Null or a text that
-        /// fits nothing cancels.
-        /// </summary>
-        public Queue<string> Answers { get; } = new Queue<string>();
-
-        /// <summary>
-        /// Asked when no queued answer is left (e.g. a console host asking its user); may be null.
+        /// Answers each dialog (e.g. a console host asking its user); may be null. The answer is
+        /// the text of an action-sheet entry, the ok text (or "true") of a confirmation, the text
+        /// typed into a prompt. Null or a text that fits nothing cancels.
         /// </summary>
         public Func<ShownDialog, string> AnswerProvider { get; set; }
-
-        public List<ShownDialog> Shown { get; } = new List<ShownDialog>();
 
         /// <summary>
         /// Where dialogs are printed; Console.Out unless set.
         /// </summary>
         public System.IO.TextWriter Output { get; set; }
 
-        public object TopWindow { get { return _getTopWindow?.Invoke(); } }
-
         string Show(ShownDialog dialog)
         {
-            lock (_lock)
-            {
-                Shown.Add(dialog);
-            }
             (Output ?? Console.Out).WriteLine(dialog);
             string answer = null;
-            lock (_lock)
-            {
-                if (Answers.Count > 0)
-                    answer = Answers.Dequeue();
-            }
-            if (answer == null && AnswerProvider != null && dialog.Kind != "Toast")
+            if (AnswerProvider != null && dialog.Kind != "Toast")
                 answer = AnswerProvider(dialog);
             dialog.Answer = answer;
             return answer;

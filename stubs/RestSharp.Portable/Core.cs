@@ -48,7 +48,6 @@ namespace RestSharp.Portable
         IList<FileParameter> Files { get; }
         IRestRequest AddParameter(string name, object value, ParameterType type = ParameterType.GetOrPost);
         IRestRequest AddHeader(string name, string value);
-        IRestRequest AddQueryParameter(string name, object value);
         IRestRequest AddUrlSegment(string name, object value);
         IRestRequest AddFile(string name, byte[] data, string fileName, string contentType = null);
     }
@@ -56,39 +55,28 @@ namespace RestSharp.Portable
     public interface IRestResponse
     {
         HttpStatusCode StatusCode { get; }
-        string StatusDescription { get; }
-        bool IsSuccess { get; }
-        byte[] RawBytes { get; }
         string Content { get; }
-        Uri ResponseUri { get; }
     }
 
     public interface IRestClient
     {
         Uri BaseUrl { get; set; }
         IAuthenticator Authenticator { get; set; }
-        ICredentials Credentials { get; set; }
-        /// <summary>When false (the default), a response with an error status throws HttpRequestException.</summary>
-        bool IgnoreResponseStatusCode { get; set; }
         Uri BuildUri(IRestRequest request);
         Task<IRestResponse> Execute(IRestRequest request);
     }
 
-    /// <summary>The HTTP-level client an authenticator may be handed (the wrapper of the HttpClient in use).</summary>
+    /// <summary>The HTTP-level client of IAuthenticator's second pass, which this replacement does not run.</summary>
     public interface IHttpClient
     {
-        Uri BaseAddress { get; }
     }
 
-    /// <summary>The HTTP-level request an authenticator may be handed just before it is sent.</summary>
+    /// <summary>The HTTP-level request of IAuthenticator's second pass, which this replacement does not run.</summary>
     public interface IHttpRequestMessage
     {
-        Uri RequestUri { get; }
-        string Method { get; }
-        System.Net.Http.Headers.HttpRequestHeaders Headers { get; }
     }
 
-    /// <summary>Adds credentials to requests: first at the REST level, then at the HTTP level.</summary>
+    /// <summary>Adds credentials to requests; this replacement runs the REST-level pass only.</summary>
     public interface IAuthenticator
     {
         bool CanPreAuthenticate(IRestClient client, IRestRequest request, ICredentials credentials);

@@ -65,7 +65,6 @@ namespace StravaSharp
 
     public class Map
     {
-        public string Id { get; set; }
         public string Polyline { get; set; }
         public string SummaryPolyline { get; set; }
     }
@@ -105,7 +104,6 @@ namespace StravaSharp
         public float AverageSpeed { get; set; }
         public float MaxSpeed { get; set; }
         public float AverageCadence { get; set; }
-        public bool HasHeartrate { get; set; }
         public float AverageHeartrate { get; set; }
         public float MaxHeartrate { get; set; }
         public float AverageWatts { get; set; }
@@ -114,32 +112,24 @@ namespace StravaSharp
         public bool DeviceWatts { get; set; }
         public int KudosCount { get; set; }
         public int CommentCount { get; set; }
-        public bool Private { get; set; }
-        public bool Commute { get; set; }
         public Map Map { get; set; }
     }
 
     public class Comment
     {
-        public long Id { get; set; }
         public string Text { get; set; }
         public AthleteSummary Athlete { get; set; }
-        public DateTime CreatedAt { get; set; }
     }
 
     public class UploadStatus
     {
-        public long Id { get; set; }
-        public string Status { get; set; }
         /// <summary>Why Strava refused the file; null when it was accepted.</summary>
         public string Error { get; set; }
-        public long? ActivityId { get; set; }
     }
 
     public class SegmentSummary
     {
         public int Id { get; set; }
-        public string Name { get; set; }
     }
 
     public class Segment
@@ -157,7 +147,6 @@ namespace StravaSharp
 
     public class SegmentEffort
     {
-        public long Id { get; set; }
         /// <summary>Seconds.</summary>
         public int ElapsedTime { get; set; }
         public DateTime StartDate { get; set; }

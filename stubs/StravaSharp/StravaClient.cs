@@ -14,8 +14,6 @@ namespace StravaSharp
         {
         }
 
-        public override string Name => "Strava";
-
         protected override Endpoint AccessCodeServiceEndpoint => new Endpoint { BaseUri = Client.ApiUrl, Resource = "oauth/authorize" };
 
         protected override Endpoint AccessTokenServiceEndpoint => new Endpoint { BaseUri = Client.ApiUrl, Resource = "oauth/token" };

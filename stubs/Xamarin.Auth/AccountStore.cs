@@ -44,17 +44,6 @@ namespace Xamarin.Auth
             _path = path;
         }
 
-        /// <summary>
-        /// The store of this user: a file in the local application data folder.
-        /// </summary>
-        public static AccountStore Create()
-        {
-            var folder = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
-            if (string.IsNullOrEmpty(folder))
-                folder = Path.GetTempPath();
-            return new AccountStore(Path.Combine(folder, "Xamarin.Auth", "accounts.json"));
-        }
-
         public IEnumerable<Account> FindAccountsForService(string serviceId)
         {
             lock (_lock)

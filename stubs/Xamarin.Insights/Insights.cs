@@ -1,5 +1,5 @@
 // Stand-in for Xamarin.Insights: the retired telemetry service is not reached. Initialize only
-// marks it ready; what is tracked or reported is kept in memory and written to the debug output.
+// marks it ready; what is tracked or reported is written to the debug output.
 using System;
 using System.Collections.Generic;
 
@@ -7,14 +7,7 @@ namespace Xamarin
 {
     public static class Insights
     {
-        static readonly object _lock = new object();
-
         public static bool IsInitialized { get; private set; }
-
-        /// <summary>
-        /// Events and reports received since start, oldest first.
-        /// </summary>
-        public static List<string> Received { get; } = new List<string>();
 
         /// <summary>
         /// The key and the platform context (an Android Context) are not used: nothing is sent.
@@ -42,10 +35,6 @@ namespace Xamarin
 
         static void Add(string text)
         {
-            lock (_lock)
-            {
-                Received.Add(text);
-            }
             System.Diagnostics.Debug.WriteLine("Insights: " + text);
         }
     }

@@ -35,8 +35,6 @@ namespace RestSharp.Portable.HttpClient
 
         public IRestRequest AddHeader(string name, string value) => AddParameter(name, value, ParameterType.HttpHeader);
 
-        public IRestRequest AddQueryParameter(string name, object value) => AddParameter(name, value, ParameterType.QueryString);
-
         public IRestRequest AddUrlSegment(string name, object value) => AddParameter(name, value, ParameterType.UrlSegment);
 
         public IRestRequest AddFile(string name, byte[] data, string fileName, string contentType = null)
@@ -46,16 +44,12 @@ namespace RestSharp.Portable.HttpClient
         }
     }
 
-    public class RestClient : IRestClient, IHttpClient, IDisposable
+    public class RestClient : IRestClient, IDisposable
     {
         private readonly System.Net.Http.HttpClient _http = new System.Net.Http.HttpClient(new HttpClientHandler { AllowAutoRedirect = false });
 
         public Uri BaseUrl { get; set; }
         public IAuthenticator Authenticator { get; set; }
-        public ICredentials Credentials { get; set; }
-        public bool IgnoreResponseStatusCode { get; set; }
-
-        Uri IHttpClient.BaseAddress => BaseUrl;
 
         public RestClient() { }
 
@@ -109,8 +103,8 @@ namespace RestSharp.Portable.HttpClient
 
         public async Task<IRestResponse> Execute(IRestRequest request)
         {
-            if (Authenticator != null && Authenticator.CanPreAuthenticate(this, request, Credentials))
-                await Authenticator.PreAuthenticate(this, request, Credentials);
+            if (Authenticator != null && Authenticator.CanPreAuthenticate(this, request, null))
+                await Authenticator.PreAuthenticate(this, request, null);
 
             var message = new HttpRequestMessage(new HttpMethod(request.Method.ToString()), BuildUri(request));
             var body = request.Parameters.Where(p => p.Type == ParameterType.GetOrPost && !QueryCarriesGetOrPost(request)).ToList();
@@ -134,23 +128,14 @@ namespace RestSharp.Portable.HttpClient
             foreach (var h in request.Parameters.Where(p => p.Type == ParameterType.HttpHeader))
                 message.Headers.TryAddWithoutValidation(h.Name, Format(h.Value));
 
-            var wrapped = new HttpRequestMessageWrapper(message);
-            if (Authenticator != null && Authenticator.CanPreAuthenticate(this, wrapped, Credentials))
-                await Authenticator.PreAuthenticate(this, wrapped, Credentials);
-
             using (var response = await _http.SendAsync(message))
             {
-                var bytes = await response.Content.ReadAsByteArrayAsync();
                 var result = new RestResponse
                 {
                     StatusCode = response.StatusCode,
-                    StatusDescription = response.ReasonPhrase,
-                    IsSuccess = response.IsSuccessStatusCode,
-                    RawBytes = bytes,
-                    Content = Encoding.UTF8.GetString(bytes),
-                    ResponseUri = response.Headers.Location != null ? new Uri(message.RequestUri, response.Headers.Location) : message.RequestUri
+                    Content = await response.Content.ReadAsStringAsync()
                 };
-                if (!IgnoreResponseStatusCode && !result.IsSuccess)
+                if (!response.IsSuccessStatusCode)
                     throw new HttpRequestException(string.Format("{0} {1}: {2} {3}", request.Method, message.RequestUri, (int)result.StatusCode, result.Content), null, result.StatusCode);
                 return result;
             }
@@ -158,23 +143,10 @@ namespace RestSharp.Portable.HttpClient
 
         public void Dispose() => _http.Dispose();
 
-        private class HttpRequestMessageWrapper : IHttpRequestMessage
-        {
-            private readonly HttpRequestMessage _message;
-            public HttpRequestMessageWrapper(HttpRequestMessage message) { _message = message; }
-            public Uri RequestUri => _message.RequestUri;
-            public string Method => _message.Method.Method;
-            public System.Net.Http.Headers.HttpRequestHeaders Headers => _message.Headers;
-        }
-
         private class RestResponse : IRestResponse
         {
             public HttpStatusCode StatusCode { get; set; }
-            public string StatusDescription { get; set; }
-            public bool IsSuccess { get; set; }
-            public byte[] RawBytes { get; set; }
             public string Content { get; set; }
-            public Uri ResponseUri { get; set; }
         }
     }
 }

@@ -77,7 +77,6 @@ namespace RestSharp.Portable.OAuth2.Models
     public class UserInfo
     {
         public string Id { get; set; }
-        public string ProviderName { get; set; }
         public string FirstName { get; set; }
         public string LastName { get; set; }
         public string Email { get; set; }
@@ -119,12 +118,7 @@ namespace RestSharp.Portable.OAuth2
 
         public IClientConfiguration Configuration { get; }
 
-        public abstract string Name { get; }
-
         public string AccessToken { get; protected set; }
-
-        /// <summary>The state sent with the last login link.</summary>
-        public string State { get; private set; }
 
         protected abstract Endpoint AccessCodeServiceEndpoint { get; }
         protected abstract Endpoint AccessTokenServiceEndpoint { get; }
@@ -136,7 +130,6 @@ namespace RestSharp.Portable.OAuth2
         /// <summary>The address of the provider's login page; it redirects to the configured RedirectUri with a code.</summary>
         public Task<string> GetLoginLinkUri(string state = null)
         {
-            State = state ?? Guid.NewGuid().ToString("N");
             var client = _factory.CreateClient();
             client.BaseUrl = new Uri(AccessCodeServiceEndpoint.BaseUri);
             var request = _factory.CreateRequest(AccessCodeServiceEndpoint.Resource);
@@ -146,7 +139,7 @@ namespace RestSharp.Portable.OAuth2
             request.AddParameter("redirect_uri", Configuration.RedirectUri);
             if (!string.IsNullOrEmpty(Configuration.Scope))
                 request.AddParameter("scope", Configuration.Scope);
-            request.AddParameter("state", State);
+            request.AddParameter("state", state ?? Guid.NewGuid().ToString("N"));
             return Task.FromResult(client.BuildUri(request).AbsoluteUri);
         }
 
@@ -193,10 +186,7 @@ namespace RestSharp.Portable.OAuth2
             request.Method = Method.GET;
             request.AddHeader("Authorization", "Bearer " + AccessToken);
             var response = await client.Execute(request);
-            var info = ParseUserInfo(response.Content);
-            if (info != null)
-                info.ProviderName = Name;
-            return info;
+            return ParseUserInfo(response.Content);
         }
     }
 }

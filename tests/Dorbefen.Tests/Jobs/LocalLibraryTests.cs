@@ -88,13 +88,6 @@ namespace Dorbefen.Tests.Jobs
             return path;
         }
 
-        static async Task Until(Func<bool> done)
-        {
-            for (int i = 0; i < 400 && !done(); i++)
-                await Task.Delay(25);
-            Assert.True(done());
-        }
-
         async Task<LocalActivityViewModel> RefreshedSingle()
         {
             await locator.Local.RefreshAsync();
@@ -140,7 +133,7 @@ namespace Dorbefen.Tests.Jobs
             platform.Picked.AddRange(Directory.GetFiles(picked).OrderBy(f => f).Select(f => (ILocalFile)new DroidLocalFile(new FileInfo(f))));
 
             locator.Local.ImportCommand.Execute(null);
-            await Until(() => locator.Local.Activities.Count == 2);
+            await SegmentsTests.Until(() => locator.Local.Activities.Count == 2);
 
             Assert.Equal(new[] { "ride.fit", "walk.fit" }, Directory.GetFiles(ActivitiesPath, "*.fit").Select(Path.GetFileName).OrderBy(n => n));
             var walk = locator.Local.Activities[0];
@@ -157,7 +150,7 @@ namespace Dorbefen.Tests.Jobs
             var activity = await RefreshedSingle();
 
             activity.ShowDetailsCommand.Execute(null);
-            await Until(() => activity.HasDetails);
+            await SegmentsTests.Until(() => activity.HasDetails);
 
             Assert.Equal(PageNavigationViewModel.LocalActivityPageKey, platform.CurrentPageKey);
             Assert.Equal(3, activity.Laps.Count);
@@ -184,10 +177,10 @@ namespace Dorbefen.Tests.Jobs
 
             activity.BeginExportCommand.Execute(null);
             activity.ExportAsGpxCommand.Execute(null);
-            await Until(() => platform.Exported.Count == 1);
+            await SegmentsTests.Until(() => platform.Exported.Count == 1);
             activity.BeginExportCommand.Execute(null);
             activity.ExportAsFitCommand.Execute(null);
-            await Until(() => platform.Exported.Count == 2);
+            await SegmentsTests.Until(() => platform.Exported.Count == 2);
 
             Assert.Equal(new[] { "short.gpx", "short.fit" }, platform.Exported.Select(f => f.Name));
             Assert.Equal(10, XDocumentPoints(platform.Exported[0].Path));
@@ -209,7 +202,7 @@ namespace Dorbefen.Tests.Jobs
             var items = locator.Local.Activities.Cast<LocalActivityViewModel>().ToList();
 
             items[0].DeleteCommand.Execute(null);
-            await Until(() => locator.Local.Activities.Count == 2);
+            await SegmentsTests.Until(() => locator.Local.Activities.Count == 2);
             locator.Local.MultiSelectCommand.Execute(null);
             Assert.Equal(PageNavigationViewModel.LocalActivityListPageKey, platform.CurrentPageKey);
             Assert.False(locator.Local.BeginDeleteCommand.CanExecute(null));
@@ -277,7 +270,7 @@ namespace Dorbefen.Tests.Jobs
 
                     locator.Local.UploadOptions.StripHeartRate = true;
                     activity.UploadCommand.Execute(null);
-                    await Until(() => !locator.Local.IsUploadInProgress);
+                    await SegmentsTests.Until(() => !locator.Local.IsUploadInProgress);
 
                     var uploaded = (StravaActivitySummary)Assert.Single(await strava.Model.GetActivitiesAsync(0));
                     Assert.Equal(19, uploaded.ElapsedTime);
@@ -310,12 +303,18 @@ namespace Dorbefen.Tests.Jobs
 
                     remote.BeginDownloadCommand.Execute(null);
                     remote.DownloadCommand.Execute(null);
-                    await Until(() => locator.Local.Activities.Count == 1 && !remote.IsDownloadInProgress);
+                    await SegmentsTests.Until(() => locator.Local.Activities.Count == 1 && !remote.IsDownloadInProgress);
 
                     Assert.True(File.Exists(Path.Combine(ActivitiesPath, "Morning ride.fit")));
                     var local = locator.Local.Activities[0];
                     Assert.Equal("Morning ride", local.Name);
                     Assert.Equal(T0, local.Model.StartTime.ToUniversalTime());
+                    // Strava's streams come back as the file's samples: the last heart rate and position.
+                    var details = await local.GetDetailsAsync();
+                    var last = details.TimeFrames.Last();
+                    Assert.Equal(T0.AddSeconds(19), last.Timestamp.ToUniversalTime());
+                    Assert.Equal(139, last.HeartRate);
+                    Assert.Equal(46.80095, last.Position.Value.Latitude, 0.00001);
                     Assert.Empty(platform.Dialogs.Messages);
                 }
                 finally

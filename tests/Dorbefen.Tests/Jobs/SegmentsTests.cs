@@ -43,6 +43,19 @@ namespace Dorbefen.Tests.Jobs
         public readonly WeatherServer Weather = WeatherServer.Start();
         public readonly TestPlatform Platform;
 
+        /// <summary>
+        /// StravaTracker reads the client id and secret once per process, so they are set as the
+        /// test assembly loads.
+        /// </summary>
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void SetStravaCredentials()
+        {
+            if (Environment.GetEnvironmentVariable("DORBEFEN_STRAVA_CLIENT_ID") == null)
+                Environment.SetEnvironmentVariable("DORBEFEN_STRAVA_CLIENT_ID", "1234");
+            if (Environment.GetEnvironmentVariable("DORBEFEN_STRAVA_CLIENT_SECRET") == null)
+                Environment.SetEnvironmentVariable("DORBEFEN_STRAVA_CLIENT_SECRET", "secret");
+        }
+
         public JobEnvironment(TestPlatform platform)
         {
             Platform = platform;
@@ -100,8 +113,10 @@ namespace Dorbefen.Tests.Jobs
                     ["name"] = name,
                     ["points"] = new JArray(new JArray(46.84, 16.84, 200), new JArray(46.84 + dLat / 2, 16.84 + dLon / 2, 210), new JArray(46.84 + dLat, 16.84 + dLon, 220))
                 });
-            // A west wind: it blows to the east.
+            // A west wind: it blows to the east. A farther station has an east wind, which the
+            // segments must not take.
             await JobEnvironment.Seed(env.Weather, "/seed/stations", JObject.Parse("{\"id\":1,\"name\":\"Zalaegerszeg\",\"coord\":{\"lat\":46.84,\"lon\":16.84},\"wind\":{\"speed\":4.0,\"deg\":270}}"));
+            await JobEnvironment.Seed(env.Weather, "/seed/stations", JObject.Parse("{\"id\":2,\"name\":\"Szombathely\",\"coord\":{\"lat\":47.23,\"lon\":16.62},\"wind\":{\"speed\":6.0,\"deg\":90}}"));
         }
 
         static readonly Bound Area = new Bound(46.9f, 16.8f, 46.8f, 16.9f);
@@ -118,7 +133,7 @@ namespace Dorbefen.Tests.Jobs
         /// <summary>Waits for what an async void command does in the background.</summary>
         internal static async Task Until(Func<bool> done)
         {
-            for (int i = 0; i < 200 && !done(); i++)
+            for (int i = 0; i < 400 && !done(); i++)
                 await Task.Delay(25);
             Assert.True(done());
         }

@@ -119,8 +119,13 @@ namespace Dorbefen.Tests.Jobs
             locator.App.AddTrackerCommand.Execute(locator.App.SupportedTrackers.Single(t => t.TrackerType == typeof(StravaTracker)));
             Assert.Equal("/LoginPage", platform.CurrentPageKey);
             var auth = (RestSharpAuthenticator)platform.LastParameter;
-            var answer = await http.GetAsync(await auth.GetLoginLinkUri());
+            var link = await auth.GetLoginLinkUri();
+            Assert.StartsWith(env.Strava.Url + "/oauth/authorize?", link.AbsoluteUri);
+            var answer = await http.GetAsync(link);
+            Assert.StartsWith(StravaTracker.RedirectUrl, answer.Headers.Location.AbsoluteUri);
             Assert.True(await auth.OnPageLoaded(answer.Headers.Location));
+            Assert.True(auth.IsAuthenticated);
+            Assert.Empty(platform.Pages);
 
             // Signed in: the account shows its athlete and the first page of 20 activities.
             var tracker = Assert.IsType<StravaTrackerViewModel>(Assert.Single(locator.App.Trackers));
@@ -155,7 +160,8 @@ namespace Dorbefen.Tests.Jobs
 
             // The account is kept in the settings, its token only in cipher, and comes back on the next start.
             var saved = platform.Settings.Trackers;
-            Assert.DoesNotContain(((StravaTracker)tracker.Model).Credentials.Value<string>("accessToken"), saved);
+            Assert.Equal(auth.AccessToken, ((StravaTracker)tracker.Model).Credentials.Value<string>("accessToken"));
+            Assert.DoesNotContain(auth.AccessToken, saved);
             locator.Uninitialize();
             locator = await StartApp();
             var restored = Assert.Single(locator.App.Trackers);

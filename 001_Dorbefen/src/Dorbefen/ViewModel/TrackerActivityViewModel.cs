@@ -227,7 +227,7 @@ namespace Dorbefen.ViewModel
         {
             // The page is navigated to before details load, so it appears while loading continues.
             Platform.Current.Telemetry.TrackPageView("ActivityDetails");
-            Platform.Current.UserInterface.NavigationService.NavigateTo(PageNavigationViewModel.TrackerActivityPageKey, this);
+            Platform.Current.UserInterface.NavigationService.NavigateTo("ActivityDetails", this);
             await LoadDetailsAsync();
         }
     }
