@@ -15,7 +15,6 @@ namespace Android.Util
         public static int Error(string tag, string msg) => Write("E", tag, msg);
         public static int Warn(string tag, string msg) => Write("W", tag, msg);
         public static int Info(string tag, string msg) => Write("I", tag, msg);
-        public static int Debug(string tag, string msg) => Write("D", tag, msg);
 
         static int Write(string level, string tag, string msg)
         {
@@ -28,7 +27,6 @@ namespace Android.Util
     {
         public int WidthPixels { get; set; }
         public int HeightPixels { get; set; }
-        public float Density { get; set; } = 1f;
     }
 }
 
@@ -45,7 +43,7 @@ namespace Android.Content.Res
         /// <summary>The folder holding the app's Resources/ (the host may set it).</summary>
         public static string ResourcesFolder { get; set; } = Path.Combine(AppContext.BaseDirectory, "Resources");
 
-        public Android.Util.DisplayMetrics DisplayMetrics { get; } = new Android.Util.DisplayMetrics { WidthPixels = 1080, HeightPixels = 1920, Density = 3f };
+        public Android.Util.DisplayMetrics DisplayMetrics { get; } = new Android.Util.DisplayMetrics { WidthPixels = 1080, HeightPixels = 1920 };
 
         public string GetString(int id)
         {
@@ -98,7 +96,7 @@ namespace Android.Provider
         }
 
         public static Android.Net.Uri BuildDocumentUri(string authority, string documentId)
-            => Android.Net.Uri.Parse($"content://{authority}/document/{global::System.Uri.EscapeDataString(documentId)}");
+            => Android.Net.Uri.Parse($"content://{authority}/document/{(global::System.Uri.EscapeDataString(documentId))}");
 
         public static bool IsDocumentUri(Android.Content.Context context, Android.Net.Uri uri)
             => uri != null && uri.Scheme == "content" && uri.ToString().Contains("/document/");
@@ -110,13 +108,23 @@ namespace Java.IO
     public class File : Java.Lang.Object
     {
         public File(string pathname) { Path = pathname; }
-        public File(File parent, string child) { Path = global::System.IO.Path.Combine(parent.Path, child); }
 
         public string Path { get; }
         public string AbsolutePath => global::System.IO.Path.GetFullPath(Path);
-        public string Name => global::System.IO.Path.GetFileName(Path.TrimEnd('/'));
-        public bool Exists() => global::System.IO.File.Exists(Path) || Directory.Exists(Path);
-        public long Length() => global::System.IO.File.Exists(Path) ? new FileInfo(Path).Length : 0;
         public override string ToString() => Path;
+    }
+}
+
+namespace Java.Lang
+{
+    /// <summary>A Java class, named by the managed type bound to it.</summary>
+    public sealed class Class : Java.Lang.Object
+    {
+        Class(Type type) { Type = type; }
+
+        /// <summary>The managed type.</summary>
+        public Type Type { get; }
+
+        public static Class FromType(Type type) => new Class(type ?? throw new ArgumentNullException(nameof(type)));
     }
 }

@@ -187,6 +187,9 @@ namespace Java.Util
     public class EnumSet : Java.Lang.Object
     {
         public EnumSet(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        /// <summary>No Java runs: the set of every value of the enum class is an empty handle.</summary>
+        public static EnumSet AllOf(Java.Lang.Class elementType) => new EnumSet(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
     }
 
     public class GregorianCalendar : Java.Lang.Object

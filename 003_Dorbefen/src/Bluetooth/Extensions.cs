@@ -5,6 +5,8 @@ using Robotics.Mobile.Core.Bluetooth.LE;
 
 namespace Dorbefen.Bluetooth
 {
+    using IDevice = Robotics.Mobile.Core.Bluetooth.LE.IDevice;
+
     static class Extensions
     {
         /// <summary>

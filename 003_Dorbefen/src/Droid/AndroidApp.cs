@@ -26,7 +26,7 @@ namespace Dorbefen.Droid
 
         protected override async Task OnStopAsync()
         {
-            Platform.Current.ServiceLocator.Settings.PropertyChanged -= settings_PropertyChanged;
+            Dorbefen.Platform.Current.ServiceLocator.Settings.PropertyChanged -= settings_PropertyChanged;
             // KeepScreenOn is cleared while stopped and the settings handler detached, matching
             // what OnStartAsync adds.
             Context.Window.ClearFlags(Android.Views.WindowManagerFlags.KeepScreenOn);
@@ -46,12 +46,12 @@ namespace Dorbefen.Droid
                 // Initialize stored.
                 SimpleIoc.Default.Register(() => Context as MainActivity);
 
-                if (Platform.Current.ServiceLocator.Settings.KeepScreenOn)
+                if (Dorbefen.Platform.Current.ServiceLocator.Settings.KeepScreenOn)
                 {
                     Context.Window.AddFlags(Android.Views.WindowManagerFlags.KeepScreenOn);
                 }
 
-                Platform.Current.ServiceLocator.Settings.PropertyChanged += settings_PropertyChanged;
+                Dorbefen.Platform.Current.ServiceLocator.Settings.PropertyChanged += settings_PropertyChanged;
             }
 
             await base.OnStartAsync();
@@ -59,7 +59,7 @@ namespace Dorbefen.Droid
 
         void settings_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
-            if (!(sender is Models.Settings settings))
+            if (!(sender is Dorbefen.Models.Settings settings))
                 return;
 
             if (e.PropertyName == nameof(settings.KeepScreenOn))
@@ -100,8 +100,8 @@ namespace Dorbefen.Droid
 
             var platform = new AndroidPlatform(context);
 
-            Platform.Current = platform;
-            Platform.Current.Telemetry.StartTracking();
+            Dorbefen.Platform.Current = platform;
+            Dorbefen.Platform.Current.Telemetry.StartTracking();
 
             // The Forms layer reads XamarinUserInterface.Instance, so it must be set before view
             // models are registered.
@@ -119,7 +119,7 @@ namespace Dorbefen.Droid
             if (!_initialized)
                 return;
 
-            Platform.Current.Telemetry.StopTracking();
+            Dorbefen.Platform.Current.Telemetry.StopTracking();
             _viewModelLocator.Uninitialize();
 
             Java.Lang.Thread.DefaultUncaughtExceptionHandler = null;
@@ -146,7 +146,7 @@ namespace Dorbefen.Droid
             {
                 // The rationale is shown only when Android reports the user denied before;
                 // otherwise the system prompt appears directly.
-                await Platform.Current.UserInterface.DialogService.ShowMessage(
+                await Dorbefen.Platform.Current.UserInterface.DialogService.ShowMessage(
                     "Location access is required to record new activity.",
                     "Permissions",
                     "ok",

@@ -9,6 +9,8 @@ using System.Threading.Tasks;
 
 namespace Dorbefen.Bluetooth.LE
 {
+    using IDevice = Robotics.Mobile.Core.Bluetooth.LE.IDevice;
+
     /// <summary>
     /// Reports instantaneous power from Cycling Power measurement notifications.
     /// </summary>

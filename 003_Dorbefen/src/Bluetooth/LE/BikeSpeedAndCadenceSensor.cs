@@ -12,6 +12,8 @@ using IService = Robotics.Mobile.Core.Bluetooth.LE.IService;
 
 namespace Dorbefen.Bluetooth.LE
 {
+    using IDevice = Robotics.Mobile.Core.Bluetooth.LE.IDevice;
+
     /// <summary>
     /// Turns Cycling Speed and Cadence notifications into a SpeedAndCadence value through a
     /// CscCalculator.

@@ -12,6 +12,8 @@ using IService = Robotics.Mobile.Core.Bluetooth.LE.IService;
 
 namespace Dorbefen.Bluetooth.LE
 {
+    using IDevice = Robotics.Mobile.Core.Bluetooth.LE.IDevice;
+
     /// <summary>
     /// Running footpod: turns Running Speed and Cadence notifications into speed and cadence
     /// through an RscCalculator.

@@ -11,6 +11,8 @@ using IService = Robotics.Mobile.Core.Bluetooth.LE.IService;
 
 namespace Dorbefen.Bluetooth.LE
 {
+    using IDevice = Robotics.Mobile.Core.Bluetooth.LE.IDevice;
+
     /// <summary>
     /// Wraps the Heart Rate service and exposes the parsed measurement from each notification.
     /// </summary>

@@ -11,6 +11,8 @@ using System.Linq;
 
 namespace Dorbefen.Bluetooth.LE
 {
+    using IDevice = Robotics.Mobile.Core.Bluetooth.LE.IDevice;
+
     /// <summary>
     /// Discovers devices, creates one Sensor per known service, and reference-counts connections so
     /// several sensors can share one device.

@@ -9,6 +9,8 @@ using Dorbefen.Sensors;
 
 namespace Dorbefen.Bluetooth.LE
 {
+    using IDevice = Robotics.Mobile.Core.Bluetooth.LE.IDevice;
+
     /// <summary>
     /// Base for one measurement service on a device; owns the connect/disconnect sequence and the
     /// change events.

@@ -51,7 +51,7 @@ namespace Dorbefen.Droid.Sensors
 			SetSpeed(0f);
 		}
 
-		private Dorbefen.Models.Speed _speed = new Dorbefen.Models.Speed(value:0f, unit: SpeedUnit.MetersPerSecond);
+		private Dorbefen.Models.Speed _speed = new Dorbefen.Models.Speed(value:0f, unit: SpeedUnit.MeterPerSecond);
 		public Dorbefen.Models.Speed Speed
 		{
 			get

@@ -32,7 +32,7 @@ namespace Dorbefen.Droid.Sensors
 
 		protected override PccReleaseHandle CreateHandle()
 		{
-			return AntPlusHeartRatePcc.RequestAccess(this.Context, SearchResult.AntDeviceNumber, 0, false, new HeartRateAccessResultReceiver(this), new HeartRateDeviceStateChangeReceiver());
+			return AntPlusHeartRatePcc.RequestAccess(this.Context, SearchResult.AntDeviceNumber, 0, new HeartRateAccessResultReceiver(this), new HeartRateDeviceStateChangeReceiver());
 		}
 
 		private HeartRateMeasurement _heartRateMeasurement;
@@ -63,7 +63,7 @@ namespace Dorbefen.Droid.Sensors
 		}
 
 
-		class HeartRateAccessResultReceiver : Java.Lang.Object, AntPlusHeartRatePcc.IPluginAccessResultReceiver
+		class HeartRateAccessResultReceiver : Java.Lang.Object, AntPluginPcc.IPluginAccessResultReceiver
 		{
 			private AntPlusHeartRateSensor _sensor;
 
@@ -92,7 +92,7 @@ namespace Dorbefen.Droid.Sensors
 		}
 
 		
-		class HeartRateDataReceiver : AntPlusHeartRatePcc.HeartRateDataReceiver
+		class HeartRateDataReceiver : Java.Lang.Object, AntPlusHeartRatePcc.IHeartRateDataReceiver
 		{
 			private AntPlusHeartRateSensor _sensor;
 
@@ -102,11 +102,11 @@ namespace Dorbefen.Droid.Sensors
 			}
 
 			
-			public override void OnNewHeartRateData(long p0, Java.Util.EnumSet p1, int heartRate, BigDecimal p3, DeviceState p4, int p5)
+			public void OnNewHeartRateData(long p0, Java.Util.EnumSet p1, int heartRate, long p3, BigDecimal p4, AntPlusHeartRatePcc.DataState p5)
 			{
 				Log.Diagnostics("Ant+ data received {{ heartRate: {0} }}", heartRate);
 				// Only the heart rate value is kept; the other fields of the callback are ignored.
-				var hr = new HeartRateMeasurement() { Value = heartRate };
+				var hr = new HeartRateMeasurement() { HeartRateValue = heartRate };
 
 				// Plugin callbacks arrive off the UI thread.
 				Platform.Current.RunOnUiThread(() =>

@@ -30,7 +30,7 @@ namespace Dorbefen.Droid.Sensors
 			private set;
 		}
 
-		public event EventHandler<SensorConnectionState> ConnectionChanged;
+		public event EventHandler<SensorConnectionStateEventArgs> ConnectionChanged;
 		
 		public bool IsEnabled { get; set; }
 		public string Id { get; protected set; }
@@ -51,7 +51,7 @@ namespace Dorbefen.Droid.Sensors
 		public string Name { get; protected set; }
 
 		
-		public event EventHandler<SensorStatusChangedEventArgs> StatusChanged;
+		public event EventHandler<SensorStateEventArgs> StatusChanged;
 
 		public virtual object Data
 		{
@@ -83,13 +83,13 @@ namespace Dorbefen.Droid.Sensors
 			_connectionState = connectionState;
 
 			if (this.ConnectionChanged != null)
-				this.ConnectionChanged(this, connectionState);
+				this.ConnectionChanged(this, new SensorConnectionStateEventArgs(connectionState));
 		}
 
 		protected void OnStatusChanged(object data)
 		{
 			if (this.StatusChanged != null)
-				this.StatusChanged(this, new SensorStatusChangedEventArgs(data));
+				this.StatusChanged(this, new SensorStateEventArgs(data));
 		}
 
 		protected virtual PccReleaseHandle CreateHandle()

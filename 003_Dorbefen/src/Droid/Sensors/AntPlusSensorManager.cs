@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using Android.Content;
 
 using Com.Dsi.Ant.Plugins.Antplus;
-using Com.Dsi.Ant.Plugins.Antplus.Common.Command;
 using Com.Dsi.Ant.Plugins.Antplus.Pccbase;
 using static Com.Dsi.Ant.Plugins.Antplus.Pccbase.MultiDeviceSearch;
 using Com.Dsi.Ant.Plugins.Antplus.Pcc.Defines;
@@ -39,23 +38,22 @@ namespace Dorbefen.Droid.Sensors
                 SensorDetected(this, sensor);
         }
 
-		MultiDeviceSearch _multiDeviceSearch;
+		Com.Dsi.Ant.Plugins.Antplus.Pcc.MultiDeviceSearch _multiDeviceSearch;
+		RequestAccessResult _processStoppedReason;
 		
 		public async Task ScanAsync(TimeSpan timeout)
 		{
 			// Every scan replaces the search object; the previous one is not closed here.
-			_multiDeviceSearch = new MultiDeviceSearch(_context, new ANTDeviceSearchCallback(this), this.ProcessStoppedCallback);
+			// The search over every device type starts with the object and runs until the Close below.
+			_multiDeviceSearch = new Com.Dsi.Ant.Plugins.Antplus.Pcc.MultiDeviceSearch(_context, EnumSet.AllOf(Java.Lang.Class.FromType(typeof(DeviceType))), new ANTDeviceSearchCallback(this));
 
 			// Logs the stop reason five seconds after starting, even if the search is still
 			// running.
 			var logtask = Task.Delay(TimeSpan.FromSeconds(5))
 				.ContinueWith((t) =>
 				{
-					LogProcessStoppedReason(_multiDeviceSearch.ProcessStoppedReason);
+					LogProcessStoppedReason(_processStoppedReason);
 				});
-
-			// Searches without a time limit; the search is ended by the Close below.
-			await _multiDeviceSearch.DoMultipleDeviceSearch(DevicePluginsSelection.All, MultiDeviceSearch.SearchTimeUnlimited);
 
 
 			// The timeout runs after the search starts.
@@ -66,17 +64,22 @@ namespace Dorbefen.Droid.Sensors
 
         void ProcessStoppedCallback(RequestAccessResult reason)
         {
+            _processStoppedReason = reason;
         }
 
         class ANTDeviceSearchCallback :
-        Java.Lang.Object, MultiDeviceSearch.ISearchCallback
+        Java.Lang.Object, Com.Dsi.Ant.Plugins.Antplus.Pcc.MultiDeviceSearch.ISearchCallbacks
         {
             public ANTDeviceSearchCallback(AntPlusSensorManager parent)
             {
                 this.parent = parent;
             }
 
-            public void OnDeviceFound(MultiDeviceSearch.MultiDeviceSearchResult deviceFound)
+            public void OnSearchStarted(Com.Dsi.Ant.Plugins.Antplus.Pcc.MultiDeviceSearch.RssiSupport rssiSupport)
+            {
+            }
+
+            public void OnDeviceFound(MultiDeviceSearchResult deviceFound)
             {
                 XTools.Diagnostics.Log.Diagnostics("Ant+ device found: {0} ", deviceFound.DeviceDisplayName);
                 parent.OnDeviceFound(deviceFound);
@@ -84,6 +87,7 @@ namespace Dorbefen.Droid.Sensors
 
             public void OnSearchStopped(RequestAccessResult reason)
             {
+                parent.ProcessStoppedCallback(reason);
                 parent.LogProcessStoppedReason(reason);
             }
 
@@ -99,26 +103,26 @@ namespace Dorbefen.Droid.Sensors
             // Success gives no notification; cancellation by the user is only logged.
             if (reason == RequestAccessResult.SearchTimeout)
             {
-                Dorbefen.Platforms.Platform.Current.UserInterface.ShowNotification("Search timeout ended.");
+                Dorbefen.Platform.Current.UserInterface.ShowNotification("Search timeout ended.");
             }
-            else if (reason == RequestAccessResult.UnrecognizedPlugin)
+            else if (reason == RequestAccessResult.Unrecognized || reason == RequestAccessResult.DependencyNotInstalled)
             {
-                if (_multiDeviceSearch.IsTransmissionTypeSupported())
+                if (reason == RequestAccessResult.DependencyNotInstalled)
                 {
-                    Dorbefen.Platforms.Platform.Current.UserInterface.ShowNotification("Plugins Missing.");
+                    Dorbefen.Platform.Current.UserInterface.ShowNotification("Plugins Missing.");
                 }
                 else
                 {
-                    Dorbefen.Platforms.Platform.Current.UserInterface.ShowNotification("Search Aborted.\nAdapter doesn't support this transmission type.");
+                    Dorbefen.Platform.Current.UserInterface.ShowNotification("Search Aborted.\nAdapter doesn't support this transmission type.");
                 }
             }
-            else if (reason == RequestAccessResult.UserCanceled)
+            else if (reason == RequestAccessResult.UserCancelled)
             {
                 Log.Diagnostics("Process stopped by user.");
             }
             else if (reason != RequestAccessResult.Success)
             {
-                Dorbefen.Platforms.Platform.Current.UserInterface.ShowNotification($"Search Stopped ({reason}).");
+                Dorbefen.Platform.Current.UserInterface.ShowNotification($"Search Stopped ({reason}).");
             }
 
         }
@@ -128,7 +132,7 @@ namespace Dorbefen.Droid.Sensors
 		/// </summary>
 		Dictionary<int, AntPlusSensor> _sensors = new Dictionary<int, AntPlusSensor>();
 
-		void OnDeviceFound(MultiDeviceSearch.MultiDeviceSearchResult deviceFound)
+		void OnDeviceFound(MultiDeviceSearchResult deviceFound)
 		{
 			XTools.Diagnostics.Log.Diagnostics("Ant+ device found: {0} ", deviceFound.DeviceDisplayName);
 
@@ -141,32 +145,39 @@ namespace Dorbefen.Droid.Sensors
 
 			var deviceType = deviceFound.AntDeviceType;
 
-			if (deviceType == DeviceType.BikeSpeedsdmCombo)
+			if (deviceType == DeviceType.BikeSpdcad)
 			{
 				Log.Diagnostics("SpeedSdm Combo:");
 				sensor = new AntPlusBikeSpeed(_context, deviceFound, true);
 			}
-			else if (deviceType == DeviceType.BikeSpeed)
+			else if (deviceType == DeviceType.BikeSpd)
 			{
 				Log.Diagnostics("Speed Sensor: " + deviceFound.AntDeviceNumber.ToString() + "-" + deviceFound.DeviceDisplayName);
 				sensor = new AntPlusBikeSpeed(_context, deviceFound);
 			}
-			else if (deviceType == DeviceType.BikeSpeedDistance)
-			{
-				Log.Diagnostics("Speed Distance: " + deviceFound.AntDeviceNumber.ToString() + " - " + deviceFound.DeviceDisplayName);
-			}
-			else if (deviceType == DeviceType.BikeCadenceRedundant || deviceType == DeviceType.BikeCadence)
+			else if (deviceType == DeviceType.BikeCadence)
 			{
 				Log.Diagnostics("Cadence Sensor: {0} - {1}", deviceFound.AntDeviceNumber, deviceFound.DeviceDisplayName);
 			}
-			else if (deviceType == DeviceType.HeartRate)
+			else if (deviceType == DeviceType.Heartrate)
 			{
 				Log.Diagnostics("HeartRate Sensor: {0} - {1}", deviceFound.AntDeviceNumber, deviceFound.DeviceDisplayName);
 				sensor = new AntPlusHeartRateSensor(_context, deviceFound);
 			}
-			else if (deviceType == DeviceType.AntFSBike || deviceType == DeviceType.MusclelocationHrm)
+			else if (deviceType == DeviceType.BikePower)
 			{
-				Log.Diagnostics("Muscle HRM: {0} - {1}", deviceFound.AntDeviceNumber, deviceFound.DeviceDisplayName);
+				Log.Diagnostics("Power Meter: {0} - {1}", deviceFound.AntDeviceNumber, deviceFound.DeviceDisplayName);
+				sensor = new AntPlus.PowerMeter(_context, deviceFound);
+			}
+			else if (deviceType == DeviceType.StrideSdm)
+			{
+				Log.Diagnostics("Foot Pod: {0} - {1}", deviceFound.AntDeviceNumber, deviceFound.DeviceDisplayName);
+				sensor = new AntPlus.FootPod(_context, deviceFound);
+			}
+			else if (deviceType == DeviceType.Environment)
+			{
+				Log.Diagnostics("Temperature Sensor: {0} - {1}", deviceFound.AntDeviceNumber, deviceFound.DeviceDisplayName);
+				sensor = new AntPlusTemperatureSensor(_context, deviceFound);
 			}
 			else if (deviceType == DeviceType.WeightScale)
 			{

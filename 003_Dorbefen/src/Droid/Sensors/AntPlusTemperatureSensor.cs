@@ -26,7 +26,7 @@ namespace Dorbefen.Droid.Sensors
 
 		protected override PccReleaseHandle CreateHandle()
 		{
-			return AntPlusTemperaturePcc.RequestAccess(this.Context, SearchResult.AntDeviceNumber, 0, false, new TemperatureAccessResultReceiver(this), new TemperatureDeviceStateChangeReceiver());
+			return AntPlusEnvironmentPcc.RequestAccess(this.Context, SearchResult.AntDeviceNumber, 0, new TemperatureAccessResultReceiver(this), new TemperatureDeviceStateChangeReceiver());
 		}
 
 		protected override void OnDisconnected()
@@ -62,7 +62,7 @@ namespace Dorbefen.Droid.Sensors
 		}
 
 
-		class TemperatureAccessResultReceiver : Java.Lang.Object, AntPlusTemperaturePcc.IPluginAccessResultReceiver
+		class TemperatureAccessResultReceiver : Java.Lang.Object, AntPluginPcc.IPluginAccessResultReceiver
 		{
 			private AntPlusTemperatureSensor _tempSensor;
 
@@ -75,7 +75,7 @@ namespace Dorbefen.Droid.Sensors
 			{
 				if (p1 == RequestAccessResult.Success)
 				{
-					p0.JavaCast<AntPlusTemperaturePcc>().SubscribeTemperatureDataEvent(new TemperatureDataReceiver(_tempSensor));
+					p0.JavaCast<AntPlusEnvironmentPcc>().SubscribeTemperatureDataEvent(new TemperatureDataReceiver(_tempSensor));
 				}
 				Log.Diagnostics("ANT+ device access result: {0}, {1}", p1, p2);
 			}
@@ -89,7 +89,7 @@ namespace Dorbefen.Droid.Sensors
 			}
 		}
 
-		class TemperatureDataReceiver: AntPlusTemperaturePcc.TemperatureDataReceiver
+		class TemperatureDataReceiver: Java.Lang.Object, AntPlusEnvironmentPcc.ITemperatureDataReceiver
 		{
 			private AntPlusTemperatureSensor _tempSensor;
 
@@ -98,12 +98,13 @@ namespace Dorbefen.Droid.Sensors
 				_tempSensor = sensor;
 			}
 
-			public override void OnNewTemperatureData(long p0, Java.Util.EnumSet p1, decimal p2, decimal p3)
+			public void OnNewTemperatureData(long p0, Java.Util.EnumSet p1, BigDecimal currentTemperature, long eventCount, BigDecimal lowLast24Hours, BigDecimal highLast24Hours)
 			{
-				Log.Diagnostics("Ant+ data received {{ temp:{0}, lastbeat: {1} }}", p2, p3);
+				var p2 = (decimal)currentTemperature.DoubleValue();
+				Log.Diagnostics("Ant+ data received {{ temp:{0}, lastbeat: {1} }}", p2, eventCount);
 
 				
-				// p2 is used as the Celsius value; p3 is only logged.
+				// The current temperature is used as the Celsius value; the event count is only logged.
 				var temp = new Temperature(TemperatureUnit.Centigrade) { Celcius = p2 };
 
 				

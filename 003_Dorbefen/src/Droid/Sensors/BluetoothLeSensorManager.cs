@@ -11,6 +11,7 @@ using Android.Runtime;
 using Dorbefen.Platforms;
 using Dorbefen.Platforms.Droid;
 using Dorbefen.Sensors;
+using Dorbefen.Sensors.Bluetooth;
 
 using static AndroidHUD.AndHUD;
 

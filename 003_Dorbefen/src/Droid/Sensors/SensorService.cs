@@ -12,6 +12,7 @@ using Dorbefen.Sensors;
 using Dorbefen.Threading.Tasks;
 
 using Sensor = Dorbefen.Sensors.Sensor;
+using Service = Android.App.Service;
 
 namespace Dorbefen.Droid.Sensors
 {
@@ -34,7 +35,7 @@ namespace Dorbefen.Droid.Sensors
 
 		internal Dorbefen.Droid.Sensors.AntPlus.WatchFinder WatchFinder { get; set; }
 
-		IServiceLocator ServiceLocator { get { return Dorbefen.Platforms.Platform.Current.ServiceLocator; } }
+		IServiceLocator ServiceLocator { get { return Dorbefen.Platform.Current.ServiceLocator; } }
 
 
 		CancellationTokenSource cancellationTokenSource = new CancellationTokenSource();
@@ -80,7 +81,7 @@ namespace Dorbefen.Droid.Sensors
 				{
 					// Detection events come from scan threads; they are moved to the UI thread
 					// before the sensor collection changes.
-					Dorbefen.Platforms.Platform.Current.RunOnUiThread(() =>
+					Dorbefen.Platform.Current.RunOnUiThread(() =>
 					{
 						this.OnSensorDetected(new Sensor(e, this));
                     });
@@ -91,7 +92,7 @@ namespace Dorbefen.Droid.Sensors
 			_bluetoothManager = new Manager();
 			_bluetoothManager.SensorDetected += (sender, e) =>
 			{
-				Dorbefen.Platforms.Platform.Current.RunOnUiThread(() =>
+				Dorbefen.Platform.Current.RunOnUiThread(() =>
 				{
 					this.OnSensorDetected(new Sensor(e, this));
 				});

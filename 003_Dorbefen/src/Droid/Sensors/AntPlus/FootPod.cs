@@ -8,6 +8,7 @@ using Dorbefen.Models;
 using Dorbefen.Sensors;
 using Java.Util;
 using XTools.Diagnostics;
+using MultiDeviceSearch = Com.Dsi.Ant.Plugins.Antplus.Pccbase.MultiDeviceSearch;
 using IDeviceStateChangeReceiver = Com.Dsi.Ant.Plugins.Antplus.Pccbase.AntPluginPcc.IDeviceStateChangeReceiver;
 
 namespace Dorbefen.Droid.Sensors.AntPlus
@@ -19,7 +20,7 @@ namespace Dorbefen.Droid.Sensors.AntPlus
 	class FootPod : AntPlusSensor, IStrideSensor
 	{
 		SpeedAndCadence _data;
-		Cadence _cadence;
+		Cadence _cadence = new Cadence ();
 
 		public FootPod (Context context, MultiDeviceSearch.MultiDeviceSearchResult result) : base (context, result)
 		{
@@ -158,7 +159,7 @@ namespace Dorbefen.Droid.Sensors.AntPlus
 			{
 				Log.Diagnostics ("ANT+ footpod speed value received: {0} {1}", instantaneousSpeed, estTimestamp);
 				// Speed from the plugin is taken as meters per second.
-				_footPod.Speed		= new Speed ((float)(instantaneousSpeed as Java.Lang.Number).FloatValue(), SpeedUnit.MetersPerSecond);
+				_footPod.Speed		= new Speed ((float)(instantaneousSpeed as Java.Lang.Number).FloatValue(), SpeedUnit.MeterPerSecond);
 			}
 		}
 	}

@@ -7,6 +7,7 @@ using Dorbefen.Sensors;
 using Java.Math;
 using Java.Util;
 using XTools.Diagnostics;
+using MultiDeviceSearch = Com.Dsi.Ant.Plugins.Antplus.Pccbase.MultiDeviceSearch;
 
 namespace Dorbefen.Droid.Sensors.AntPlus
 {

@@ -8,6 +8,7 @@ using Dorbefen.Sensors;
 using Java.Math;
 using Java.Util;
 using XTools.Diagnostics;
+using MultiDeviceSearch = Com.Dsi.Ant.Plugins.Antplus.Pccbase.MultiDeviceSearch;
 
 namespace Dorbefen.Droid.Sensors.AntPlus
 {
@@ -22,6 +23,8 @@ namespace Dorbefen.Droid.Sensors.AntPlus
         public PowerMeter(Context context, MultiDeviceSearch.MultiDeviceSearchResult result) :
             base(context, result)
         {
+            Id = result.AntDeviceNumber + "_power";
+            Name = result.DeviceDisplayName;
         }
 
         protected override PccReleaseHandle CreateHandle()
@@ -93,7 +96,7 @@ namespace Dorbefen.Droid.Sensors.AntPlus
                 // The BigDecimal is truncated to an integer, then Convert.ToInt16 throws if it
                 // exceeds 32767. This writes into the existing Power instance, so Power must be
                 // set first.
-                Sensor._power.Watts = Convert.ToInt16(calculatedPower.IntValue());
+                Sensor._power = new Power(Convert.ToInt16(calculatedPower.IntValue()));
                 Sensor.OnStatusChanged(Sensor._power);
             }
         }

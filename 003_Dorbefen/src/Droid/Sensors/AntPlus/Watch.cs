@@ -1,8 +1,8 @@
 using System;
 using System.Threading;
 using System.Threading.Tasks;
-using Com.Dsi.Ant.Plugins.Antplus.Common.AntFsCommon;
-using Com.Dsi.Ant.Plugins.Antplus.Common.FitFileCommon;
+using static Com.Dsi.Ant.Plugins.Antplus.Common.AntFsCommon;
+using static Com.Dsi.Ant.Plugins.Antplus.Common.FitFileCommon;
 using Com.Dsi.Ant.Plugins.Antplus.Pcc;
 using Com.Dsi.Ant.Plugins.Antplus.Pcc.Defines;
 using Java.Util;

@@ -1,0 +1,567 @@
+// Stand-in for the Android host (the OS side of an app): it creates MainActivity and runs its lifecycle
+// through Instrumentation, answers what the activity asks of other apps (the document picker with the
+// files it is given, the store's buy dialog with "cancelled"), starts the local web API stand-ins, and,
+// standing in for the screen, shows the current Forms page as text and taps an element by its text.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+
+using Android.App;
+using Android.Content;
+
+using Xamarin.Forms;
+
+using Activity = Android.App.Activity;
+using Application = Xamarin.Forms.Application;
+
+namespace AndroidHost
+{
+    public sealed class Host : IDisposable
+    {
+        readonly TextWriter _out;
+        readonly UiLoop _loop = new UiLoop();
+        readonly Instrumentation _instrumentation = new Instrumentation();
+        readonly List<Alert> _alerts = new List<Alert>();
+        WebApis.StravaServer _strava;
+        WebApis.WeatherServer _weather;
+        List<Target> _targets = new List<Target>();
+        readonly Dictionary<string, string> _savedEnvironment = new Dictionary<string, string>();
+        string _savedStravaUrl;
+        bool _ownsData;
+
+        public Host(TextWriter output)
+        {
+            _out = output;
+        }
+
+        public Dorbefen.Droid.MainActivity Activity { get; private set; }
+
+        /// <summary>Answers the document picker: the paths of the files to hand back, or null to cancel.</summary>
+        public Func<string[]> PickFiles { get; set; } = () => null;
+
+        /// <summary>The exceptions that reached the main loop.</summary>
+        public List<Exception> Errors => _loop.Errors;
+
+        /// <summary>Where the app keeps its files (a fresh folder unless given).</summary>
+        public string DataFolder { get; set; }
+
+        public void Start()
+        {
+            if (DataFolder == null)
+            {
+                DataFolder = Path.Combine(Path.GetTempPath(), "dorbefen-host-" + Guid.NewGuid().ToString("N"));
+                _ownsData = true;
+            }
+            Directory.CreateDirectory(DataFolder);
+            // The app's files dir: what Environment's personal and local data folders are on Android.
+            foreach (var name in new[] { "HOME", "XDG_DATA_HOME", Dorbefen.Services.WeatherService.UrlSetting, Dorbefen.Services.WeatherService.ApiKeySetting })
+                _savedEnvironment[name] = Environment.GetEnvironmentVariable(name);
+            _savedStravaUrl = StravaSharp.Client.ApiUrl;
+            Environment.SetEnvironmentVariable("HOME", DataFolder);
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(DataFolder, ".local", "share"));
+            // On the device both folders exist from the start: they are the app's files dir.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Personal, Environment.SpecialFolderOption.DoNotVerify));
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.DoNotVerify));
+            Context.HostPackageName = "com.dorbefen";
+
+            _strava = WebApis.StravaServer.Start(0, Path.Combine(DataFolder, "strava.json"));
+            _weather = WebApis.WeatherServer.Start(0, Path.Combine(DataFolder, "weather.json"));
+            StravaSharp.Client.ApiUrl = _strava.Url;
+            Environment.SetEnvironmentVariable(Dorbefen.Services.WeatherService.UrlSetting, _weather.Url);
+            if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable(Dorbefen.Services.WeatherService.ApiKeySetting)))
+                Environment.SetEnvironmentVariable(Dorbefen.Services.WeatherService.ApiKeySetting, "local");
+
+            MessagingCenter.Subscribe<Page, Xamarin.Forms.Internals.AlertArguments>(this, Page.AlertSignalName, (page, args) => _alerts.Add(new Alert(args)));
+            MessagingCenter.Subscribe<Page, Xamarin.Forms.Internals.ActionSheetArguments>(this, Page.ActionSheetSignalName, (page, args) => _alerts.Add(new Alert(args)));
+
+            Run(() =>
+            {
+                // The main thread owns the looper.
+                var looper = Android.OS.Looper.MainLooper;
+                Activity = new Dorbefen.Droid.MainActivity();
+                _instrumentation.CallActivityOnCreate(Activity, null);
+                _instrumentation.CallActivityOnStart(Activity);
+                _instrumentation.CallActivityOnResume(Activity);
+            });
+        }
+
+        /// <summary>Runs work on the main loop, then lets the app settle and answers what it asked for.</summary>
+        public void Run(Action action)
+        {
+            _loop.Post(_ => action(), null);
+            Settle();
+        }
+
+        void Settle()
+        {
+            for (var round = 0; round < 20; round++)
+            {
+                _loop.RunUntilIdle(TimeSpan.FromMilliseconds(1100), TimeSpan.FromSeconds(30));
+                if (!AnswerRequests())
+                    break;
+            }
+        }
+
+        /// <summary>Answers the activities the app started; true when it answered one.</summary>
+        bool AnswerRequests()
+        {
+            var answered = false;
+            while (Instrumentation.ActivityRequests.TryDequeue(out var request))
+            {
+                answered = true;
+                var intent = request.Intent;
+                var from = request.From as Activity ?? Activity;
+                if (request.RequestCode < 0)
+                {
+                    _out.WriteLine($"[{intent.Action}] {intent.Data}{intent.GetParcelableExtra(Intent.ExtraStream)}");
+                    continue;
+                }
+
+                Intent data = null;
+                var result = Result.Canceled;
+                if (intent.Action == Intent.ActionOpenDocument)
+                {
+                    var files = PickFiles()?.Where(f => !string.IsNullOrWhiteSpace(f)).Select(Path.GetFullPath).ToArray();
+                    if (files != null && files.Length > 0)
+                    {
+                        data = new Intent();
+                        // The picker hands back documents of the external storage (this machine's file system).
+                        var root = Android.OS.Environment.ExternalStorageDirectory.AbsolutePath;
+                        var uris = files.Select(f => Android.Provider.DocumentsContract.BuildDocumentUri(
+                            Android.Provider.DocumentsContract.ExternalStorageAuthority, "primary:" + Path.GetRelativePath(root, f))).ToList();
+                        data.Data = uris[0];
+                        if (uris.Count > 1)
+                        {
+                            data.ClipData = new ClipData("files", new[] { "*/*" }, new ClipData.Item(uris[0]));
+                            foreach (var uri in uris.Skip(1))
+                                data.ClipData.AddItem(new ClipData.Item(uri));
+                        }
+                        result = Result.Ok;
+                    }
+                }
+                else
+                {
+                    // The store's buy dialog and any other app: nothing here can complete them.
+                    _out.WriteLine($"[{intent.Action}] cancelled");
+                }
+
+                // The other app covers the activity while it runs.
+                _loop.Post(_ =>
+                {
+                    _instrumentation.CallActivityOnPause(from);
+                    _instrumentation.CallActivityOnStop(from);
+                    _instrumentation.CallActivityOnStart(from);
+                    _instrumentation.CallActivityOnActivityResult(from, request.RequestCode, result, data);
+                    _instrumentation.CallActivityOnResume(from);
+                }, null);
+            }
+            return answered;
+        }
+
+        public void Quit()
+        {
+            if (Activity == null)
+                return;
+            Run(() =>
+            {
+                _instrumentation.CallActivityOnPause(Activity);
+                _instrumentation.CallActivityOnStop(Activity);
+                _instrumentation.CallActivityOnDestroy(Activity);
+            });
+            Activity = null;
+            MessagingCenter.Unsubscribe<Page, Xamarin.Forms.Internals.AlertArguments>(this, Page.AlertSignalName);
+            MessagingCenter.Unsubscribe<Page, Xamarin.Forms.Internals.ActionSheetArguments>(this, Page.ActionSheetSignalName);
+            _strava?.Stop();
+            _weather?.Stop();
+            StravaSharp.Client.ApiUrl = _savedStravaUrl;
+            foreach (var saved in _savedEnvironment)
+                Environment.SetEnvironmentVariable(saved.Key, saved.Value);
+            if (_ownsData)
+            {
+                try { Directory.Delete(DataFolder, true); } catch (IOException) { }
+            }
+        }
+
+        public void Dispose()
+        {
+            Quit();
+        }
+
+        public void Back()
+        {
+            var alert = _alerts.LastOrDefault();
+            if (alert != null)
+            {
+                _alerts.Remove(alert);
+                Run(() => alert.Answer(null));
+                return;
+            }
+            Run(() => Activity.OnBackPressed());
+        }
+
+        /// <summary>Taps the element showing the text (exact match first, then the first that contains it).</summary>
+        public bool Tap(string text)
+        {
+            Screen();
+            var target = _targets.FirstOrDefault(t => string.Equals(t.Text, text, StringComparison.OrdinalIgnoreCase))
+                         ?? _targets.FirstOrDefault(t => t.Text.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0);
+            if (target == null)
+                return false;
+            Run(target.Tap);
+            return true;
+        }
+
+        /// <summary>The current page's texts, one element a line; tappable ones are in brackets.</summary>
+        public string Screen()
+        {
+            var screen = new ScreenWriter();
+            var alert = _alerts.LastOrDefault();
+            if (alert != null)
+            {
+                screen.Line($"[alert] {alert.Title}: {alert.Message}");
+                foreach (var button in alert.Buttons)
+                {
+                    var answer = button;
+                    screen.Tappable("  ", answer, () => { _alerts.Remove(alert); alert.Answer(answer); });
+                }
+            }
+            else if (Activity != null)
+            {
+                foreach (var dialog in Instrumentation.Dialogs.Where(d => d.IsShowing))
+                {
+                    screen.Line($"[dialog] {dialog.Title}: {dialog.Message}");
+                    var ok = dialog.GetButton(DialogButtonType.Positive);
+                    if (ok != null)
+                        screen.Tappable("  ", ok.Text, () => ok.PerformClick());
+                }
+
+                var root = Application.Current?.MainPage;
+                var page = root?.Navigation.ModalStack.LastOrDefault() ?? root;
+                if (page != null)
+                    screen.Page(page);
+            }
+            _targets = screen.Targets;
+            return screen.ToString();
+        }
+
+        /// <summary>
+        /// Reads commands, one a line: the text of an element taps it, "back" goes back, "quit" ends.
+        /// While the document picker is open, the line names the files to pick (empty cancels).
+        /// </summary>
+        public int RunInteractive(TextReader input)
+        {
+            PickFiles = () =>
+            {
+                _out.WriteLine("[file picker] files to open (separated by ';', empty line cancels):");
+                var line = input.ReadLine();
+                return string.IsNullOrWhiteSpace(line) ? null : line.Split(';').Select(s => s.Trim()).ToArray();
+            };
+            Start();
+            ReportErrors();
+            while (Activity != null)
+            {
+                _out.WriteLine(Screen());
+                _out.Write("> ");
+                var line = input.ReadLine();
+                if (line == null || line.Trim() == "quit")
+                    break;
+                line = line.Trim();
+                if (line.Length == 0)
+                    continue;
+                if (line == "back")
+                    Back();
+                else if (!Tap(line))
+                    _out.WriteLine($"(nothing shows \"{line}\")");
+                ReportErrors();
+                if (Activity != null && Activity.IsFinishing)
+                    break;
+            }
+            Quit();
+            ReportErrors();
+            return 0;
+        }
+
+        void ReportErrors()
+        {
+            foreach (var error in Errors)
+                _out.WriteLine("[error] " + error);
+            Errors.Clear();
+        }
+
+        sealed class Target
+        {
+            public string Text;
+            public Action Tap;
+        }
+
+        /// <summary>An alert or action sheet a page shows (DisplayAlert / DisplayActionSheet).</summary>
+        sealed class Alert
+        {
+            readonly Xamarin.Forms.Internals.AlertArguments _alert;
+            readonly Xamarin.Forms.Internals.ActionSheetArguments _sheet;
+
+            public Alert(Xamarin.Forms.Internals.AlertArguments alert)
+            {
+                _alert = alert;
+                Title = alert.Title;
+                Message = alert.Message;
+                Buttons = new[] { alert.Accept, alert.Cancel }.Where(b => b != null).ToArray();
+            }
+
+            public Alert(Xamarin.Forms.Internals.ActionSheetArguments sheet)
+            {
+                _sheet = sheet;
+                Title = sheet.Title;
+                Buttons = (sheet.Buttons ?? Enumerable.Empty<string>()).Concat(new[] { sheet.Destruction, sheet.Cancel }).Where(b => b != null).ToArray();
+            }
+
+            public string Title { get; }
+            public string Message { get; }
+            public string[] Buttons { get; }
+
+            public void Answer(string button)
+            {
+                if (_alert != null)
+                    _alert.SetResult(button != null && button == _alert.Accept);
+                else
+                    _sheet.SetResult(button ?? _sheet.Cancel);
+            }
+        }
+
+        /// <summary>Walks the visual tree and writes what a user would read on the screen.</summary>
+        sealed class ScreenWriter
+        {
+            readonly System.Text.StringBuilder _text = new System.Text.StringBuilder();
+            public readonly List<Target> Targets = new List<Target>();
+
+            public void Line(string text)
+            {
+                _text.AppendLine(text);
+            }
+
+            public void Tappable(string indent, string text, Action tap)
+            {
+                if (string.IsNullOrWhiteSpace(text))
+                    return;
+                _text.AppendLine($"{indent}[{text}]");
+                Targets.Add(new Target { Text = text, Tap = tap });
+            }
+
+            public override string ToString() => _text.ToString();
+
+            public void Page(Page page)
+            {
+                foreach (var item in page.ToolbarItems)
+                {
+                    var toolbarItem = item;
+                    if (toolbarItem.IsEnabled)
+                        Tappable("[toolbar] ", toolbarItem.Text ?? (toolbarItem.IconImageSource as FileImageSource)?.File, () => ((IMenuItemController)toolbarItem).Activate());
+                }
+
+                switch (page)
+                {
+                    case MasterDetailPage md:
+                        Page(md.Detail);
+                        if (md.Master != null)
+                        {
+                            Line("[menu]");
+                            Content(md.Master, "  ");
+                        }
+                        return;
+                    case NavigationPage nav:
+                        Page(nav.CurrentPage);
+                        return;
+                    case TabbedPage tabs:
+                        foreach (var child in tabs.Children)
+                        {
+                            var tab = child;
+                            if (tab == tabs.CurrentPage)
+                                Line($"<{tab.Title}>");
+                            else
+                                Tappable("", tab.Title, () => tabs.CurrentPage = tab);
+                        }
+                        Page(tabs.CurrentPage);
+                        return;
+                    case CarouselPage carousel:
+                        Page(carousel.CurrentPage);
+                        return;
+                }
+
+                Line($"== {page.Title} ==");
+                Content(page, "");
+            }
+
+            void Content(Element element, string indent)
+            {
+                if (element is VisualElement visual && !visual.IsVisible)
+                    return;
+
+                switch (element)
+                {
+                    case Button button:
+                        if (button.IsEnabled)
+                            Tappable(indent, button.Text, () => ((IButtonController)button).SendClicked());
+                        else
+                            Line($"{indent}({button.Text})");
+                        return;
+                    case Label label:
+                        var text = label.FormattedText?.ToString() ?? label.Text;
+                        var tap = label.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault();
+                        if (tap != null)
+                            Tappable(indent, text, () => tap.SendTapped(label));
+                        else if (!string.IsNullOrWhiteSpace(text))
+                            Line(indent + text);
+                        return;
+                    case Entry entry:
+                        Line($"{indent}{entry.Placeholder}: {entry.Text}");
+                        return;
+                    case Switch toggle:
+                        Tappable(indent, toggle.IsToggled ? "(on)" : "(off)", () => toggle.IsToggled = !toggle.IsToggled);
+                        return;
+                    case ListView list:
+                        Items(list, indent);
+                        return;
+                }
+
+                if (element is View view)
+                {
+                    var tapView = view.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault();
+                    if (tapView != null)
+                    {
+                        var words = Texts(view);
+                        if (words.Length > 0)
+                        {
+                            Tappable(indent, words, () => tapView.SendTapped(view));
+                            return;
+                        }
+                    }
+                }
+
+                foreach (var child in ((IElementController)element).LogicalChildren)
+                    Content(child, indent);
+            }
+
+            void Items(ListView list, string indent)
+            {
+                var items = ((ITemplatedItemsView<Cell>)list).TemplatedItems;
+                if (list.IsGroupingEnabled)
+                {
+                    for (var g = 0; g < items.Count; g++)
+                    {
+                        var group = items.GetGroup(g);
+                        Line(indent + (group.HeaderContent is TextCell header ? header.Text : group.Name));
+                        for (var i = 0; i < group.Count; i++)
+                            Cell(list, g, i, group[i], indent + "  ");
+                    }
+                }
+                else
+                {
+                    for (var i = 0; i < items.Count; i++)
+                        Cell(list, 0, i, items[i], indent);
+                }
+            }
+
+            void Cell(ListView list, int group, int index, Cell cell, string indent)
+            {
+                string text;
+                switch (cell)
+                {
+                    case TextCell textCell:
+                        text = string.Join(" ", new[] { textCell.Text, textCell.Detail }.Where(s => !string.IsNullOrWhiteSpace(s)));
+                        break;
+                    case ViewCell viewCell:
+                        text = Texts(viewCell.View);
+                        break;
+                    case SwitchCell switchCell:
+                        text = switchCell.Text;
+                        break;
+                    default:
+                        text = cell?.ToString();
+                        break;
+                }
+                if (!cell.IsEnabled || !list.IsEnabled)
+                    Line($"{indent}- {text}");
+                else
+                    Tappable(indent + "- ", text, () => list.NotifyRowTapped(group, index, cell));
+            }
+
+            static string Texts(Element element)
+            {
+                if (element == null || element is VisualElement v && !v.IsVisible)
+                    return "";
+                switch (element)
+                {
+                    case Label label:
+                        return label.FormattedText?.ToString() ?? label.Text ?? "";
+                    case Button button:
+                        return button.Text ?? "";
+                }
+                return string.Join(" ", ((IElementController)element).LogicalChildren.Select(Texts).Where(s => s.Length > 0));
+            }
+        }
+    }
+
+    /// <summary>
+    /// The main thread's message loop: work posted to it (and the continuations of the app's awaits
+    /// started there) runs one at a time on the thread that pumps it.
+    /// </summary>
+    sealed class UiLoop : SynchronizationContext
+    {
+        readonly Queue<(SendOrPostCallback, object)> _queue = new Queue<(SendOrPostCallback, object)>();
+        readonly object _sync = new object();
+
+        public List<Exception> Errors { get; } = new List<Exception>();
+
+        public override void Post(SendOrPostCallback d, object state)
+        {
+            lock (_sync)
+            {
+                _queue.Enqueue((d, state));
+                Monitor.PulseAll(_sync);
+            }
+        }
+
+        public override void Send(SendOrPostCallback d, object state)
+        {
+            d(state);
+        }
+
+        /// <summary>Runs posted work until none came for the idle time (or the limit passed).</summary>
+        public void RunUntilIdle(TimeSpan idle, TimeSpan limit)
+        {
+            var previous = Current;
+            SetSynchronizationContext(this);
+            var end = DateTime.UtcNow + limit;
+            try
+            {
+                while (DateTime.UtcNow < end)
+                {
+                    (SendOrPostCallback, object) work;
+                    lock (_sync)
+                    {
+                        if (_queue.Count == 0)
+                            Monitor.Wait(_sync, idle);
+                        if (_queue.Count == 0)
+                            return;
+                        work = _queue.Dequeue();
+                    }
+                    try
+                    {
+                        work.Item1(work.Item2);
+                    }
+                    catch (Exception ex)
+                    {
+                        Errors.Add(ex);
+                    }
+                }
+            }
+            finally
+            {
+                SetSynchronizationContext(previous);
+            }
+        }
+    }
+}
