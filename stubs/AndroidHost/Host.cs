@@ -27,6 +27,10 @@ namespace AndroidHost
         readonly List<Alert> _alerts = new List<Alert>();
         WebApis.StravaServer _strava;
         WebApis.WeatherServer _weather;
+        WebApis.PolarServer _polar;
+        List<Page> _shown = new List<Page>();
+        string _savedPolarUrl;
+        readonly Dictionary<WebView, string> _loaded = new Dictionary<WebView, string>();
         List<Target> _targets = new List<Target>();
         readonly Dictionary<string, string> _savedEnvironment = new Dictionary<string, string>();
         string _savedStravaUrl;
@@ -41,6 +45,12 @@ namespace AndroidHost
 
         /// <summary>Answers the document picker: the paths of the files to hand back, or null to cancel.</summary>
         public Func<string[]> PickFiles { get; set; } = () => null;
+
+        /// <summary>Answers an Acr.UserDialogs dialog (see UserDialogsImpl.AnswerProvider); null cancels.</summary>
+        public Func<Acr.UserDialogs.ShownDialog, string> AnswerDialog { get; set; } = d => null;
+
+        /// <summary>The keyboard: the text typed into a tapped entry (null leaves it).</summary>
+        public Func<string> TypeText { get; set; } = () => null;
 
         /// <summary>The exceptions that reached the main loop.</summary>
         public List<Exception> Errors => _loop.Errors;
@@ -57,11 +67,14 @@ namespace AndroidHost
             }
             Directory.CreateDirectory(DataFolder);
             // The app's files dir: what Environment's personal and local data folders are on Android.
-            foreach (var name in new[] { "HOME", "XDG_DATA_HOME", Dorbefen.Services.WeatherService.UrlSetting, Dorbefen.Services.WeatherService.ApiKeySetting })
+            foreach (var name in new[] { "HOME", "XDG_DATA_HOME", "XDG_DOCUMENTS_DIR", Dorbefen.Services.WeatherService.UrlSetting, Dorbefen.Services.WeatherService.ApiKeySetting, CryptographyKeySetting })
                 _savedEnvironment[name] = Environment.GetEnvironmentVariable(name);
             _savedStravaUrl = StravaSharp.Client.ApiUrl;
+            _savedPolarUrl = PolarPersonalTrainerLib.PolarClient.BaseUrl;
             Environment.SetEnvironmentVariable("HOME", DataFolder);
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(DataFolder, ".local", "share"));
+            // The personal folder ends as on the device (…/com.dorbefen/files), which SaveFile's share uri needs.
+            Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", Path.Combine(DataFolder, "data", "com.dorbefen", "files"));
             // On the device both folders exist from the start: they are the app's files dir.
             Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Personal, Environment.SpecialFolderOption.DoNotVerify));
             Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.DoNotVerify));
@@ -73,6 +86,16 @@ namespace AndroidHost
             Environment.SetEnvironmentVariable(Dorbefen.Services.WeatherService.UrlSetting, _weather.Url);
             if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable(Dorbefen.Services.WeatherService.ApiKeySetting)))
                 Environment.SetEnvironmentVariable(Dorbefen.Services.WeatherService.ApiKeySetting, "local");
+            _polar = WebApis.PolarServer.Start(0, Path.Combine(DataFolder, "polar.json"));
+            PolarPersonalTrainerLib.PolarClient.BaseUrl = _polar.Url;
+            // The local Strava stand-in takes any client; StravaTracker reads these once.
+            foreach (var name in new[] { "DORBEFEN_STRAVA_CLIENT_ID", "DORBEFEN_STRAVA_CLIENT_SECRET" })
+                if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable(name)))
+                    Environment.SetEnvironmentVariable(name, "local");
+            // The key the saved trackers' credentials are kept in cipher with: one per data folder.
+            if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable(CryptographyKeySetting)))
+                Environment.SetEnvironmentVariable(CryptographyKeySetting, CryptographyKey(Path.Combine(DataFolder, "cryptography-key.xml")));
+            _out.WriteLine($"[servers] strava {_strava.Url}  weather {_weather.Url}  polar {_polar.Url}");
 
             MessagingCenter.Subscribe<Page, Xamarin.Forms.Internals.AlertArguments>(this, Page.AlertSignalName, (page, args) => _alerts.Add(new Alert(args)));
             MessagingCenter.Subscribe<Page, Xamarin.Forms.Internals.ActionSheetArguments>(this, Page.ActionSheetSignalName, (page, args) => _alerts.Add(new Alert(args)));
@@ -83,6 +106,12 @@ namespace AndroidHost
                 var looper = Android.OS.Looper.MainLooper;
                 Activity = new Dorbefen.Droid.MainActivity();
                 _instrumentation.CallActivityOnCreate(Activity, null);
+                // The app's dialogs: the one MainActivity inits and the one its user interface makes.
+                foreach (var dialogs in new[] { Acr.UserDialogs.UserDialogs.Instance, Dorbefen.Forms.XamarinUserInterface.Instance?.UserDialogs }.OfType<Acr.UserDialogs.UserDialogsImpl>())
+                {
+                    dialogs.Output = _out;
+                    dialogs.AnswerProvider = d => AnswerDialog(d);
+                }
                 _instrumentation.CallActivityOnStart(Activity);
                 _instrumentation.CallActivityOnResume(Activity);
             });
@@ -100,7 +129,7 @@ namespace AndroidHost
             for (var round = 0; round < 20; round++)
             {
                 _loop.RunUntilIdle(TimeSpan.FromMilliseconds(1100), TimeSpan.FromSeconds(30));
-                if (!AnswerRequests())
+                if (!(AnswerRequests() | ShowPages() | LoadWebPages()))
                     break;
             }
         }
@@ -117,6 +146,16 @@ namespace AndroidHost
                 if (request.RequestCode < 0)
                 {
                     _out.WriteLine($"[{intent.Action}] {intent.Data}{intent.GetParcelableExtra(Intent.ExtraStream)}");
+                    // A share of the app's file provider: the receiving app saves the file to Download.
+                    if (intent.Action == Intent.ActionSend && intent.GetParcelableExtra(Intent.ExtraStream) is Android.Net.Uri stream
+                        && stream.ToString().StartsWith("content://com.dorbefen.fileprovider/", StringComparison.Ordinal))
+                    {
+                        var source = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), stream.Path.TrimStart('/'));
+                        var saved = Path.Combine(DataFolder, "Download", Path.GetFileName(source));
+                        Directory.CreateDirectory(Path.GetDirectoryName(saved));
+                        File.Copy(source, saved, true);
+                        _out.WriteLine($"[share] saved {saved} ({new FileInfo(saved).Length} bytes)");
+                    }
                     continue;
                 }
 
@@ -161,6 +200,95 @@ namespace AndroidHost
             return answered;
         }
 
+        const string CryptographyKeySetting = "DORBEFEN_CRYPTOGRAPHY_KEY";
+
+        /// <summary>The RSA key (RSAParameters as XML) kept in the file, made there at the first start.</summary>
+        static string CryptographyKey(string file)
+        {
+            if (!File.Exists(file))
+                using (var rsa = new System.Security.Cryptography.RSACryptoServiceProvider(2048))
+                using (var key = new StringWriter())
+                {
+                    new System.Xml.Serialization.XmlSerializer(typeof(System.Security.Cryptography.RSAParameters)).Serialize(key, rsa.ExportParameters(true));
+                    File.WriteAllText(file, key.ToString());
+                }
+            return File.ReadAllText(file);
+        }
+
+        /// <summary>
+        /// The web view: loads a page the app points a WebView at, following the redirects, and tells the
+        /// page each load. Only this machine's servers are reached; another address fails to load, as a page
+        /// offline would. True when it loaded one.
+        /// </summary>
+        bool LoadWebPages()
+        {
+            var root = Application.Current?.MainPage;
+            var loaded = false;
+            foreach (var view in root == null ? new List<WebView>() : new[] { root }.Concat(root.Navigation.ModalStack).SelectMany(Walk).OfType<WebView>().ToList())
+            {
+                var url = (view.Source as UrlWebViewSource)?.Url;
+                if (url == null || _loaded.TryGetValue(view, out var last) && last == url)
+                    continue;
+                _loaded[view] = url;
+                loaded = true;
+                _loop.Post(async _ =>
+                {
+                    using (var http = new System.Net.Http.HttpClient(new System.Net.Http.HttpClientHandler { AllowAutoRedirect = false }))
+                        for (var hops = 0; url != null && hops < 10; hops++)
+                        {
+                            var navigating = new WebNavigatingEventArgs(WebNavigationEvent.NewPage, view.Source, url);
+                            ((IWebViewController)view).SendNavigating(navigating);
+                            if (navigating.Cancel)
+                                return;
+                            var result = WebNavigationResult.Failure;
+                            string next = null;
+                            if (System.Net.IPAddress.TryParse(new Uri(url).Host, out var ip) && System.Net.IPAddress.IsLoopback(ip))
+                            {
+                                var response = await http.GetAsync(url);
+                                next = (int)response.StatusCode / 100 == 3 ? response.Headers.Location?.AbsoluteUri : null;
+                                result = response.IsSuccessStatusCode || next != null ? WebNavigationResult.Success : WebNavigationResult.Failure;
+                            }
+                            _out.WriteLine($"[web view] {url} {(next != null ? "-> " + next : result.ToString())}");
+                            if (next == null)
+                                ((IWebViewController)view).SendNavigated(new WebNavigatedEventArgs(WebNavigationEvent.NewPage, view.Source, url, result));
+                            url = next;
+                        }
+                }, null);
+            }
+            return loaded;
+        }
+
+        /// <summary>As the renderers do: the pages that come on screen appear, those that leave it disappear.</summary>
+        bool ShowPages()
+        {
+            var shown = new List<Page>();
+            var root = Application.Current?.MainPage;
+            for (var page = root?.Navigation.ModalStack.LastOrDefault() ?? root; page != null;)
+            {
+                shown.Add(page);
+                page = page is MasterDetailPage md ? md.Detail : page is NavigationPage nav ? nav.CurrentPage : (page as MultiPage<Page>)?.CurrentPage;
+            }
+            var gone = _shown.Except(shown).ToList();
+            var appeared = shown.Except(_shown).ToList();
+            _shown = shown;
+            if (gone.Count + appeared.Count == 0)
+                return false;
+            _loop.Post(_ =>
+            {
+                gone.ForEach(p => p.SendDisappearing());
+                appeared.ForEach(p => p.SendAppearing());
+                // A map's renderer reports the region it shows once the map is on screen.
+                foreach (var map in appeared.SelectMany(Walk).OfType<Xamarin.Forms.Maps.Map>().Where(m => m.VisibleRegion != null))
+                    ReportRegion.Invoke(map, new object[] { nameof(map.VisibleRegion) });
+            }, null);
+            return appeared.Count > 0;
+        }
+
+        static readonly System.Reflection.MethodInfo ReportRegion = typeof(BindableObject).GetMethod("OnPropertyChanged", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+        static IEnumerable<Element> Walk(Element element) =>
+            new[] { element }.Concat(((IElementController)element).LogicalChildren.SelectMany(Walk));
+
         public void Quit()
         {
             if (Activity == null)
@@ -176,7 +304,9 @@ namespace AndroidHost
             MessagingCenter.Unsubscribe<Page, Xamarin.Forms.Internals.ActionSheetArguments>(this, Page.ActionSheetSignalName);
             _strava?.Stop();
             _weather?.Stop();
+            _polar?.Stop();
             StravaSharp.Client.ApiUrl = _savedStravaUrl;
+            PolarPersonalTrainerLib.PolarClient.BaseUrl = _savedPolarUrl;
             foreach (var saved in _savedEnvironment)
                 Environment.SetEnvironmentVariable(saved.Key, saved.Value);
             if (_ownsData)
@@ -217,7 +347,7 @@ namespace AndroidHost
         /// <summary>The current page's texts, one element a line; tappable ones are in brackets.</summary>
         public string Screen()
         {
-            var screen = new ScreenWriter();
+            var screen = new ScreenWriter { Type = () => TypeText() };
             var alert = _alerts.LastOrDefault();
             if (alert != null)
             {
@@ -259,6 +389,16 @@ namespace AndroidHost
                 var line = input.ReadLine();
                 return string.IsNullOrWhiteSpace(line) ? null : line.Split(';').Select(s => s.Trim()).ToArray();
             };
+            AnswerDialog = dialog =>
+            {
+                _out.Write("[answer] ");
+                return input.ReadLine()?.Trim();
+            };
+            TypeText = () =>
+            {
+                _out.Write("[keyboard] ");
+                return input.ReadLine();
+            };
             Start();
             ReportErrors();
             while (Activity != null)
@@ -273,6 +413,8 @@ namespace AndroidHost
                     continue;
                 if (line == "back")
                     Back();
+                else if (Device(line.Split(' ', StringSplitOptions.RemoveEmptyEntries)))
+                    _out.WriteLine($"[device] {line}");
                 else if (!Tap(line))
                     _out.WriteLine($"(nothing shows \"{line}\")");
                 ReportErrors();
@@ -282,6 +424,49 @@ namespace AndroidHost
             Quit();
             ReportErrors();
             return 0;
+        }
+
+        Android.Bluetooth.BluetoothDevice _heartRateSensor;
+        Android.Bluetooth.BluetoothGattCharacteristic _heartRateMeasurement;
+
+        /// <summary>
+        /// The device's radios: "gps lat lon [alt]" is a fix of the GPS provider; "hr" brings a BLE heart-rate
+        /// sensor into range, "hr bpm" has it notify a reading. False when the line is none of these.
+        /// </summary>
+        public bool Device(string[] words)
+        {
+            var number = System.Globalization.CultureInfo.InvariantCulture;
+            if (words.Length >= 3 && words[0] == "gps" && double.TryParse(words[1], System.Globalization.NumberStyles.Float, number, out var lat)
+                && double.TryParse(words[2], System.Globalization.NumberStyles.Float, number, out var lon))
+            {
+                var fix = new Android.Locations.Location(Android.Locations.LocationManager.GpsProvider)
+                {
+                    Latitude = lat, Longitude = lon, Time = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(),
+                    Altitude = words.Length > 3 ? double.Parse(words[3], number) : 0
+                };
+                var previous = Android.Locations.LocationManager.Instance.GetLastKnownLocation(Android.Locations.LocationManager.GpsProvider);
+                if (previous != null && fix.Time > previous.Time) // a receiver reports its speed over ground
+                    fix.Speed = previous.DistanceTo(fix) * 1000f / (fix.Time - previous.Time);
+                Run(() => Android.Locations.LocationManager.Instance.SetTestProviderLocation(Android.Locations.LocationManager.GpsProvider, fix));
+                return true;
+            }
+            if (words.Length < 1 || words.Length > 2 || words[0] != "hr" || words.Length == 2 && !byte.TryParse(words[1], out _))
+                return false;
+            if (_heartRateSensor == null)
+            {
+                Java.Util.UUID Gatt(int id) => Java.Util.UUID.FromString($"0000{id:x4}-0000-1000-8000-00805f9b34fb");
+                _heartRateMeasurement = new Android.Bluetooth.BluetoothGattCharacteristic(Gatt(0x2A37), Android.Bluetooth.GattProperty.Notify, Android.Bluetooth.GattPermission.Read);
+                _heartRateMeasurement.AddDescriptor(new Android.Bluetooth.BluetoothGattDescriptor(Gatt(0x2902), Android.Bluetooth.GattDescriptorPermission.Write));
+                var service = new Android.Bluetooth.BluetoothGattService(Gatt(0x180D), Android.Bluetooth.GattServiceType.Primary);
+                service.AddCharacteristic(_heartRateMeasurement);
+                _heartRateSensor = new Android.Bluetooth.BluetoothDevice("C0:FF:EE:00:00:01", "HR Sensor", service);
+                Android.Bluetooth.BluetoothAdapter.DefaultAdapter.AddDevice(_heartRateSensor);
+            }
+            if (words.Length == 2) // flags 0: a heart rate of one byte
+                Run(() => _heartRateSensor.NotifyCharacteristicChanged(_heartRateMeasurement, new byte[] { 0, byte.Parse(words[1]) }));
+            else
+                Settle();
+            return true;
         }
 
         void ReportErrors()
@@ -336,6 +521,7 @@ namespace AndroidHost
         {
             readonly System.Text.StringBuilder _text = new System.Text.StringBuilder();
             public readonly List<Target> Targets = new List<Target>();
+            public Func<string> Type;
 
             public void Line(string text)
             {
@@ -416,13 +602,43 @@ namespace AndroidHost
                             Line(indent + text);
                         return;
                     case Entry entry:
-                        Line($"{indent}{entry.Placeholder}: {entry.Text}");
+                        var field = $"entry {Targets.Count(t => t.Text.StartsWith("entry ")) + 1}";
+                        Line($"{indent}[{field}] {entry.Placeholder}: {(entry.IsPassword ? new string('*', entry.Text?.Length ?? 0) : entry.Text)}");
+                        Targets.Add(new Target { Text = field, Tap = () => entry.Text = Type() ?? entry.Text });
+                        return;
+                    case Picker picker:
+                        // Its list opens on a tap: the next line names the item to choose.
+                        var choice = $"picker {Targets.Count(t => t.Text.StartsWith("picker ")) + 1}";
+                        Line($"{indent}[{choice}] {picker.Title}: {picker.SelectedItem} ({string.Join(" | ", picker.Items)})");
+                        Targets.Add(new Target { Text = choice, Tap = () => { var i = picker.Items.IndexOf(Type()?.Trim()); if (i >= 0) picker.SelectedIndex = i; } });
+                        return;
+                    case Xamarin.Forms.Maps.Map map:
+                        // The user pans and zooms the map: the next line is where to (lat lon [span in degrees]).
+                        var region = map.VisibleRegion;
+                        Line($"{indent}[map view] {region?.Center.Latitude:0.####} {region?.Center.Longitude:0.####} {region?.LatitudeDegrees:0.####}x{region?.LongitudeDegrees:0.####}");
+                        Targets.Add(new Target { Text = "map view", Tap = () =>
+                        {
+                            var to = (Type() ?? "").Split(new[] { ' ', ',' }, StringSplitOptions.RemoveEmptyEntries).Select(v => double.Parse(v, System.Globalization.CultureInfo.InvariantCulture)).ToArray();
+                            if (to.Length >= 2)
+                                map.MoveToRegion(new Xamarin.Forms.Maps.MapSpan(new Xamarin.Forms.Maps.Position(to[0], to[1]), to.Length > 2 ? to[2] : region?.LatitudeDegrees ?? 0.05, to.Length > 3 ? to[3] : region?.LongitudeDegrees ?? 0.05));
+                        } });
+                        return;
+                    case CheckBox box:
+                        Line($"{indent}({(box.IsChecked ? "x" : " ")})");
                         return;
                     case Switch toggle:
                         Tappable(indent, toggle.IsToggled ? "(on)" : "(off)", () => toggle.IsToggled = !toggle.IsToggled);
                         return;
                     case ListView list:
                         Items(list, indent);
+                        return;
+                    case TableView table:
+                        foreach (var section in table.Root)
+                        {
+                            Line(indent + section.Title);
+                            foreach (var cell in section)
+                                Cell(null, 0, 0, cell, indent + "  ");
+                        }
                         return;
                 }
 
@@ -482,10 +698,17 @@ namespace AndroidHost
                         text = cell?.ToString();
                         break;
                 }
-                if (!cell.IsEnabled || !list.IsEnabled)
+                var rowTap = (cell as ViewCell)?.View?.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault();
+                if (!cell.IsEnabled || list?.IsEnabled != true) // a table's rows are read, not tapped, here
                     Line($"{indent}- {text}");
+                else if (rowTap != null) // the row's view fills it: a finger on the row hits its recognizer
+                    Tappable(indent + "- ", text, () => rowTap.SendTapped(((ViewCell)cell).View));
                 else
                     Tappable(indent + "- ", text, () => list.NotifyRowTapped(group, index, cell));
+                // A switch on the row is tapped apart from the row.
+                if (cell is ViewCell row && cell.IsEnabled && list?.IsEnabled == true)
+                    foreach (var toggle in row.View.Descendants().OfType<Switch>().Where(t => t.IsVisible))
+                        Tappable(indent + "  ", $"{text} {(toggle.IsToggled ? "(on)" : "(off)")}", () => toggle.IsToggled = !toggle.IsToggled);
             }
 
             static string Texts(Element element)

@@ -16,6 +16,10 @@ namespace Xamarin.Forms.Platform.Android
         {
             this.application = application ?? throw new ArgumentNullException(nameof(application));
             Application.Current = application;
+            // The platform shows each page it is given, so pages run what waits for that (their alerts).
+            if (application.MainPage != null)
+                application.MainPage.IsPlatformEnabled = true;
+            application.DescendantAdded += (sender, e) => { if (e.Element is Page page) page.IsPlatformEnabled = true; };
         }
 
         protected override void OnCreate(global::Android.OS.Bundle savedInstanceState) => base.OnCreate(savedInstanceState);

@@ -50,7 +50,8 @@ namespace Dorbefen.Forms
 		{
 			if (e.PropertyName == nameof(TrackerActivityViewModel.IsDownloading))
 			{
-				
+				if (_activity.IsDownloading)
+					_activity.DownloadCommand.Execute(null);
 			}
 			else if (e.PropertyName == nameof(TrackerActivityViewModel.IsDeleting))
 			{

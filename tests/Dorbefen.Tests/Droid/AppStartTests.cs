@@ -25,6 +25,9 @@ namespace Dorbefen.Tests.Droid
             using (var host = new AndroidHost.Host(TextWriter.Null))
             {
                 host.Start();
+                // The first start asks for consent to usage reports.
+                Assert.Contains("[alert] Would you like to help?", host.Screen());
+                Assert.True(host.Tap("Sorry, no"));
 
                 var screen = host.Screen();
                 Assert.Empty(host.Errors);
@@ -50,6 +53,7 @@ namespace Dorbefen.Tests.Droid
             using (var host = new AndroidHost.Host(TextWriter.Null))
             {
                 host.Start();
+                host.Tap("Sorry, no");
                 var license = Dorbefen.Platform.Current.ServiceLocator.License;
                 Assert.True(license.IsTrial);
 
@@ -119,12 +123,42 @@ namespace Dorbefen.Tests.Droid
                 using (var host = new AndroidHost.Host(TextWriter.Null) { PickFiles = () => new[] { file } })
                 {
                     host.Start();
+                    host.Tap("Sorry, no");
                     Assert.True(host.Tap("local"));
                     Assert.DoesNotContain("ride", host.Screen());
 
                     Assert.True(host.Tap("toolbar_open"));
 
                     Assert.Contains("- [ride 0.13 km", host.Screen());
+                    Assert.Empty(host.Errors);
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void AnExportedActivityIsSharedToDownload()
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "dorbefen-share-" + System.Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "ride.tcx"), Tcx);
+            try
+            {
+                using (var host = new AndroidHost.Host(TextWriter.Null) { DataFolder = folder, PickFiles = () => new[] { Path.Combine(folder, "ride.tcx") } })
+                {
+                    host.AnswerDialog = d => d.Kind == "ActionSheet" ? "Create FIT file" : d.Kind == "Prompt" ? "shared" : null;
+                    host.Start();
+                    host.Tap("Sorry, no");
+                    Assert.True(host.Tap("local"));
+                    Assert.True(host.Tap("toolbar_open"));
+                    Assert.True(host.Tap("ride"));
+                    Assert.True(host.Tap("toolbar_save"));
+
+                    // The share intent's receiver saves the file that SaveFile's content uri names.
+                    Assert.True(new FileInfo(Path.Combine(folder, "Download", "shared.fit")).Length > 0);
                     Assert.Empty(host.Errors);
                 }
             }

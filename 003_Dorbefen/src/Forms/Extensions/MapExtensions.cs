@@ -24,11 +24,11 @@ namespace Dorbefen.Forms.Extensions
 		}
 
 		/// <summary>
-		/// Width and Height are passed as the span's latitude and longitude degrees, in that order.
+		/// Height and Width are passed as the span's latitude and longitude degrees, in that order.
 		/// </summary>
 		public static MapSpan ToMapSpan(this SharpGeo.Bound bound)
 		{
-			return new MapSpan(bound.Center.ToPosition(), bound.Width, bound.Height);
+			return new MapSpan(bound.Center.ToPosition(), bound.Height, bound.Width);
 		}
 	}
 }
