@@ -102,8 +102,7 @@ namespace Android.App
 
     public class ActionBar : Java.Lang.Object
     {
-        public int Icon { get; private set; }
-        public void SetIcon(int resId) => Icon = resId;
+        public void SetIcon(int resId) { }
     }
 
     /// <summary>How a host drives activities (lifecycle and results) and sees what they asked for.</summary>
@@ -153,20 +152,9 @@ namespace Android.App
         public virtual bool OnUnbind(Intent intent) => false;
         public virtual void OnDestroy() { }
 
-        /// <summary>The notification shown while the service runs in the foreground, or null.</summary>
-        public Notification ForegroundNotification { get; private set; }
+        public void StartForeground(int id, Notification notification) => notification.Print(id);
 
-        public void StartForeground(int id, Notification notification)
-        {
-            ForegroundNotification = notification;
-            notification.Print(id);
-        }
-
-        public void StopForeground(bool removeNotification)
-        {
-            if (removeNotification)
-                ForegroundNotification = null;
-        }
+        public void StopForeground(bool removeNotification) { }
 
         static Running Create(Context context, Intent intent)
         {
@@ -261,11 +249,9 @@ namespace Android.App
 
     public sealed class PendingIntent : Java.Lang.Object
     {
-        PendingIntent(Intent intent) { Intent = intent; }
+        PendingIntent() { }
 
-        public Intent Intent { get; }
-
-        public static PendingIntent GetActivity(Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent(intent);
+        public static PendingIntent GetActivity(Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent();
     }
 
     /// <summary>A notification; shown by printing it.</summary>
@@ -273,10 +259,6 @@ namespace Android.App
     {
         public string Title { get; private set; }
         public string Text { get; private set; }
-        public int SmallIcon { get; private set; }
-        public bool AutoCancel { get; private set; }
-        public bool Ongoing { get; private set; }
-        public PendingIntent ContentIntent { get; private set; }
 
         internal void Print(int id) => Console.WriteLine($"[notification {id}] {Title}: {Text}");
 
@@ -286,12 +268,12 @@ namespace Android.App
 
             public Builder(Context context) { }
 
-            public Builder SetSmallIcon(int icon) { n.SmallIcon = icon; return this; }
+            public Builder SetSmallIcon(int icon) => this;
             public Builder SetContentTitle(string title) { n.Title = title; return this; }
             public Builder SetContentText(string text) { n.Text = text; return this; }
-            public Builder SetAutoCancel(bool autoCancel) { n.AutoCancel = autoCancel; return this; }
-            public Builder SetOngoing(bool ongoing) { n.Ongoing = ongoing; return this; }
-            public Builder SetContentIntent(PendingIntent intent) { n.ContentIntent = intent; return this; }
+            public Builder SetAutoCancel(bool autoCancel) => this;
+            public Builder SetOngoing(bool ongoing) => this;
+            public Builder SetContentIntent(PendingIntent intent) => this;
             public Notification Build() => n;
         }
     }

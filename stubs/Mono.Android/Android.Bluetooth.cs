@@ -258,14 +258,11 @@ namespace Android.Bluetooth
 
     public class BluetoothGattDescriptor : Java.Lang.Object
     {
-        byte[] value;
-
         public BluetoothGattDescriptor(UUID uuid, GattDescriptorPermission permissions) { Uuid = uuid; }
 
         public static IList<byte> EnableNotificationValue { get; } = Array.AsReadOnly(new byte[] { 0x01, 0x00 });
 
         public UUID Uuid { get; }
-        public byte[] GetValue() => value;
-        public bool SetValue(byte[] value) { this.value = value; return true; }
+        public bool SetValue(byte[] value) => true;
     }
 }

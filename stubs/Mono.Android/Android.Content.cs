@@ -128,7 +128,6 @@ namespace Android.Content
         public Android.Net.Uri Data { get; set; }
         public ClipData ClipData { get; set; }
         public ComponentName Component { get; }
-        public ICollection<string> Categories => categories;
 
         /// <summary>The managed class an explicit intent names.</summary>
         internal Type ComponentType { get; }
@@ -141,9 +140,7 @@ namespace Android.Content
         public Intent PutExtra(string name, bool value) { extras[name] = value; return this; }
         public Intent PutExtra(string name, IParcelable value) { extras[name] = value; return this; }
 
-        public bool GetBooleanExtra(string name, bool defaultValue) => extras.TryGetValue(name, out var v) && v is bool b ? b : defaultValue;
         public Java.Lang.Object GetParcelableExtra(string name) => extras.TryGetValue(name, out var v) ? v as Java.Lang.Object : null;
-        public bool HasExtra(string name) => extras.ContainsKey(name);
     }
 
     /// <summary>Several items (uris) handed back by a picker.</summary>
@@ -153,11 +150,9 @@ namespace Android.Content
 
         public ClipData(string label, string[] mimeTypes, Item item)
         {
-            Label = label;
             items.Add(item);
         }
 
-        public string Label { get; }
         public int ItemCount => items.Count;
         public Item GetItemAt(int index) => items[index];
         public void AddItem(Item item) => items.Add(item);
@@ -199,7 +194,6 @@ namespace Android.Content.PM
     public class PackageInfo : Java.Lang.Object
     {
         public int VersionCode { get; set; }
-        public string VersionName { get; set; }
         public string PackageName { get; set; }
     }
 
@@ -209,7 +203,7 @@ namespace Android.Content.PM
         public PackageInfo GetPackageInfo(string packageName, PackageInfoFlags flags)
         {
             var version = Assembly.GetEntryAssembly()?.GetName().Version ?? new Version(1, 0);
-            return new PackageInfo { PackageName = packageName, VersionCode = version.Major * 10000 + version.Minor * 100 + Math.Max(version.Build, 0), VersionName = version.ToString() };
+            return new PackageInfo { PackageName = packageName, VersionCode = version.Major * 10000 + version.Minor * 100 + Math.Max(version.Build, 0) };
         }
     }
 }

@@ -126,10 +126,8 @@ namespace Android.OS
     public class Handler : Java.Lang.Object
     {
         public Handler() : this(Looper.MainLooper) { }
-        public Handler(Looper looper) { Looper = looper; }
+        public Handler(Looper looper) { }
         public Handler(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-
-        public Looper Looper { get; }
 
         public bool Post(Action action)
         {

@@ -24,13 +24,12 @@ namespace Android.Views
         CenterVertical = 0x10,
     }
 
-    /// <summary>Records the features and flags asked for.</summary>
+    /// <summary>Records the flags asked for; features are granted.</summary>
     public class Window : Java.Lang.Object
     {
-        public ICollection<WindowFeatures> Features { get; } = new HashSet<WindowFeatures>();
         public WindowManagerFlags Flags { get; private set; }
 
-        public bool RequestFeature(WindowFeatures featureId) { Features.Add(featureId); return true; }
+        public bool RequestFeature(WindowFeatures featureId) => true;
         public void AddFlags(WindowManagerFlags flags) => Flags |= flags;
         public void ClearFlags(WindowManagerFlags flags) => Flags &= ~flags;
     }
@@ -41,7 +40,6 @@ namespace Android.Views
 
         public ViewGroup(Context context) : base(context) { }
 
-        public int ChildCount => children.Count;
         public View GetChildAt(int index) => index >= 0 && index < children.Count ? children[index] : null;
         public virtual void AddView(View child) => children.Add(child);
 
@@ -60,15 +58,8 @@ namespace Android.Views
         public Context Context { get; }
         public bool Enabled { get; set; } = true;
         public ViewGroup.LayoutParams LayoutParameters { get; set; } = new ViewGroup.LayoutParams(-2, -2);
-        public int PaddingLeft { get; private set; }
-        public int PaddingTop { get; private set; }
-        public int PaddingRight { get; private set; }
-        public int PaddingBottom { get; private set; }
 
-        public void SetPadding(int left, int top, int right, int bottom)
-        {
-            PaddingLeft = left; PaddingTop = top; PaddingRight = right; PaddingBottom = bottom;
-        }
+        public void SetPadding(int left, int top, int right, int bottom) { }
     }
 }
 
@@ -80,9 +71,8 @@ namespace Android.Widget
     {
         public LinearLayout(Context context) : base(context) { }
 
-        public GravityFlags Gravity { get; private set; }
         public int DividerPadding { get; set; }
-        public void SetGravity(GravityFlags gravity) => Gravity = gravity;
+        public void SetGravity(GravityFlags gravity) { }
     }
 
     public class TextView : View
@@ -113,8 +103,7 @@ namespace Android.Widget
     {
         public ImageView(Context context) : base(context) { }
 
-        public ScaleType Scale { get; private set; }
-        public void SetScaleType(ScaleType scaleType) => Scale = scaleType;
+        public void SetScaleType(ScaleType scaleType) { }
 
         public sealed class ScaleType : Java.Lang.Object
         {
@@ -139,12 +128,11 @@ namespace Android.Widget
     /// <summary>A toast is printed on the console.</summary>
     public class Toast : Java.Lang.Object
     {
-        Toast(string text, ToastLength duration) { Text = text; Duration = duration; }
+        Toast(string text) { Text = text; }
 
         public string Text { get; }
-        public ToastLength Duration { get; }
 
-        public static Toast MakeText(Context context, string text, ToastLength duration) => new Toast(text, duration);
+        public static Toast MakeText(Context context, string text, ToastLength duration) => new Toast(text);
 
         public void Show() => Console.WriteLine("[toast] " + Text);
     }
@@ -173,15 +161,14 @@ namespace Android.Webkit
         void OnReceiveValue(Java.Lang.Object value);
     }
 
-    /// <summary>There is no web engine: the cookie settings are only kept.</summary>
+    /// <summary>There is no web engine: the cookie settings are taken and dropped.</summary>
     public sealed class CookieManager : Java.Lang.Object
     {
         CookieManager() { }
 
         public static CookieManager Instance { get; } = new CookieManager();
 
-        public bool AcceptCookie { get; private set; } = true;
-        public void SetAcceptCookie(bool accept) => AcceptCookie = accept;
+        public void SetAcceptCookie(bool accept) { }
         public void RemoveAllCookies(IValueCallback callback) => callback?.OnReceiveValue(null);
         public void RemoveAllCookie() { }
     }

@@ -81,7 +81,6 @@ namespace Java.Lang
         public abstract double DoubleValue();
         public virtual float FloatValue() => (float)DoubleValue();
         public virtual int IntValue() => (int)DoubleValue();
-        public virtual long LongValue() => (long)DoubleValue();
     }
 
     public sealed class Integer : Number
@@ -98,7 +97,6 @@ namespace Java.Lang
         readonly long value;
         public Long(long value) { this.value = value; }
         public override double DoubleValue() => value;
-        public override long LongValue() => value;
         public override string ToString() => value.ToString(CultureInfo.InvariantCulture);
     }
 }
@@ -159,7 +157,6 @@ namespace Java.Math
         public override double DoubleValue() => (double)value;
         public override float FloatValue() => (float)value;
         public override int IntValue() => (int)value;
-        public override long LongValue() => (long)value;
         public override string ToString() => value.ToString(CultureInfo.InvariantCulture);
         public override bool Equals(object obj) => obj is BigDecimal other && other.value == value;
         public override int GetHashCode() => value.GetHashCode();
@@ -177,7 +174,6 @@ namespace Java.Util
         public UUID(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public static UUID FromString(string name) => new UUID(Guid.Parse(name));
-        public static UUID RandomUUID() => new UUID(Guid.NewGuid());
 
         public override string ToString() => value.ToString("D");
         public override bool Equals(object obj) => obj is UUID other && other.value == value;

@@ -65,7 +65,6 @@ namespace Robotics.Mobile.Core.Bluetooth.LE
     static class Uuids
     {
         public static Guid ToGuid(UUID uuid) => Guid.Parse(uuid.ToString());
-        public static UUID ToUuid(Guid guid) => UUID.FromString(guid.ToString());
         public static readonly UUID ClientCharacteristicConfig = UUID.FromString("00002902-0000-1000-8000-00805f9b34fb");
     }
 

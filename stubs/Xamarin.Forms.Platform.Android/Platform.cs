@@ -74,13 +74,11 @@ namespace Xamarin.Forms.Platform.Android
 
     public class ElementChangedEventArgs<TElement> : EventArgs where TElement : Element
     {
-        public ElementChangedEventArgs(TElement oldElement, TElement newElement)
+        public ElementChangedEventArgs(TElement newElement)
         {
-            OldElement = oldElement;
             NewElement = newElement;
         }
 
-        public TElement OldElement { get; }
         public TElement NewElement { get; }
     }
 
@@ -102,7 +100,7 @@ namespace Xamarin.Forms.Platform.Android
             Element = (TElement)element;
             if (Element != null)
                 Element.PropertyChanged += OnElementPropertyChanged;
-            OnElementChanged(new ElementChangedEventArgs<TElement>(old, Element));
+            OnElementChanged(new ElementChangedEventArgs<TElement>(Element));
         }
 
         protected virtual void OnElementChanged(ElementChangedEventArgs<TElement> e) => ElementChanged?.Invoke(this, e);
