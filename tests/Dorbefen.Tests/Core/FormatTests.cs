@@ -82,6 +82,38 @@ namespace Dorbefen.Tests.Core
         }
 
         [Fact]
+        public async Task SmlImportMergesSamplesOfOneTimeIntoAFrame()
+        {
+            const string sml = "<root>\n<sml systemTime=\"2020-05-01T08:00:00\" distance=\"1200\"/>\n"
+                + "<sample timeStamp=\"2020-05-01T08:00:02\" name=\"SAMPLE\" distance=\"20\" Speed=\"5.5\" altitude=\"120\"/>\n"
+                + "<sample timeStamp=\"2020-05-01T08:00:01\" name=\"LOCATION\" latitude=\"0.829\" longitude=\"0.331\"/>\n"
+                + "<sample timeStamp=\"2020-05-01T08:00:01\" name=\"SAMPLE\" distance=\"10\" Speed=\"5\" altitude=\"118\"/>\n</root>";
+            var activity = await Import(a => new SmlImporter(a), Encoding.UTF8.GetBytes(sml));
+
+            Assert.Equal(new DateTime(2020, 5, 1, 8, 0, 0), activity.StartTime);
+            Assert.Equal(2, activity.TimeFrames.Count);
+            var first = activity.TimeFrames[0];
+            Assert.Equal(47.498f, first.Position.Value.Latitude, 3);
+            Assert.Equal(18.965f, first.Position.Value.Longitude, 3);
+            Assert.Equal(10f, first.Distance.Value.GetValueAs(DistanceUnit.Meter));
+            Assert.Equal(120f, activity.TimeFrames[1].Altitude.Value.GetValueAs(DistanceUnit.Meter));
+            Assert.Equal(1200f, activity.Distance.GetValueAs(DistanceUnit.Meter));
+        }
+
+        [Fact]
+        public async Task PolarXmlImportFillsFramesFromTheValueLists()
+        {
+            const string xml = "<polar>\n<Name>Morning</Name>\n"
+                + "<Info><InfoName>Activity</InfoName><Values>120,130,140</Values></Info>\n"
+                + "<Info><InfoName>MethodUsed</InfoName><Values>10.5,12,0</Values></Info>\n</polar>";
+            var activity = await Import(a => new PolarXmlImporter(a), Encoding.UTF8.GetBytes(xml));
+
+            Assert.Equal("Morning", activity.Name);
+            Assert.Equal(new byte[] { 120, 130, 140 }, activity.TimeFrames.Select(f => f.HeartRate));
+            Assert.Equal(12f, activity.TimeFrames[1].Speed.GetValueAs(SpeedUnit.KilometerPerHour));
+        }
+
+        [Fact]
         public async Task FitExportIsReadBackWithFramesLapsAndTotals()
         {
             var original = Sample();
