@@ -27,7 +27,7 @@ using Xunit;
 namespace Dorbefen.Tests.Jobs
 {
     [Collection("Platform.Current")]
-    public class LocalLibraryTests
+    public partial class LocalLibraryTests
     {
         static readonly DateTime T0 = new DateTime(2021, 6, 1, 9, 0, 0, DateTimeKind.Utc);
 

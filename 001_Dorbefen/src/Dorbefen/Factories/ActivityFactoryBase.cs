@@ -14,7 +14,7 @@ namespace Dorbefen.Factories
 		{
 			// Case-insensitive, with or without the extension's dot; fileType must not be null.
 			fileType = fileType.TrimStart('.');
-			return new[] { "fit", "TCX", "DORBEFEN_HRM", "gpx" }.Any((a) => fileType.Equals(a, StringComparison.OrdinalIgnoreCase));
+			return new[] { "fit", "TCX", "DORBEFEN_HRM", "hrm", "gpx", "sml", "xml" }.Any((a) => fileType.Equals(a, StringComparison.OrdinalIgnoreCase));
 		}
 
 		/// <summary>
@@ -28,10 +28,14 @@ namespace Dorbefen.Factories
 				return new FitImporter(activity);
 			if (fileType.Equals("TCX", StringComparison.OrdinalIgnoreCase))
 				return new TcxImporter(activity);
-			if (fileType.Equals("DORBEFEN_HRM", StringComparison.OrdinalIgnoreCase))
+			if (fileType.Equals("DORBEFEN_HRM", StringComparison.OrdinalIgnoreCase) || fileType.Equals("hrm", StringComparison.OrdinalIgnoreCase))
 				return new HrmImporter(activity);
 			if (fileType.Equals("gpx", StringComparison.OrdinalIgnoreCase))
 				return new GpxImporter(activity);
+			if (fileType.Equals("sml", StringComparison.OrdinalIgnoreCase))
+				return new SmlImporter(activity);
+			if (fileType.Equals("xml", StringComparison.OrdinalIgnoreCase))
+				return new PolarXmlImporter(activity);
 			throw new NotSupportedException();
 		}
 

@@ -408,9 +408,10 @@ namespace Dorbefen.ViewModel
                     return summaryPositions;
                 else
                 {
-                    // Only in-memory laps carry time frames with positions; other laps have no
-                    // route.
-                    if (!(Model is MemoryLap memoryLap)) return null;
+                    // Only in-memory laps and activities carry time frames with positions; other
+                    // laps have no route.
+                    var memoryLap = Model as MemoryLap ?? (Model as MemoryActivity)?.AsLap();
+                    if (memoryLap == null) return null;
 
                     // temp graph data collection
                     var pointsArray = memoryLap.TimeFrames.Where(x => x.Position.HasValue).Select(x => (IPoint)new Position(x.Position.Value.Longitude, x.Position.Value.Latitude, 0)).ToArray();
