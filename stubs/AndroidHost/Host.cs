@@ -588,10 +588,12 @@ namespace AndroidHost
                 switch (element)
                 {
                     case Button button:
+                        // A button showing only a font glyph goes by the glyph's code, e.g. "icon f105".
+                        var name = string.IsNullOrEmpty(button.Text) && button is XLabs.Forms.Controls.IconButton icon ? $"icon {(int)icon.Icon[0]:x}" : button.Text;
                         if (button.IsEnabled)
-                            Tappable(indent, button.Text, () => ((IButtonController)button).SendClicked());
+                            Tappable(indent, name, () => ((IButtonController)button).SendClicked());
                         else
-                            Line($"{indent}({button.Text})");
+                            Line($"{indent}({name})");
                         return;
                     case Label label:
                         var text = label.FormattedText?.ToString() ?? label.Text;
@@ -721,6 +723,8 @@ namespace AndroidHost
                         return label.FormattedText?.ToString() ?? label.Text ?? "";
                     case Button button:
                         return button.Text ?? "";
+                    case Slider slider:
+                        return $"{slider.Minimum} <{slider.Value}> {slider.Maximum}";
                 }
                 return string.Join(" ", ((IElementController)element).LogicalChildren.Select(Texts).Where(s => s.Length > 0));
             }

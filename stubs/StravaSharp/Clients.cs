@@ -139,9 +139,35 @@ namespace StravaSharp
             return _client.GetAsync<Segment>(request);
         }
 
+        /// <summary>One page of the segment's leaderboard: each athlete's best time, the fastest first.</summary>
+        public async Task<List<LeaderboardEntry>> GetLeaderboard(int segmentId, int page, int perPage)
+        {
+            var request = _client.CreateRequest("segments/{id}/leaderboard");
+            request.AddUrlSegment("id", segmentId);
+            request.AddParameter("page", page);
+            request.AddParameter("per_page", perPage);
+            var result = await _client.GetAsync<LeaderboardResult>(request);
+            return result?.Entries ?? new List<LeaderboardEntry>();
+        }
+
+        /// <summary>One page of the signed-in athlete's efforts on the segment, the fastest first.</summary>
+        public Task<List<SegmentEffort>> GetEfforts(int segmentId, int page, int perPage)
+        {
+            var request = _client.CreateRequest("segment_efforts");
+            request.AddParameter("segment_id", segmentId);
+            request.AddParameter("page", page);
+            request.AddParameter("per_page", perPage);
+            return _client.GetAsync<List<SegmentEffort>>(request);
+        }
+
         private class SegmentExploreResult
         {
             public List<SegmentSummary> Segments { get; set; }
+        }
+
+        private class LeaderboardResult
+        {
+            public List<LeaderboardEntry> Entries { get; set; }
         }
     }
 

@@ -143,6 +143,11 @@ namespace StravaSharp
         [JsonProperty("start_latlng")] public LatLng StartLatLng { get; set; }
         [JsonProperty("end_latlng")] public LatLng EndLatLng { get; set; }
         public Map Map { get; set; }
+        public string City { get; set; }
+        public string State { get; set; }
+        public string Country { get; set; }
+        /// <summary>0 (none) to 5 (hors catégorie).</summary>
+        public int ClimbCategory { get; set; }
     }
 
     public class SegmentEffort

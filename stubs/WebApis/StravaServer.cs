@@ -35,6 +35,8 @@ namespace WebApis
             public List<StoredActivity> Activities { get; set; } = new List<StoredActivity>();
             public List<JObject> Uploads { get; set; } = new List<JObject>();
             public List<JObject> Segments { get; set; } = new List<JObject>();
+            /// <summary>Seeded efforts: {segment_id, athlete_id, elapsed_time, start_date}.</summary>
+            public List<JObject> Efforts { get; set; } = new List<JObject>();
         }
 
         public class StoredActivity
@@ -162,6 +164,8 @@ namespace WebApis
             }
             if (r.Is("POST", "seed", "segments"))
                 return Json(201, AddSegment(body));
+            if (r.Is("POST", "seed", "efforts"))
+                return Json(201, AddEffort(body));
             return null;
         }
 
@@ -176,7 +180,7 @@ namespace WebApis
             return athlete;
         }
 
-        /// <summary>Takes {name, points: [[lat, lng, (alt)], ...]} or {name, polyline}; computes the rest.</summary>
+        /// <summary>Takes {name, points: [[lat, lng, (alt)], ...]} or {name, polyline}, and optionally city, state, country and climb_category; computes the rest.</summary>
         private JObject AddSegment(JObject seed)
         {
             var points = new List<(double Lat, double Lng, double? Alt)>();
@@ -205,6 +209,10 @@ namespace WebApis
                 ["elevation_low"] = alts.Count > 0 ? alts.Min() : 0,
                 ["start_latlng"] = new JArray(points[0].Lat, points[0].Lng),
                 ["end_latlng"] = new JArray(points[points.Count - 1].Lat, points[points.Count - 1].Lng),
+                ["city"] = seed["city"],
+                ["state"] = seed["state"],
+                ["country"] = seed["country"],
+                ["climb_category"] = seed["climb_category"] ?? 0,
                 ["map"] = new JObject
                 {
                     ["id"] = "s" + id,
@@ -243,6 +251,10 @@ namespace WebApis
                 var segment = _state.Segments.FirstOrDefault(s => (long)s["id"] == long.Parse(api[1], CultureInfo.InvariantCulture));
                 return segment == null ? null : Json(200, segment);
             }
+            if (api.Is("GET", "segments", "*", "leaderboard"))
+                return Leaderboard(r, long.Parse(api[1], CultureInfo.InvariantCulture), athleteId);
+            if (api.Is("GET", "segment_efforts"))
+                return SegmentEfforts(r, athleteId);
 
             if (api[0] != "activities" || api[1] == null || !long.TryParse(api[1], out var activityId))
                 return null;
@@ -374,7 +386,7 @@ namespace WebApis
                 {
                     ["id"] = s["id"],
                     ["name"] = s["name"],
-                    ["climb_category"] = 0,
+                    ["climb_category"] = s["climb_category"] ?? 0,
                     ["avg_grade"] = s["average_grade"],
                     ["start_latlng"] = s["start_latlng"],
                     ["end_latlng"] = s["end_latlng"],
@@ -383,6 +395,96 @@ namespace WebApis
                     ["points"] = s["map"]["polyline"]
                 });
             return Json(200, new JObject { ["segments"] = new JArray(found) });
+        }
+
+        // ---- Segment efforts: the seeded ones and the passes worked out from uploaded activities, ranked by elapsed time.
+        private JObject AddEffort(JObject effort)
+        {
+            effort = (JObject)effort.DeepClone();
+            effort["id"] = effort["id"] ?? NewId();
+            _state.Efforts.Add(effort);
+            Changed();
+            return effort;
+        }
+
+        /// <summary>The segment's efforts that the viewer may see, the fastest first; each athlete's best in the top ten has its kom_rank.</summary>
+        private List<JObject> Efforts(long segmentId, long viewerId)
+        {
+            var segment = _state.Segments.FirstOrDefault(s => (long)s["id"] == segmentId);
+            if (segment == null)
+                return null;
+            var efforts = _state.Efforts.Where(e => (long)e["segment_id"] == segmentId)
+                .Select(e => Effort(segment, (long)e["athlete_id"], (DateTime)e["start_date"], (int)e["elapsed_time"]))
+                .Concat(_state.Activities.Where(a => !a.Private || a.AthleteId == viewerId).SelectMany(a => Passes(segment, a)))
+                .OrderBy(e => (int)e["elapsed_time"]).ToList();
+            var best = efforts.GroupBy(e => (long)e["athlete"]["id"]).Select(g => g.First()).Take(10).ToList();
+            for (int i = 0; i < best.Count; i++)
+                best[i]["kom_rank"] = i + 1;
+            return efforts;
+        }
+
+        /// <summary>Each pass of the activity from a point within 25 m of the segment's start to the next point within 25 m of its end.</summary>
+        private static IEnumerable<JObject> Passes(JObject segment, StoredActivity a)
+        {
+            var p = a.Points.Where(x => x.Latitude.HasValue).ToList();
+            bool Near(TrackPoint x, string end) => Haversine(x.Latitude.Value, x.Longitude.Value, (double)segment[end][0], (double)segment[end][1]) < 25;
+            for (int i = 0; i < p.Count; i++)
+            {
+                if (!Near(p[i], "start_latlng"))
+                    continue;
+                int j = p.FindIndex(i + 1, x => Near(x, "end_latlng"));
+                if (j < 0)
+                    yield break;
+                yield return Effort(segment, a.AthleteId, p[i].Time, (int)Math.Round((p[j].Time - p[i].Time).TotalSeconds));
+                i = j;
+            }
+        }
+
+        private static JObject Effort(JObject segment, long athleteId, DateTime start, int elapsed) => new JObject
+        {
+            ["name"] = segment["name"],
+            ["segment"] = new JObject { ["id"] = segment["id"] },
+            ["athlete"] = new JObject { ["id"] = athleteId },
+            ["elapsed_time"] = elapsed,
+            ["moving_time"] = elapsed,
+            ["start_date"] = start.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ssZ", CultureInfo.InvariantCulture)
+        };
+
+        /// <summary>Each athlete's best effort, ranked.</summary>
+        private Reply Leaderboard(Request r, long segmentId, long viewerId)
+        {
+            var efforts = Efforts(segmentId, viewerId);
+            if (efforts == null)
+                return null;
+            var entries = efforts.GroupBy(e => (long)e["athlete"]["id"]).Select((g, i) =>
+            {
+                var athlete = FindAthlete(g.Key);
+                return new JObject
+                {
+                    ["athlete_id"] = g.Key,
+                    ["athlete_name"] = athlete == null ? null : $"{athlete["firstname"]} {athlete["lastname"]}",
+                    ["elapsed_time"] = g.First()["elapsed_time"],
+                    ["moving_time"] = g.First()["moving_time"],
+                    ["start_date"] = g.First()["start_date"],
+                    ["rank"] = i + 1
+                };
+            }).ToList();
+            return Json(200, new JObject { ["entry_count"] = entries.Count, ["entries"] = new JArray(Page(r, entries)) });
+        }
+
+        /// <summary>The signed-in athlete's efforts on the segment_id, the fastest first.</summary>
+        private Reply SegmentEfforts(Request r, long athleteId)
+        {
+            var efforts = Efforts(long.Parse(r.Query["segment_id"] ?? "0", CultureInfo.InvariantCulture), athleteId);
+            return efforts == null ? null : Json(200, new JArray(Page(r, efforts.Where(e => (long)e["athlete"]["id"] == athleteId))));
+        }
+
+        /// <summary>The items on the page that the query's page and per_page (1 and 30 unless given) pick.</summary>
+        private static IEnumerable<JObject> Page(Request r, IEnumerable<JObject> items)
+        {
+            int page = r.Query["page"] != null ? int.Parse(r.Query["page"], CultureInfo.InvariantCulture) : 1;
+            int perPage = r.Query["per_page"] != null ? int.Parse(r.Query["per_page"], CultureInfo.InvariantCulture) : 30;
+            return items.Skip(Math.Max(0, page - 1) * perPage).Take(perPage);
         }
 
         // ---- Activity figures, worked out from the stored points.

@@ -11,7 +11,7 @@ namespace Dorbefen.Format
 	/// <summary>
 	/// Writes the activity as a GPX 1.1 track: every frame with a position becomes a trkpt with
 	/// elevation and time; power, heart rate and cadence go to the point's extensions (heart rate and
-	/// cadence in Garmin's TrackPointExtension).
+	/// cadence in Garmin's TrackPointExtension). A track without times (a segment's) writes none.
 	/// </summary>
 	public class GpxExporter : ActivityExporter
 	{
@@ -38,7 +38,8 @@ namespace Dorbefen.Format
 				writer.WriteAttributeString("xmlns", "gpxtpx", null, TrackPointExtensionNamespace);
 
 				writer.WriteStartElement("metadata", GpxNamespace);
-				writer.WriteElementString("time", GpxNamespace, FormatTime(Activity.StartTime));
+				if (Activity.StartTime != DateTime.MinValue)
+					writer.WriteElementString("time", GpxNamespace, FormatTime(Activity.StartTime));
 				writer.WriteEndElement();
 
 				writer.WriteStartElement("trk", GpxNamespace);
@@ -54,7 +55,8 @@ namespace Dorbefen.Format
 					float? altitude = frame.GetAltitudeInMeters();
 					if (altitude.HasValue)
 						writer.WriteElementString("ele", GpxNamespace, altitude.Value.ToString("R", CultureInfo.InvariantCulture));
-					writer.WriteElementString("time", GpxNamespace, FormatTime(frame.Timestamp));
+					if (frame.Timestamp != DateTime.MinValue)
+						writer.WriteElementString("time", GpxNamespace, FormatTime(frame.Timestamp));
 					if (frame.Power > 0 || frame.HeartRate > 0 || frame.Cadence > 0)
 					{
 						writer.WriteStartElement("extensions", GpxNamespace);

@@ -349,7 +349,9 @@ namespace Dorbefen.Views
 
         private async Task LoadSegmentsModels()
         {
-            if (SegmentManager != null)
+            // Until the map reports a view, ViewBound is the empty 0,0,0,0 box, in which no
+            // segment lies (as in a page built but not shown, when "segments" is tapped again).
+            if (SegmentManager != null && !ViewBound.Equals(default(Bound)))
             {
                 try
                 {
