@@ -187,11 +187,16 @@ namespace AndroidHost
                     _out.WriteLine($"[{intent.Action}] cancelled");
                 }
 
-                // The other app covers the activity while it runs.
+                // The other app covers the activity while it runs: what the activity's stop awaits (then unbinding
+                // its services) ends before the activity comes back and starts again.
                 _loop.Post(_ =>
                 {
                     _instrumentation.CallActivityOnPause(from);
                     _instrumentation.CallActivityOnStop(from);
+                }, null);
+                _loop.RunUntilIdle(TimeSpan.FromMilliseconds(1100), TimeSpan.FromSeconds(30));
+                _loop.Post(_ =>
+                {
                     _instrumentation.CallActivityOnStart(from);
                     _instrumentation.CallActivityOnActivityResult(from, request.RequestCode, result, data);
                     _instrumentation.CallActivityOnResume(from);
@@ -426,12 +431,23 @@ namespace AndroidHost
             return 0;
         }
 
-        Android.Bluetooth.BluetoothDevice _heartRateSensor;
-        Android.Bluetooth.BluetoothGattCharacteristic _heartRateMeasurement;
+        readonly Dictionary<string, (Android.Bluetooth.BluetoothDevice Device, Android.Bluetooth.BluetoothGattCharacteristic Measurement)> _bleSensors
+            = new Dictionary<string, (Android.Bluetooth.BluetoothDevice, Android.Bluetooth.BluetoothGattCharacteristic)>();
+
+        /// <summary>The BLE sensor kinds the host brings into range: GATT service, measurement characteristic, name, address, values a reading takes.</summary>
+        static readonly Dictionary<string, (int Service, int Measurement, string Name, string Address, int Values)> BleSensorKinds = new Dictionary<string, (int, int, string, string, int)>
+        {
+            ["hr"] = (0x180D, 0x2A37, "HR Sensor", "C0:FF:EE:00:00:01", 1),
+            ["rsc"] = (0x1814, 0x2A53, "RSC Sensor", "C0:FF:EE:00:00:02", 2),
+            ["csc"] = (0x1816, 0x2A5B, "CSC Sensor", "C0:FF:EE:00:00:03", 4),
+            ["power"] = (0x1818, 0x2A63, "Power Sensor", "C0:FF:EE:00:00:04", 1),
+        };
 
         /// <summary>
-        /// The device's radios: "gps lat lon [alt]" is a fix of the GPS provider; "hr" brings a BLE heart-rate
-        /// sensor into range, "hr bpm" has it notify a reading. False when the line is none of these.
+        /// The device's radios: "gps lat lon [alt]" is a fix of the GPS provider; "hr", "rsc", "csc" or "power" brings
+        /// a BLE sensor of that kind into range, followed by a reading's values ("hr bpm", "rsc m/s steps/min",
+        /// "csc wheel-revs wheel-time crank-revs crank-time" in 1/1024 s, "power watts") has it notify the reading.
+        /// False when the line is none of these.
         /// </summary>
         public bool Device(string[] words)
         {
@@ -450,23 +466,52 @@ namespace AndroidHost
                 Run(() => Android.Locations.LocationManager.Instance.SetTestProviderLocation(Android.Locations.LocationManager.GpsProvider, fix));
                 return true;
             }
-            if (words.Length < 1 || words.Length > 2 || words[0] != "hr" || words.Length == 2 && !byte.TryParse(words[1], out _))
+            if (words.Length < 1 || !BleSensorKinds.TryGetValue(words[0], out var kind) || words.Length != 1 && words.Length != 1 + kind.Values)
                 return false;
-            if (_heartRateSensor == null)
+            var reading = words.Length == 1 ? null : BleReading(words[0], words.Skip(1).ToArray());
+            if (words.Length > 1 && reading == null)
+                return false;
+            if (!_bleSensors.TryGetValue(words[0], out var sensor))
             {
                 Java.Util.UUID Gatt(int id) => Java.Util.UUID.FromString($"0000{id:x4}-0000-1000-8000-00805f9b34fb");
-                _heartRateMeasurement = new Android.Bluetooth.BluetoothGattCharacteristic(Gatt(0x2A37), Android.Bluetooth.GattProperty.Notify, Android.Bluetooth.GattPermission.Read);
-                _heartRateMeasurement.AddDescriptor(new Android.Bluetooth.BluetoothGattDescriptor(Gatt(0x2902), Android.Bluetooth.GattDescriptorPermission.Write));
-                var service = new Android.Bluetooth.BluetoothGattService(Gatt(0x180D), Android.Bluetooth.GattServiceType.Primary);
-                service.AddCharacteristic(_heartRateMeasurement);
-                _heartRateSensor = new Android.Bluetooth.BluetoothDevice("C0:FF:EE:00:00:01", "HR Sensor", service);
-                Android.Bluetooth.BluetoothAdapter.DefaultAdapter.AddDevice(_heartRateSensor);
+                var measurement = new Android.Bluetooth.BluetoothGattCharacteristic(Gatt(kind.Measurement), Android.Bluetooth.GattProperty.Notify, Android.Bluetooth.GattPermission.Read);
+                measurement.AddDescriptor(new Android.Bluetooth.BluetoothGattDescriptor(Gatt(0x2902), Android.Bluetooth.GattDescriptorPermission.Write));
+                var service = new Android.Bluetooth.BluetoothGattService(Gatt(kind.Service), Android.Bluetooth.GattServiceType.Primary);
+                service.AddCharacteristic(measurement);
+                _bleSensors[words[0]] = sensor = (new Android.Bluetooth.BluetoothDevice(kind.Address, kind.Name, service), measurement);
+                Android.Bluetooth.BluetoothAdapter.DefaultAdapter.AddDevice(sensor.Device);
             }
-            if (words.Length == 2) // flags 0: a heart rate of one byte
-                Run(() => _heartRateSensor.NotifyCharacteristicChanged(_heartRateMeasurement, new byte[] { 0, byte.Parse(words[1]) }));
+            if (reading != null)
+                Run(() => sensor.Device.NotifyCharacteristicChanged(sensor.Measurement, reading));
             else
                 Settle();
             return true;
+        }
+
+        /// <summary>A reading as the kind's GATT measurement carries it (flags first, little endian); null when a value doesn't parse.</summary>
+        static byte[] BleReading(string kind, string[] values)
+        {
+            var number = System.Globalization.CultureInfo.InvariantCulture;
+            try
+            {
+                switch (kind)
+                {
+                    case "hr": // flags 0: a heart rate of one byte
+                        return new byte[] { 0, byte.Parse(values[0]) };
+                    case "rsc": // flags 0: speed in 1/256 m/s, cadence in steps a minute
+                        return new byte[] { 0 }.Concat(BitConverter.GetBytes(checked((ushort)Math.Round(double.Parse(values[0], number) * 256))))
+                            .Concat(new[] { byte.Parse(values[1]) }).ToArray();
+                    case "csc": // flags 3: wheel revolutions and crank revolutions, each with its last event time in 1/1024 s
+                        return new byte[] { 3 }.Concat(BitConverter.GetBytes(uint.Parse(values[0]))).Concat(BitConverter.GetBytes(ushort.Parse(values[1])))
+                            .Concat(BitConverter.GetBytes(ushort.Parse(values[2]))).Concat(BitConverter.GetBytes(ushort.Parse(values[3]))).ToArray();
+                    default: // power: flags 0 (two bytes), the instantaneous power in watts
+                        return new byte[] { 0, 0 }.Concat(BitConverter.GetBytes(short.Parse(values[0]))).ToArray();
+                }
+            }
+            catch (Exception e) when (e is FormatException || e is OverflowException)
+            {
+                return null;
+            }
         }
 
         void ReportErrors()

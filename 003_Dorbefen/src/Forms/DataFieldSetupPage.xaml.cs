@@ -10,8 +10,8 @@ namespace Dorbefen.Forms {
         public ActivityRecorderPageSettings PageSettings { get; private set; }
 
         public DataFieldSetupPage (ActivityRecorderPageSettings settings) {
-            InitializeComponent ();
             PageSettings = settings;
+            InitializeComponent ();
 
             DataFieldViewModel recorderViewModel = new DataFieldViewModel ();
             var idx = 0;

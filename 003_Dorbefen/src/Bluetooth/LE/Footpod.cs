@@ -22,7 +22,7 @@ namespace Dorbefen.Bluetooth.LE
     {
         #region Fields
         private SpeedAndCadence _speedAndCadence;
-        private Sensors.Cadence _cadence;
+        private Sensors.Cadence _cadence = new Sensors.Cadence();
 
         private RscCalculator _calculator;
         #endregion Fields
