@@ -78,8 +78,9 @@ namespace Dorbefen.Droid
         public override void OnBackPressed()
         {
             var navService = Dorbefen.Platform.Current.UserInterface.NavigationService;
-            // A null page key means no Forms page is current, so the activity is finished instead.
-            if (navService.CurrentPageKey == null)
+            // A page pushed without a key has a null page key too; only without a Forms page is the
+            // activity finished here. Otherwise Forms goes back while there is a page before.
+            if (navService.CurrentPageKey == null && FormsApp.Current?.MainPage == null)
             {
                 this.Finish();
             }

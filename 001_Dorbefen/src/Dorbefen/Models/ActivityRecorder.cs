@@ -23,12 +23,14 @@ namespace Dorbefen.Models
     /// speed of the GPS and the readings of the heart rate monitor, speed and cadence sensors and
     /// power meter. Stop pauses, StartAsync resumes; Finish saves the activity as a FIT file in
     /// the activity folder and empties the recording for the next one. With AutoPause set, ticks
-    /// slower than AutoPauseSpeedLimit (kph, or mph in the American unit system) are not recorded.
+    /// slower than AutoPauseSpeedLimit (kph, or mph in the American unit system) are not recorded,
+    /// and the slow stretch is marked with Stop and Start frames as a manual pause is.
     /// </summary>
     public class ActivityRecorder
     {
         readonly object sync = new object();
         ISensorService sensorService;
+        bool autoPaused;
 
         public ActivityRecorder(Settings settings)
         {
@@ -106,6 +108,7 @@ namespace Dorbefen.Models
                     return;
                 IsStarted = true;
                 IsActive = true;
+                autoPaused = false;
                 Activity.AddTimeFrame(new ActivityTimeFrame { Timestamp = DateTime.Now, Type = ActivityTimeFrameType.Start });
             }
 
@@ -204,12 +207,16 @@ namespace Dorbefen.Models
 
             // The limit is entered in the speed unit of the unit system (kph or mph).
             var limitUnit = Settings.UnitSystem == UnitSystem.Metric ? SpeedUnit.KilometerPerHour : SpeedUnit.MilePerHour;
-            if (Settings.AutoPause && frame.Speed.GetValueAs(limitUnit) < Settings.AutoPauseSpeedLimit)
-                return;
+            bool slow = Settings.AutoPause && frame.Speed.GetValueAs(limitUnit) < Settings.AutoPauseSpeedLimit;
 
             lock (sync)
             {
-                if (IsActive)
+                if (!IsActive)
+                    return;
+                if (slow != autoPaused)
+                    Activity.AddTimeFrame(new ActivityTimeFrame { Timestamp = frame.Timestamp, Type = slow ? ActivityTimeFrameType.Stop : ActivityTimeFrameType.Start });
+                autoPaused = slow;
+                if (!slow)
                     Activity.AddTimeFrame(frame);
             }
         }

@@ -15,5 +15,8 @@ namespace Dorbefen.Sensors
         }
 
         public int WheelSize { get; set; }
+
+        /// <summary>A description never measures.</summary>
+        public Models.Speed Speed => Models.Speed.Empty;
     }
 }

@@ -21,7 +21,7 @@ namespace Dorbefen.Sensors
         Power Power { get; }
     }
 
-    public interface IBikeSpeedSensor : ISensor
+    public interface IBikeSpeedSensor : ISpeedSensor
     {
         /// <summary>Wheel circumference in millimetres.</summary>
         int WheelSize { get; }

@@ -44,6 +44,17 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Common {
 			}
 
 			protected FitFile (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+			static IntPtr id_getRawBytes;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.common']/class[@name='FitFileCommon.FitFile']/method[@name='getRawBytes' and count(parameter)=0]"
+			public unsafe byte[] RawBytes {
+				[Register ("getRawBytes", "()[B", "")]
+				get {
+					if (id_getRawBytes == IntPtr.Zero)
+						id_getRawBytes = JNIEnv.GetMethodID (class_ref, "getRawBytes", "()[B");
+					return (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod  (Handle, id_getRawBytes), JniHandleOwnership.TransferLocalRef, typeof (byte));
+				}
+			}
 		}
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.common']/interface[@name='FitFileCommon.IFitFileDownloadedReceiver']"

@@ -1,10 +1,13 @@
 using System;
+using System.IO;
 using System.Threading;
 using System.Threading.Tasks;
 using static Com.Dsi.Ant.Plugins.Antplus.Common.AntFsCommon;
 using static Com.Dsi.Ant.Plugins.Antplus.Common.FitFileCommon;
 using Com.Dsi.Ant.Plugins.Antplus.Pcc;
 using Com.Dsi.Ant.Plugins.Antplus.Pcc.Defines;
+using Dorbefen.Format;
+using Dorbefen.ViewModel;
 using Java.Util;
 using XTools.Diagnostics;
 
@@ -87,9 +90,25 @@ namespace Dorbefen.Droid.Sensors.AntPlus
 
         private class FitFileDownloadedReceiver : Java.Lang.Object, IFitFileDownloadedReceiver
         {
+            private int _count;
+
+            /// <summary>
+            /// Called by the plugin on a non-UI thread for each file. The file is written to the
+            /// temporary folder and imported on the UI thread as a picked .fit file is, which adds
+            /// it to the local activities and their list.
+            /// </summary>
             public void OnNewFitFileDownloaded(FitFile file)
             {
                 Log.Diagnostics("OnNewFitFileDownloaded.");
+
+                var path = Path.Combine(Path.GetTempPath(), string.Format("{0:yyyy-MM-dd_HH-mm-ss}_{1}{2}", DateTime.Now, ++_count, FitImporter.DefaultExtension));
+                File.WriteAllBytes(path, file.RawBytes);
+                Platform.Current.RunOnUiThread(async () =>
+                {
+                    var downloaded = await Platform.Current.CreateStorage().GetFileAsync(path);
+                    await ViewModelLocator.Instance.Local.ImportAsync(new[] { downloaded });
+                    await downloaded.DeleteAsync();
+                });
             }
         }
 
