@@ -104,6 +104,7 @@ namespace StravaSharp
         public float AverageSpeed { get; set; }
         public float MaxSpeed { get; set; }
         public float AverageCadence { get; set; }
+        public int MaxCadence { get; set; }
         public float AverageHeartrate { get; set; }
         public float MaxHeartrate { get; set; }
         public float AverageWatts { get; set; }

@@ -441,6 +441,7 @@ namespace WebApis
                 ["average_speed"] = moving > 0 ? Math.Round(distance / moving, 3) : 0,
                 ["max_speed"] = p.Count > 0 ? Math.Round(s.Velocity.Max(), 3) : 0,
                 ["average_cadence"] = cadence.Count > 0 ? Math.Round(cadence.Average(), 1) : 0,
+                ["max_cadence"] = cadence.Count > 0 ? cadence.Max() : 0,
                 ["has_heartrate"] = hr.Count > 0,
                 ["average_heartrate"] = hr.Count > 0 ? Math.Round(hr.Average(), 1) : 0,
                 ["max_heartrate"] = hr.Count > 0 ? hr.Max() : 0,

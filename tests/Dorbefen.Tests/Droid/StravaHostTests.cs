@@ -10,7 +10,7 @@ namespace Dorbefen.Tests.Droid
 {
     /// <summary>
     /// Strava through the host as a user taps it: signing in on the sign-in page, downloading a ride
-    /// into the local library and uploading it back under a new name without its heart rate.
+    /// into the local library and uploading it back under a new name, private, without its heart rate.
     /// </summary>
     [Collection(AndroidHostCollection.Name)]
     public class StravaHostTests
@@ -65,18 +65,21 @@ namespace Dorbefen.Tests.Droid
                 Assert.True(host.Tap("toolbar_save"));
                 host.Back();
                 Assert.True(host.Tap("local"));
-                Assert.Contains("- [Hill ride", host.Screen());
+                Assert.Contains("- [hill", host.Screen());
 
-                // Upload it back (the sheet's last entry is "Upload") as "Spin", without heart rate.
-                Assert.True(host.Tap("Hill ride"));
+                // Upload it back (the sheet's last entry is "Upload") as "Spin", private, without heart rate.
+                Assert.True(host.Tap("hill"));
                 Assert.True(host.Tap("toolbar_save"));
                 Assert.True(host.Tap("Remove heart rate"));
+                Assert.True(host.Tap("Private"));
                 typed = "Spin";
                 Assert.True(host.Tap("entry 1"));
                 Assert.True(host.Tap("Upload"));
 
                 var spin = ((JArray)Call(HttpMethod.Get, "/api/v3/athlete/activities", token)).Single(a => (string)a["name"] == "Spin");
                 Assert.False((bool)spin["has_heartrate"]);
+                Assert.True((bool)spin["private"]);
+                Assert.False((bool)spin["commute"]);
                 Assert.Empty(host.Errors);
             }
         }

@@ -276,6 +276,7 @@ namespace Dorbefen.Tests.Jobs
                     Assert.Equal(19, uploaded.ElapsedTime);
                     Assert.Equal(0, uploaded.AvgHeartRate);
                     Assert.Equal(210, uploaded.AvgPower);
+                    Assert.Equal(85, uploaded.MaxCadence);
                     Assert.Empty(platform.Dialogs.Messages);
                 }
                 finally
@@ -301,13 +302,15 @@ namespace Dorbefen.Tests.Jobs
                     await strava.ReloadActivitiesAsync();
                     var remote = Assert.Single(strava.Activities.OfType<TrackerActivityViewModel>());
 
+                    // The name typed at the export sheet's prompt is kept.
+                    remote.ExportOptions.DestinationFileName = "hill";
                     remote.BeginDownloadCommand.Execute(null);
                     remote.DownloadCommand.Execute(null);
                     await SegmentsTests.Until(() => locator.Local.Activities.Count == 1 && !remote.IsDownloadInProgress);
 
-                    Assert.True(File.Exists(Path.Combine(ActivitiesPath, "Morning ride.fit")));
+                    Assert.True(File.Exists(Path.Combine(ActivitiesPath, "hill.fit")));
                     var local = locator.Local.Activities[0];
-                    Assert.Equal("Morning ride", local.Name);
+                    Assert.Equal("hill", local.Name);
                     Assert.Equal(T0, local.Model.StartTime.ToUniversalTime());
                     // Strava's streams come back as the file's samples: the last heart rate and position.
                     var details = await local.GetDetailsAsync();

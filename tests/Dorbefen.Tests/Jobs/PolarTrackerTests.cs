@@ -69,6 +69,7 @@ namespace Dorbefen.Tests.Jobs
             var service = new TrackerService();
             var tracker = service.CreateTracker(typeof(PPTTracker).FullName);
             await tracker.LoginAsync();
+            await SegmentsTests.Until(() => tracker.IsLoggedIn);
             var viewModel = service.CreateTrackerViewModel(new ViewModelLocator(), tracker, new TrackerViewModelCollection());
             await viewModel.ReloadActivitiesAsync();
             return viewModel;
@@ -105,10 +106,36 @@ namespace Dorbefen.Tests.Jobs
             // Nothing this month: the view model goes back a month and finds the walk.
             var walker = await SignedInViewModel("walker", "secret");
             Assert.Equal("Walk", Assert.Single(walker.Activities).Model.Name);
+        }
 
-            // A wrong password lists nothing.
-            var stranger = await SignedInViewModel("rider", "wrong");
-            Assert.Empty(stranger.Activities);
+        [Fact]
+        public async Task AWrongPasswordIsRefusedAndARightOneIsKeptInCipherForTheNextStart()
+        {
+            await Seed("/seed/users", new JObject { ["username"] = "rider", ["password"] = "secret" });
+            await Seed("/seed/exercises", new JObject { ["username"] = "rider", ["name"] = "Run", ["sport"] = "Running", ["start"] = DateTime.Now.AddHours(-1), ["duration"] = 1800 });
+            var platform = new StravaTrackerJobTests.NavigatingPlatform { TrackerService = new TrackerService() };
+            var factory = new PolarFactory { SignIn = new SignIn { UserName = "rider", Password = "wrong" } };
+            Factory.Instance = factory;
+            var locator = await StravaTrackerJobTests.StartApp();
+            var polar = locator.App.SupportedTrackers.Single(t => t.TrackerType == typeof(PPTTracker));
+
+            // A wrong password is told as a failed login, and no tracker is added.
+            locator.App.AddTrackerCommand.Execute(polar);
+            await SegmentsTests.Until(() => platform.Dialogs.Messages.Contains("Failed to log in to Polar Personal Trainer."));
+            Assert.Empty(locator.App.Trackers);
+
+            factory.SignIn = new SignIn { UserName = "rider", Password = "secret" };
+            locator.App.AddTrackerCommand.Execute(polar);
+            await SegmentsTests.Until(() => locator.App.Trackers.Count == 1 && locator.App.Trackers[0].Activities.Count == 1);
+            Assert.DoesNotContain("secret", platform.Settings.Trackers);
+
+            // The next start signs in from the kept credentials; the new sign-in form is empty.
+            locator.Uninitialize();
+            factory.SignIn = new SignIn();
+            locator = await StravaTrackerJobTests.StartApp();
+            await SegmentsTests.Until(() => locator.App.Trackers.Count == 1 && locator.App.Trackers[0].Activities.Count == 1);
+            Assert.Equal("Run", locator.App.Trackers[0].Activities[0].Model.Name);
+            locator.Uninitialize();
         }
     }
 }

@@ -25,9 +25,20 @@ namespace Dorbefen.Tests.Jobs
     [Collection("Platform.Current")]
     public class StravaTrackerJobTests : IDisposable
     {
-        /// <summary>The test platform with a navigation service that records the pages.</summary>
-        class NavigatingPlatform : TestPlatform, IUserInterface, INavigationService
+        /// <summary>The test platform with a navigation service that records the pages, and the app's own cipher.</summary>
+        internal class NavigatingPlatform : TestPlatform, IUserInterface, INavigationService
         {
+            public NavigatingPlatform()
+            {
+                // The app's own cipher, with a key such as the platform is given.
+                using (var rsa = new RSACryptoServiceProvider(2048))
+                using (var key = new StringWriter())
+                {
+                    new XmlSerializer(typeof(RSAParameters)).Serialize(key, rsa.ExportParameters(true));
+                    Cryptography = new RsaCrypt(key.ToString());
+                }
+            }
+
             public readonly System.Collections.Generic.List<string> Pages = new System.Collections.Generic.List<string>();
             public object LastParameter;
             INavigationService IUserInterface.NavigationService => this;
@@ -46,13 +57,6 @@ namespace Dorbefen.Tests.Jobs
         public StravaTrackerJobTests()
         {
             env = new JobEnvironment(platform);
-            // The app's own cipher, with a key such as the platform is given.
-            using (var rsa = new RSACryptoServiceProvider(2048))
-            using (var key = new StringWriter())
-            {
-                new XmlSerializer(typeof(RSAParameters)).Serialize(key, rsa.ExportParameters(true));
-                platform.Cryptography = new RsaCrypt(key.ToString());
-            }
         }
 
         public void Dispose() => env.Dispose();
@@ -89,7 +93,7 @@ namespace Dorbefen.Tests.Jobs
             await Api(HttpMethod.Post, token, "uploads", form);
         }
 
-        async Task<ViewModelLocator> StartApp()
+        internal static async Task<ViewModelLocator> StartApp()
         {
             SimpleIoc.Default.Reset();
             var locator = new ViewModelLocator();

@@ -18,7 +18,7 @@ namespace Dorbefen.Models
     /// </summary>
     public class ActivityMonthFilter : ActivityFilter
     {
-        public DateTime Date { get; set; }
+        public DateTimeOffset Date { get; set; }
 
         public override bool IsMatch(ActivityViewModel activity)
         {

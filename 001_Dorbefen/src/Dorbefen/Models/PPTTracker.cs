@@ -12,13 +12,14 @@ namespace Dorbefen.Models
 {
     /// <summary>
     /// A Polar Personal Trainer account. Signing in goes through the user name and password form
-    /// of the authentication; the stored credentials keep the user name only, so the service is
-    /// signed in to with the password of the form. Exercises are listed a month at a time and
+    /// of the authentication; the credentials are taken only when the service accepts them, and they
+    /// keep the user name and password to sign in again. Exercises are listed a month at a time and
     /// downloaded from their samples; upload and delete are not offered.
     /// </summary>
     public class PPTTracker : ITracker
     {
         const string UserNameKey = "UserName";
+        const string PasswordKey = "Password";
 
         readonly IPPTTrackerAuthentication authentication;
         JObject credentials;
@@ -64,7 +65,8 @@ namespace Dorbefen.Models
         public event EventHandler LoginChanged;
 
         /// <summary>
-        /// Shows the sign-in form; the login completes when the form reports Authenticated.
+        /// Shows the sign-in form; the login completes when the form reports Authenticated and the
+        /// service accepts the user name and password.
         /// </summary>
         public async Task LoginAsync()
         {
@@ -72,9 +74,21 @@ namespace Dorbefen.Models
                 await authentication.Authenticate();
         }
 
-        void OnAuthenticated(object sender, EventArgs e)
+        async void OnAuthenticated(object sender, EventArgs e)
         {
-            Credentials = new JObject { { UserNameKey, authentication.UserName } };
+            try
+            {
+                var signingIn = new PolarClient();
+                await signingIn.SignInAsync(authentication.UserName, authentication.Password);
+                client = signingIn;
+                Credentials = new JObject { { UserNameKey, authentication.UserName }, { PasswordKey, authentication.Password } };
+            }
+            catch (Exception ex)
+            {
+                XTools.Diagnostics.Log.Error(ex);
+                await Platform.Current.UserInterface.DialogService.ShowError(string.Format(Properties.Resources.Dorbefen_TrackerFailedToLogin_Format, Name),
+                    Properties.Resources.Global_Error, Properties.Resources.Global_Ok, null);
+            }
         }
 
         public void Logout()
@@ -101,7 +115,7 @@ namespace Dorbefen.Models
             if (client == null || !client.IsSignedIn)
             {
                 var signingIn = new PolarClient();
-                await signingIn.SignInAsync(credentials.Value<string>(UserNameKey), authentication.Password);
+                await signingIn.SignInAsync(credentials.Value<string>(UserNameKey), credentials.Value<string>(PasswordKey));
                 client = signingIn;
             }
             return client;

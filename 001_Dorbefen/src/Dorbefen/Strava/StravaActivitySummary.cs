@@ -40,6 +40,7 @@ namespace Dorbefen.Strava
             AvgHeartRate = (int)System.Math.Round(Activity.AverageHeartrate);
             MaxHeartRate = (int)System.Math.Round(Activity.MaxHeartrate);
             AvgCadence = (int)System.Math.Round(Activity.AverageCadence);
+            MaxCadence = Activity.MaxCadence;
             AvgPower = (int)System.Math.Round(Activity.AverageWatts);
             MaxPower = Activity.MaxWatts;
             Ascent = Activity.TotalElevationGain;

@@ -77,7 +77,7 @@ namespace Dorbefen.ViewModel
             get
             {
                 if (beginDownloadCommand == null)
-                    beginDownloadCommand = new RelayCommand(() => { this.ExportOptions.DestinationFileName = this.Name; IsDownloading = true; },
+                    beginDownloadCommand = new RelayCommand(() => { IsDownloading = true; },
                         () => !(IsDownloadInProgress || IsDownloading));
                 return beginDownloadCommand;
             }
