@@ -2,12 +2,9 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
-using Dorbefen.Factories;
 using Dorbefen.Models;
 using Dorbefen.Services;
 using Dorbefen.Storage;
-using GalaSoft.MvvmLight;
-using RestSharp.Portable.OAuth2;
 using Xunit;
 
 namespace Dorbefen.Tests.Core
@@ -15,67 +12,6 @@ namespace Dorbefen.Tests.Core
     [Collection("Platform.Current")]
     public class TrackerServiceTests
     {
-        class SignIn : ObservableObject, IPPTTrackerAuthentication
-        {
-            public event EventHandler Authenticated;
-            public bool IsAuthenticated { get; private set; }
-            public string UserName { get; set; }
-            public string Password { get; set; }
-            public int Shown;
-
-            // The user fills in the form at once.
-            public Task Authenticate()
-            {
-                Shown++;
-                UserName = "rider";
-                Password = "secret";
-                OnAuthenticated();
-                return Task.CompletedTask;
-            }
-
-            public void OnAuthenticated()
-            {
-                IsAuthenticated = true;
-                Authenticated?.Invoke(this, EventArgs.Empty);
-            }
-
-            public void Reset() { IsAuthenticated = false; }
-        }
-
-        class TestFactory : FactoryBase
-        {
-            public readonly SignIn SignIn = new SignIn();
-            public override Authentication.OAuth2Authenticator CreateOAuth2Authenticator(OAuth2Client client) => throw new NotSupportedException();
-            public override IPPTTrackerAuthentication CreatePPTAuthentication() => SignIn;
-        }
-
-        [Fact]
-        public async Task CreatesAPolarTrackerThatLogsInThroughTheSignInForm()
-        {
-            new TestPlatform();
-            var factory = new TestFactory();
-            Factory.Instance = factory;
-            var service = new TrackerService();
-
-            var tracker = service.CreateTracker(typeof(PPTTracker).FullName);
-            int loginChanges = 0;
-            tracker.LoginChanged += (s, e) => loginChanges++;
-
-            await tracker.LoginAsync();
-
-            Assert.IsType<PPTTracker>(tracker);
-            Assert.Equal(1, factory.SignIn.Shown);
-            Assert.True(tracker.IsLoggedIn);
-            Assert.Equal(1, loginChanges);
-            Assert.Equal("rider", tracker.Credentials.Value<string>("UserName"));
-            Assert.Null(tracker.Credentials["Password"]);
-            Assert.Equal("rider", (await tracker.GetUserAsync()).Name);
-
-            tracker.Logout();
-            Assert.False(tracker.IsLoggedIn);
-            Assert.False(factory.SignIn.IsAuthenticated);
-        }
-
         [Fact]
         public async Task ManualTrackerListsTheActivitiesUploadedToIt()
         {

@@ -1,5 +1,6 @@
 // The Polar Personal Trainer job: the app's PPTTracker and PPTTrackerViewModel, as the tracker
-// service makes them, browse the exercises of the local Polar stand-in server month by month.
+// service makes them, browse the exercises of the local Polar stand-in server month by month; signing
+// in through the app refuses a wrong password and keeps the credentials for the next start.
 using System;
 using System.Linq;
 using System.Net.Http;
@@ -135,6 +136,10 @@ namespace Dorbefen.Tests.Jobs
             locator = await StravaTrackerJobTests.StartApp();
             await SegmentsTests.Until(() => locator.App.Trackers.Count == 1 && locator.App.Trackers[0].Activities.Count == 1);
             Assert.Equal("Run", locator.App.Trackers[0].Activities[0].Model.Name);
+
+            // Signing out removes the account.
+            locator.App.Trackers[0].LogoutCommand.Execute(null);
+            Assert.Empty(locator.App.Trackers);
             locator.Uninitialize();
         }
     }
