@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Threading;
 using System.Threading.Tasks;
 using static Com.Dsi.Ant.Plugins.Antplus.Common.AntFsCommon;
@@ -7,6 +6,7 @@ using static Com.Dsi.Ant.Plugins.Antplus.Common.FitFileCommon;
 using Com.Dsi.Ant.Plugins.Antplus.Pcc;
 using Com.Dsi.Ant.Plugins.Antplus.Pcc.Defines;
 using Dorbefen.Format;
+using Dorbefen.Helpers;
 using Dorbefen.ViewModel;
 using Java.Util;
 using XTools.Diagnostics;
@@ -101,11 +101,13 @@ namespace Dorbefen.Droid.Sensors.AntPlus
             {
                 Log.Diagnostics("OnNewFitFileDownloaded.");
 
-                var path = Path.Combine(Path.GetTempPath(), string.Format("{0:yyyy-MM-dd_HH-mm-ss}_{1}{2}", DateTime.Now, ++_count, FitImporter.DefaultExtension));
-                File.WriteAllBytes(path, file.RawBytes);
+                var name = string.Format("{0:yyyy-MM-dd_HH-mm-ss}_{1}{2}", DateTime.Now, ++_count, FitImporter.DefaultExtension);
+                var bytes = file.RawBytes;
                 Platform.Current.RunOnUiThread(async () =>
                 {
-                    var downloaded = await Platform.Current.CreateStorage().GetFileAsync(path);
+                    var downloaded = await FileHelper.GetTempFileAsync(name);
+                    using (var output = await downloaded.OpenForWriteAsync())
+                        await output.WriteAsync(bytes, 0, bytes.Length);
                     await ViewModelLocator.Instance.Local.ImportAsync(new[] { downloaded });
                     await downloaded.DeleteAsync();
                 });
