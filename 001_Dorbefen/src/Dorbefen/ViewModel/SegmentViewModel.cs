@@ -136,7 +136,7 @@ namespace Dorbefen.ViewModel
                 var track = new MemoryActivity { Name = Name };
                 foreach (var position in PolylineEncoder.Decode(Model.Segment.Polyline))
                     track.AddTimeFrame(new ActivityTimeFrame { Position = position });
-                var file = await FileHelper.GetTempFileAsync(Name + ".gpx");
+                var file = await FileHelper.GetTempFileAsync(new ExportOptions { DestinationFileName = Name }.DestinationFileName + ".gpx");
                 using (var output = await file.OpenForWriteAsync())
                     await new GpxExporter(track).SaveAsync(output);
                 await Platform.Current.UserInterface.ExportFile(file);
