@@ -1,5 +1,6 @@
 // What the recorder takes in: an auto pause is left out of the saved moving time as a manual one
-// is, and an ANT+ bike speed sensor is the speed sensor the recorder reads.
+// is (the lap read back keeps the distance across it), and an ANT+ bike speed sensor is the speed
+// sensor the recorder reads.
 using System;
 using System.IO;
 using System.Linq;
@@ -23,7 +24,8 @@ namespace Dorbefen.Tests.Droid
         {
             var platform = new TestPlatform();
             var sensor = new TestSensor { Speed = new Speed(5f, SpeedUnit.MeterPerSecond) };
-            var sensors = new TestSensorService { SpeedSensor = sensor };
+            sensor.Status.Position = new SharpGeo.Position(2.35f, 48.85f, 0f);
+            var sensors = new TestSensorService { SpeedSensor = sensor, Gps = sensor };
             platform.SensorService = sensors;
             platform.Settings.AutoPause = true;
 
@@ -36,6 +38,7 @@ namespace Dorbefen.Tests.Droid
             await Task.Delay(3000); // standing still
             sensors.Clock.Tick();
             sensor.Speed = new Speed(5f, SpeedUnit.MeterPerSecond);
+            sensor.Status.Position = new SharpGeo.Position(2.35f, 48.8504f, 0f);
             sensors.Clock.Tick();
 
             var finished = new TaskCompletionSource<bool>();
@@ -49,6 +52,8 @@ namespace Dorbefen.Tests.Droid
                 await new FitImporter(reloaded).LoadAsync(stream);
             Assert.True(reloaded.ElapsedTime >= 3);
             Assert.True(reloaded.ElapsedTime - reloaded.MovingTime >= 2, $"{reloaded.MovingTime} s moving of {reloaded.ElapsedTime} s");
+            Assert.True(reloaded.Distance.GetValueAs(DistanceUnit.Meter) > 40);
+            Assert.Equal(reloaded.Distance.GetValueAs(DistanceUnit.Meter), reloaded.Laps.Single().Distance.GetValueAs(DistanceUnit.Meter), 0);
         }
 
         [Fact]

@@ -26,6 +26,7 @@ namespace Dorbefen.Format
 			var lapStarts = new List<DateTime>();
 			var sessions = new List<Mesg>();
 			Sport? lapSport = null;
+			ActivityTimeFrame timerStart = null;
 
 			foreach (Mesg mesg in new Decode().Read(source))
 			{
@@ -35,9 +36,9 @@ namespace Dorbefen.Format
 						var frame = ReadRecord(mesg);
 						if (frame == null)
 							break;
-						// A record at the time of a timer start carries the values of that Start frame.
+						// The record right after a timer start, at its time, carries the values of that Start frame.
 						var last = frames.LastOrDefault();
-						if (last != null && last.Type == ActivityTimeFrameType.Start && last.Timestamp == frame.Timestamp && last.HeartRate == 0 && !last.Position.HasValue)
+						if (last != null && last == timerStart && last.Timestamp == frame.Timestamp && last.HeartRate == 0 && !last.Position.HasValue)
 						{
 							frame.Type = ActivityTimeFrameType.Start;
 							frames[frames.Count - 1] = frame;
@@ -53,7 +54,7 @@ namespace Dorbefen.Format
 							break;
 						byte eventType = Convert.ToByte(type);
 						if (eventType == FitValue.EventTypeStart)
-							frames.Add(new ActivityTimeFrame { Timestamp = mesg.Timestamp.Value, Type = ActivityTimeFrameType.Start });
+							frames.Add(timerStart = new ActivityTimeFrame { Timestamp = mesg.Timestamp.Value, Type = ActivityTimeFrameType.Start });
 						else if (eventType == FitValue.EventTypeStop || eventType == FitValue.EventTypeStopAll)
 							frames.Add(new ActivityTimeFrame { Timestamp = mesg.Timestamp.Value, Type = ActivityTimeFrameType.Stop });
 						break;
