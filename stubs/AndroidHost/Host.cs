@@ -656,8 +656,14 @@ namespace AndroidHost
                     case Picker picker:
                         // Its list opens on a tap: the next line names the item to choose.
                         var choice = $"picker {Targets.Count(t => t.Text.StartsWith("picker ")) + 1}";
-                        Line($"{indent}[{choice}] {picker.Title}: {picker.SelectedItem} ({string.Join(" | ", picker.Items)})");
+                        Line($"{indent}[{choice}] {picker.Title}: {(picker.SelectedIndex >= 0 ? picker.Items[picker.SelectedIndex] : null)} ({string.Join(" | ", picker.Items)})");
                         Targets.Add(new Target { Text = choice, Tap = () => { var i = picker.Items.IndexOf(Type()?.Trim()); if (i >= 0) picker.SelectedIndex = i; } });
+                        return;
+                    case DatePicker datePicker:
+                        // Its calendar opens on a tap: the next line is the date to set (e.g. 2024-05-01).
+                        var day = $"date {Targets.Count(t => t.Text.StartsWith("date ")) + 1}";
+                        Line($"{indent}[{day}] {datePicker.Date.ToString(datePicker.Format)}");
+                        Targets.Add(new Target { Text = day, Tap = () => { if (DateTime.TryParse(Type(), System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var date)) datePicker.Date = date; } });
                         return;
                     case Xamarin.Forms.Maps.Map map:
                         // The user pans and zooms the map: the next line is where to (lat lon [span in degrees]).
@@ -677,7 +683,10 @@ namespace AndroidHost
                         Tappable(indent, toggle.IsToggled ? "(on)" : "(off)", () => toggle.IsToggled = !toggle.IsToggled);
                         return;
                     case ListView list:
-                        Items(list, indent);
+                        var last = Items(list, indent);
+                        // A finger scrolls the list to its end ("scroll"): its last row comes into view.
+                        if (last != null && list.IsEnabled)
+                            Targets.Add(new Target { Text = "scroll", Tap = () => list.SendCellAppearing(last) });
                         return;
                     case TableView table:
                         foreach (var section in table.Root)
@@ -707,8 +716,10 @@ namespace AndroidHost
                     Content(child, indent);
             }
 
-            void Items(ListView list, string indent)
+            /// <summary>Writes the list's rows; the last row's cell, or null when it has none.</summary>
+            Cell Items(ListView list, string indent)
             {
+                Cell last = null;
                 var items = ((ITemplatedItemsView<Cell>)list).TemplatedItems;
                 if (list.IsGroupingEnabled)
                 {
@@ -717,14 +728,15 @@ namespace AndroidHost
                         var group = items.GetGroup(g);
                         Line(indent + (group.HeaderContent is TextCell header ? header.Text : group.Name));
                         for (var i = 0; i < group.Count; i++)
-                            Cell(list, g, i, group[i], indent + "  ");
+                            Cell(list, g, i, last = group[i], indent + "  ");
                     }
                 }
                 else
                 {
                     for (var i = 0; i < items.Count; i++)
-                        Cell(list, 0, i, items[i], indent);
+                        Cell(list, 0, i, last = items[i], indent);
                 }
+                return last;
             }
 
             void Cell(ListView list, int group, int index, Cell cell, string indent)
