@@ -1,6 +1,7 @@
 // The Polar Personal Trainer job: the app's PPTTracker and PPTTrackerViewModel, as the tracker
-// service makes them, browse the exercises of the local Polar stand-in server month by month; signing
-// in through the app refuses a wrong password and keeps the credentials for the next start.
+// service makes them, browse the exercises of the local Polar stand-in server month by month, also when
+// scrolling on past an empty month; signing in through the app refuses a wrong password and keeps the
+// credentials for the next start.
 using System;
 using System.Linq;
 using System.Net.Http;
@@ -103,6 +104,11 @@ namespace Dorbefen.Tests.Jobs
             Assert.Equal(3, details.TimeFrames.Count);
             Assert.Equal(140, details.TimeFrames[2].HeartRate);
             Assert.Equal(ride.StartTime.AddSeconds(10), details.TimeFrames[2].Timestamp);
+
+            // Scrolling to the end steps back over the empty month before the run to the old run.
+            rider.LoadMoreActivitiesCommand.Execute(rider.Activities.Last());
+            await SegmentsTests.Until(() => rider.Activities.Count == 3);
+            Assert.Equal("Old run", rider.Activities[2].Model.Name);
 
             // Nothing this month: the view model goes back a month and finds the walk.
             var walker = await SignedInViewModel("walker", "secret");

@@ -140,6 +140,8 @@ namespace Dorbefen.Tests.Jobs
             Assert.Single(platform.Dialogs.Messages);
             tracker.LoadMoreActivitiesCommand.Execute(tracker.Activities.Last());
             await SegmentsTests.Until(() => tracker.Activities.Count == 21);
+            // The last page was not full: the next one asked for is empty, not the same again.
+            Assert.Empty(await ((StravaTracker)tracker.Model).GetActivitiesAsync(tracker.Activities.Count));
 
             // The month filter pages back until March.
             tracker.FilterType = ActivityFilterType.Month;

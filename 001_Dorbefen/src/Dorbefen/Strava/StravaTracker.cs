@@ -78,10 +78,10 @@ namespace Dorbefen.Strava
             // Convert.ToInt32 throws if last cannot be converted to an int.
             var id = Convert.ToInt32(last);
             var activities = new List<IActivitySummary>();
-            // The page is derived from the last item index with a fixed page size of 20. For
-            // example, last = 0 gives (1 / 20) + 1 = page 1, and last = 19 gives (20 / 20) + 1 =
-            // page 2.
-            var results = await _client.Activities.GetAthleteActivities(page: (id + 1) / DefaultPageSize + 1, perPage: DefaultPageSize);
+            // The page is derived from the count held, rounded up to whole pages of 20, so a last
+            // page that was not full is not asked again. For example, last = 0 gives page 1,
+            // last = 19 or 20 gives page 2 and last = 25 gives page 3.
+            var results = await _client.Activities.GetAthleteActivities(page: (id + DefaultPageSize - 1) / DefaultPageSize + 1, perPage: DefaultPageSize);
 
             await PopulateActivities(results, activities);
 

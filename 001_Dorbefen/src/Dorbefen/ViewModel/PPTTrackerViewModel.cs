@@ -40,10 +40,15 @@ namespace Dorbefen.ViewModel
             }
             else
             {
-                // Later pages continue from the start time of the last loaded activity.
+                // Later pages continue from the start time of the last loaded activity, and an
+                // empty page moves back one month as above.
                 var last = ActivitiesInternal.Last();
+                if (_startDate > last.Model.StartTime)
+                    _startDate = last.Model.StartTime;
 
-                var summaries = await Model.GetActivitiesAsync(last.Model.StartTime);
+                var summaries = await Model.GetActivitiesAsync(_startDate);
+                if (summaries.Count() == 0)
+                    _startDate = _startDate.AddMonths(-1);
 
                 return summaries;
             }
