@@ -31,6 +31,7 @@ internal class DirectoryFolder : ILocalFolder
                 return new DroidLocalFile(files[0]);
         }
         catch (FileNotFoundException) { }
+        catch (DirectoryNotFoundException) { }
 
         return null;
     }
