@@ -98,9 +98,9 @@ namespace Dorbefen.Format
 							break;
 
 						case XmlNodeType.EndElement:
-							// Leaving an Info element returns to InfoName state.
+							// Leaving an Info element returns to Default state.
 							if (reader.Name == "Info")
-								state = PolarXmlState.InfoName;
+								state = PolarXmlState.Default;
 							break;
 
 						case XmlNodeType.Comment:
