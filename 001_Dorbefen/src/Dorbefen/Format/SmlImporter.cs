@@ -47,20 +47,32 @@ namespace Dorbefen.Format
 			SmlNodeType nodeKind = SmlNodeType.None;
 			var frames = new List<ActivityTimeFrame>();
 			var summary = new ActivitySummary();
+			bool alreadyAdvanced = false;
 
 			using (XmlReader reader = XmlReader.Create(source))
 			{
 				// do/while makes the reader's current node be examined before the first Read.
 				do
 				{
+					alreadyAdvanced = false;
 					switch (reader.NodeType)
 					{
 						case XmlNodeType.Element:
 							if (reader.Name == "sml")
 							{
-								// ReadFrom consumes the whole element and moves the reader past
-								// it, so nested samples are not visited separately.
-								XElement elem = (XElement)System.Xml.Linq.XNode.ReadFrom(reader);
+								// Only the attributes are copied, so the reader stays on the element
+								// and nested samples are visited separately.
+								XElement elem = new XElement(reader.LocalName);
+								if (reader.MoveToFirstAttribute())
+								{
+									do
+									{
+										if (reader.NamespaceURI.Length == 0)
+											elem.SetAttributeValue(reader.LocalName, reader.Value);
+									}
+									while (reader.MoveToNextAttribute());
+									reader.MoveToElement();
+								}
 								this.Activity.StartTime = elem.GetAttributeValue<DateTime>("systemTime");
 
 								var distance = elem.GetAttributeValue<int>("distance");
@@ -70,6 +82,7 @@ namespace Dorbefen.Format
 							else if (reader.Name == "sample")
 							{
 								XElement elem = (XElement)System.Xml.Linq.XNode.ReadFrom(reader);
+								alreadyAdvanced = true;
 								var timestamp = elem.GetAttributeValue<DateTime>("timeStamp");
 								// Samples sharing a timestamp merge into one frame, so location
 								// and sensor values can come from different samples; this lookup
@@ -128,7 +141,7 @@ namespace Dorbefen.Format
 							break;
 					}
 				}
-				while (reader.Read());
+				while (alreadyAdvanced ? !reader.EOF : reader.Read());
 
 				// Frames are added in time order regardless of their order in the file.
 				foreach (var item in frames.OrderBy(a => a.Timestamp))
