@@ -109,14 +109,16 @@ namespace Dorbefen.Format
 										currentTimeFrame.HeartRate = Convert.ToByte(reader.Value);
 										break;
 
-									// Tries a tenth-of-second pattern first, then whole seconds;
-									// other forms leave the timestamp unset.
+									// Tries a tenth-of-second pattern first, then whole seconds,
+									// then any invariant ISO form (converted to UTC); others leave it unset.
 									case TcxNodeType.Time:
 										DateTime result;
 										if (DateTime.TryParseExact(reader.Value, "yyyy-MM-dd'T'HH:mm:ss.f'Z'", null, DateTimeStyles.None, out result))
 											currentTimeFrame.Timestamp = result;
 										// Additional
 										else if (DateTime.TryParseExact(reader.Value, "yyyy-MM-dd'T'HH:mm:ss'Z'", null, DateTimeStyles.None, out result))
+											currentTimeFrame.Timestamp = result;
+										else if (DateTime.TryParse(reader.Value, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out result))
 											currentTimeFrame.Timestamp = result;
 										break;
 
