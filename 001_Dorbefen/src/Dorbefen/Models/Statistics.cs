@@ -67,6 +67,8 @@ namespace Dorbefen.Models
 		public void Add(float value)
 		{
 			lastValue = value;
+			lastMaximum = maximum;
+			lastMinimum = minimum;
 
 			summary += value;
 			count++;
