@@ -42,9 +42,9 @@ namespace Dorbefen.Sensors
 		{
 			var state = e.ConnectionState;
 
-			// A Connected event starts the retry loop only while the sensor is enabled and the
+			// A lost connection starts the retry loop, only while the sensor is enabled and the
 			// sensor service is connected.
-			if (state == SensorConnectionState.Connected) {
+			if (state == SensorConnectionState.Lost) {
 				var enabled = IsEnabled;
 				if (enabled && _service.IsConnected) {
 					// The loop runs off the event thread, so this handler returns without waiting
