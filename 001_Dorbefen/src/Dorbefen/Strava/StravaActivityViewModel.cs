@@ -76,11 +76,12 @@ namespace Dorbefen.Strava
                 if (kudoers != null)
                 {
                     // Replaces placeholders slot by slot, so the list keeps its length. If the
-                    // service returns more kudoers than KudosCount, RemoveAt runs past the end and
-                    // throws; fewer leaves the trailing blanks in place.
+                    // service returns more kudoers than KudosCount, the extra ones are appended;
+                    // fewer leaves the trailing blanks in place.
                     for (int i = 0; i < kudoers.Count; i++)
                     {
-                        this.kudoers.RemoveAt(i);
+                        if (i < this.kudoers.Count)
+                            this.kudoers.RemoveAt(i);
                         this.kudoers.Insert(i, new StravaAthleteViewModel(kudoers[i]));
                     }
                 }
