@@ -155,9 +155,8 @@ namespace Dorbefen.ViewModel
             }
             set
             {
-                // The setter does not check Model for null, so setting it before a recorder is
-                // attached throws.
-                if (Model.Activity.Sport != value)
+                // Setting it before a recorder is attached does nothing.
+                if (Model != null && Model.Activity.Sport != value)
                 {
                     Model.Activity.Sport = value;
                     RaisePropertyChanged(nameof(SelectedSport));
