@@ -607,7 +607,15 @@ namespace Dorbefen.ViewModel
 
         private async void OnRefresh()
         {
-            await RefreshAsync();
+            try
+            {
+                await RefreshAsync();
+            }
+            catch (Exception ex)
+            {
+                Log.Error(ex);
+                Platform.Current.UserInterface.DialogService.ShowError(ex);
+            }
         }
 
         private void OnSelectAll()
