@@ -421,6 +421,7 @@ namespace Dorbefen.ViewModel
 		private async Task AddActivitiesFiltered()
 		{
 			var anyMatched = false;
+			var emptyPages = 0;
 
 			// Pages are fetched until at least one activity matches the filter, so a month filter
 			// with no hits on the first page keeps paging back instead of showing an empty list.
@@ -435,9 +436,9 @@ namespace Dorbefen.ViewModel
 
 				activities = await GetActivitiesAsync();
 
-				// An empty page ends the loop only when the tracker pages or the filter is by
-				// month; otherwise the loop goes on fetching until something matches or a stop is
-				// requested.
+				// An empty page ends the loop when the tracker pages or the filter is by month;
+				// otherwise the loop goes on fetching until something matches, a stop is requested
+				// or MaxEmptyPages pages (a year of Polar's months) came back empty.
 				if (activities.Count() == 0)
 				{
 					if (Model.IsPagingSupported == true)
@@ -446,6 +447,11 @@ namespace Dorbefen.ViewModel
 					}
 
 					if (Filter.IsMonthFilter == true)
+					{
+						break;
+					}
+
+					if (++emptyPages == MaxEmptyPages)
 					{
 						break;
 					}
@@ -462,6 +468,8 @@ namespace Dorbefen.ViewModel
 		}
 
 		private bool _loadAllActivities = false;
+
+		private const int MaxEmptyPages = 12;
 
 		protected abstract Task<IEnumerable<IActivitySummary>> GetActivitiesAsync();
 
