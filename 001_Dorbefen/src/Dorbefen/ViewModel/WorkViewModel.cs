@@ -54,10 +54,10 @@ namespace Dorbefen.ViewModel
 
             lock (_works)
             {
-                _works.Add(CurrentWork);
+                _works.Add(work);
             }
 
-            return CurrentWork;
+            return work;
         }
 
         /// <summary>
