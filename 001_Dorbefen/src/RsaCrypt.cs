@@ -20,8 +20,8 @@ class RsaCrypt : ICrypt
 
     public RsaCrypt()
     {
-         // Fresh 512-bit key pair, exportable through PrivateKey.
-         provider = new RSACryptoServiceProvider(512);
+         // Fresh 2048-bit key pair, exportable through PrivateKey.
+         provider = new RSACryptoServiceProvider(2048);
     }
 
     public string PrivateKey
@@ -55,8 +55,8 @@ class RsaCrypt : ICrypt
 
     public string Encode(string plainTextData)
     {
-        // UTF-16 uses two bytes per character; a 512-bit key with v1.5 padding takes at most 53
-        // bytes, about 26 characters.
+        // UTF-16 uses two bytes per character; a 2048-bit key with v1.5 padding takes at most 245
+        // bytes, about 122 characters.
         byte[] data = Encoding.Unicode.GetBytes(plainTextData);
         return Convert.ToBase64String(this.provider.Encrypt(data, false));
     }
