@@ -48,7 +48,7 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pcc {
 			[Register ("MSG_CMD_FITNESSEQUIPMENT_whatREQUESTWINDRESISTANCE")]
 			public const int MSGCMDFITNESSEQUIPMENTWhatREQUESTWINDRESISTANCE = 20005;
 			[Register ("MSG_EVENT_FITNESSEQUIPMENT_BASICRESISTANCE_PARAM_decimalTOTALRESISTANCE")]
-			public const string MSGEVENTFITNESSEQUIPMENTBASICRESISTANCEPARAMDecimalTOTALRESISTANCE = "int_totalResistance";
+			public const string MSGEVENTFITNESSEQUIPMENTBASICRESISTANCEPARAMDecimalTOTALRESISTANCE = "decimal_totalResistance";
 			/// <summary>
 			/// The cadence and power keys are shared by the bike, climber, elliptical, nordic
 			/// skier, rower, raw trainer and treadmill events. One helper can read them from any of
