@@ -22,7 +22,7 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pcc.Controls.Defines
 		public const string MSGCONTROLSEVENTORCMDAUDIOSTATUSPARAMBoolCUSTOMREPEATMODESUPPORTED = (string) "bool_customRepeatModeSupported";
 		/// <java-name>MSG_CONTROLS_EVENTORCMD_AUDIOSTATUS_PARAM_boolCUSTOMSHUFFLEMODESUPPORTED</java-name>
 		[global::Android.Runtime.Register ("MSG_CONTROLS_EVENTORCMD_AUDIOSTATUS_PARAM_boolCUSTOMSHUFFLEMODESUPPORTED")]
-		public const string MSGCONTROLSEVENTORCMDAUDIOSTATUSPARAMBoolCUSTOMSHUFFLEMODESUPPORTED = (string) "boolCustomShuffleModeSupport";
+		public const string MSGCONTROLSEVENTORCMDAUDIOSTATUSPARAMBoolCUSTOMSHUFFLEMODESUPPORTED = (string) "bool_customShuffleModeSupported";
 		/// <java-name>MSG_CONTROLS_EVENTORCMD_AUDIOSTATUS_PARAM_intAUDIOSTATE</java-name>
 		[global::Android.Runtime.Register ("MSG_CONTROLS_EVENTORCMD_AUDIOSTATUS_PARAM_intAUDIOSTATE")]
 		public const string MSGCONTROLSEVENTORCMDAUDIOSTATUSPARAMIntAUDIOSTATE = (string) "int_audioState";
