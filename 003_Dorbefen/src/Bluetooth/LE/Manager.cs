@@ -135,7 +135,15 @@ namespace Dorbefen.Bluetooth.LE
             else
             {
                 _connectedSensors.Add(sensor.Device, 1);
-                await Adapter.ConnectAsync(sensor.Device);
+                try
+                {
+                    await Adapter.ConnectAsync(sensor.Device);
+                }
+                catch
+                {
+                    _connectedSensors.Remove(sensor.Device);
+                    throw;
+                }
             }
         }
 
