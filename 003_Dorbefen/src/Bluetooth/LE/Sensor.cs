@@ -107,9 +107,17 @@ namespace Dorbefen.Bluetooth.LE
                 return;
 
             IsConnected = true;
-            await Manager.ConnectSensorAsync(this);
-            // The service is only fetched after the device link is open.
-            Service = await GetServiceAsync();
+            try
+            {
+                await Manager.ConnectSensorAsync(this);
+                // The service is only fetched after the device link is open.
+                Service = await GetServiceAsync();
+            }
+            catch
+            {
+                IsConnected = false;
+                throw;
+            }
 
             OnConnectionChanged(SensorConnectionState.Connected);
         }
