@@ -177,6 +177,7 @@ namespace Dorbefen.Droid
             var str = $"content://com.dorbefen.fileprovider/{relative}";
 
             sendIntent.PutExtra(Android.Content.Intent.ExtraStream, Android.Net.Uri.Parse(str));
+            sendIntent.AddFlags(ActivityFlags.GrantReadUriPermission);
 
             StartActivity(sendIntent);
         }
