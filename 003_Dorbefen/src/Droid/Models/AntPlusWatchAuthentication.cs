@@ -65,9 +65,9 @@ namespace Dorbefen.Droid.Models
 
 		public async Task Authenticate()
 		{
-			// A list page is only built when no watch is chosen yet; with a watch already set and
-			// no page, the call throws.
-			if (Watch == null)
+			// A list page is built whenever none is held, so each call shows the selection even
+			// when a watch was chosen before.
+			if (_page == null)
 			{
 				_page = new Views.AntPlusWatchListPage(this);
 			}
