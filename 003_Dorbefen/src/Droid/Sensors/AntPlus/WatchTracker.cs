@@ -224,8 +224,9 @@ namespace Dorbefen.Droid.Sensors.AntPlus
 
         public void Cleanup()
         {
-            // WatchFinder is null when there is no sensor service, and this line then throws.
-            WatchFinder.WatchDetected -= watchFinder_WatchDetected;
+            // WatchFinder is null when there is no sensor service, and there is nothing to detach then.
+            if (WatchFinder != null)
+                WatchFinder.WatchDetected -= watchFinder_WatchDetected;
         }
 
         #endregion
