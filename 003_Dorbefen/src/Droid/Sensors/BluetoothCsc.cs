@@ -55,8 +55,8 @@ namespace Dorbefen.Droid.Sensors
 		{
 			get
 			{
-				// Throws while no measurement has arrived yet, because _data is still null.
-				return _data.Speed;
+				// Returns the default value while no measurement has arrived yet, because _data is still null.
+				return _data != null ? _data.Speed : default(Speed);
 			}
 		}
 
@@ -64,7 +64,7 @@ namespace Dorbefen.Droid.Sensors
 		{
 			get
 			{
-				return new Cadence(_data.Cadence);
+				return _data != null ? new Cadence(_data.Cadence) : new Cadence();
 			}
 		}
 
