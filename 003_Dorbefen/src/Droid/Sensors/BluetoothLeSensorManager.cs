@@ -79,20 +79,32 @@ namespace Dorbefen.Droid.Sensors
 
 			if (_devices.Count > 0)
 			{
+				var probes = new Dictionary<EventWaitHandle, BluetoothGatt>();
 				foreach (var device in _devices)
 				{
 					// Add throws on a duplicate address; OnLeScan keeps addresses unique.
-					_discoverEvents.Add(device.Address, new AutoResetEvent(false));
+					var discoverEvent = new AutoResetEvent(false);
+					_discoverEvents.Add(device.Address, discoverEvent);
 					// autoConnect is true, so the connection may be made lazily and not
 					// immediately.
-					device.ConnectGatt(_context, true, _callback);
+					probes.Add(discoverEvent, device.ConnectGatt(_context, true, _callback));
 				}
 
 				await Task.Run(() => 
 				{
 					// Waits up to 10 s for every device; one silent device holds the scan for the
 					// whole 10 s. WaitAll also fails with more than 64 handles.
-					WaitHandle.WaitAll(_discoverEvents.Select(evt => evt.Value).ToArray(), TimeSpan.FromSeconds(10));
+					if (!WaitHandle.WaitAll(_discoverEvents.Select(evt => evt.Value).ToArray(), TimeSpan.FromSeconds(10)))
+					{
+						foreach (var probe in probes)
+						{
+							if (!probe.Key.WaitOne(0) && probe.Value != null)
+							{
+								probe.Value.Disconnect();
+								probe.Value.Close();
+							}
+						}
+					}
 				});
 			}
 		}
@@ -153,8 +165,9 @@ namespace Dorbefen.Droid.Sensors
 			/// </summary>
 			void SetDeviceDiscovered(BluetoothGatt gatt)
 			{
-				// The indexer throws for an unknown address rather than returning null.
-				var evt = _manager._discoverEvents[gatt.Device.Address];
+				// An unknown address leaves evt null.
+				EventWaitHandle evt;
+				_manager._discoverEvents.TryGetValue(gatt.Device.Address, out evt);
                 if (evt == null)
 				{
 					Log.Diagnostics($"Invalid device: {gatt.Device.Address}");
@@ -163,9 +176,9 @@ namespace Dorbefen.Droid.Sensors
 
 				evt.Set();
 				
-				Platform.Current.RunOnUiThread(() =>
+				Task.Run(async () =>
 				{
-					Thread.Sleep(2000);
+					await Task.Delay(2000);
 					gatt.Disconnect();
 					gatt.Close();
 				});
