@@ -80,6 +80,10 @@ namespace Dorbefen.Droid.Sensors
 				{
 					if (_location.DistanceTo(location) < 1f)
 					{
+						if (location.Time > _location.Time)
+						{
+							_location.Time = location.Time;
+						}
 						return;
 					}
 				}
