@@ -7,9 +7,10 @@ using System.Runtime.CompilerServices;
 namespace Dorbefen.Forms.Maps {
 	class MapPinEx: MapPin {
 		public MapPinEx(): base() {
-			// Every instance is kept in a static list for the life of the process, so constructed
-			// pins are never released.
-			_pins.Add(this);
+			// Every instance is tracked weakly in a static list, so pins that are no longer used
+			// can still be collected.
+			_pins.RemoveAll(r => { MapPinEx t; return !r.TryGetTarget(out t); });
+			_pins.Add(new WeakReference<MapPinEx>(this));
 		}
 
 		public event EventHandler Hidden;
@@ -20,13 +21,14 @@ namespace Dorbefen.Forms.Maps {
 		/// </summary>
 		protected override void OnClicked() {
 			// Hide others
-			foreach (var p in _pins) {
-				if (p != this && p.Hidden != null)
+			foreach (var r in _pins) {
+				MapPinEx p;
+				if (r.TryGetTarget(out p) && p != this && p.Hidden != null)
 					p.Hidden(p, EventArgs.Empty);
 			}
 			base.OnClicked();
 		}
 
-		static List<MapPinEx> _pins = new List<MapPinEx>();
+		static List<WeakReference<MapPinEx>> _pins = new List<WeakReference<MapPinEx>>();
 	}
 }
