@@ -19,9 +19,9 @@ namespace Dorbefen.Forms
 					Label = "Wheel size [mm]",
 					Keyboard = Keyboard.Numeric
 				};
-				// One-way binding: edits typed into the wheel-size cell are not written back to
+				// Two-way binding: edits typed into the wheel-size cell are written back to
 				// the sensor.
-				wheelSizeCell.SetBinding(EntryCell.TextProperty, new Binding("WheelSize", BindingMode.OneWay));
+				wheelSizeCell.SetBinding(EntryCell.TextProperty, new Binding("WheelSize", BindingMode.TwoWay));
 				Section.Add(wheelSizeCell);
 			}
 		}
