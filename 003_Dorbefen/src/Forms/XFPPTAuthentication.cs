@@ -22,6 +22,7 @@ namespace Dorbefen.Forms
         {
             if (_loginPage != null)
                 _loginPage = null;
+            IsAuthenticated = true;
             if (Authenticated != null)
                 Authenticated(this, EventArgs.Empty);
         }
