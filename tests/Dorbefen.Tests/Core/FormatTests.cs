@@ -70,6 +70,15 @@ namespace Dorbefen.Tests.Core
         }
 
         [Fact]
+        public async Task TcxImportReadsMillisecondAndZoneOffsetTimes()
+        {
+            var tcx = Tcx.Replace("08:00:00Z<", "08:00:00.500Z<").Replace("08:00:10Z<", "10:00:10+02:00<");
+            var activity = await Import(a => new TcxImporter(a), Encoding.UTF8.GetBytes(tcx));
+
+            Assert.Equal(new[] { T0.AddMilliseconds(500), T0.AddSeconds(10) }, activity.TimeFrames.Select(f => f.Timestamp));
+        }
+
+        [Fact]
         public async Task HrmImportReadsPolarParamsAndColumns()
         {
             const string hrm = "[Params]\nVersion=106\nSMode=110000100\nDate=20200501\nStartTime=08:00:00.0\nInterval=5\n\n[HRData]\n120\t250\t80\n125\t300\t85\n";
@@ -98,6 +107,16 @@ namespace Dorbefen.Tests.Core
             Assert.Equal(10f, first.Distance.Value.GetValueAs(DistanceUnit.Meter));
             Assert.Equal(120f, activity.TimeFrames[1].Altitude.Value.GetValueAs(DistanceUnit.Meter));
             Assert.Equal(1200f, activity.Distance.GetValueAs(DistanceUnit.Meter));
+        }
+
+        [Fact]
+        public async Task SmlImportReadsEverySampleNestedInTheSmlElement()
+        {
+            const string sml = "<sml systemTime=\"2020-05-01T08:00:00\" distance=\"30\"><sample timeStamp=\"2020-05-01T08:00:01\" name=\"SAMPLE\" distance=\"10\"/>"
+                + "<sample timeStamp=\"2020-05-01T08:00:02\" name=\"SAMPLE\" distance=\"20\"/><sample timeStamp=\"2020-05-01T08:00:03\" name=\"SAMPLE\" distance=\"30\"/></sml>";
+            var activity = await Import(a => new SmlImporter(a), Encoding.UTF8.GetBytes(sml));
+
+            Assert.Equal(new[] { 10f, 20f, 30f }, activity.TimeFrames.Select(f => f.Distance.Value.GetValueAs(DistanceUnit.Meter)));
         }
 
         [Fact]
