@@ -1,7 +1,7 @@
 // The Polar Personal Trainer job: the app's PPTTracker and PPTTrackerViewModel, as the tracker
 // service makes them, browse the exercises of the local Polar stand-in server month by month, also when
-// scrolling on past an empty month; signing in through the app refuses a wrong password and keeps the
-// credentials for the next start.
+// scrolling on past an empty month, and a scroll stops after a year of empty months; signing in
+// through the app refuses a wrong password and keeps the credentials for the next start.
 using System;
 using System.Linq;
 using System.Net.Http;
@@ -90,6 +90,7 @@ namespace Dorbefen.Tests.Jobs
             });
             await Seed("/seed/exercises", new JObject { ["username"] = "rider", ["name"] = "Run", ["sport"] = "Running", ["start"] = now.AddDays(-9), ["duration"] = 1800 });
             await Seed("/seed/exercises", new JObject { ["username"] = "rider", ["name"] = "Old run", ["sport"] = "Running", ["start"] = now.AddDays(-50), ["duration"] = 1200 });
+            await Seed("/seed/exercises", new JObject { ["username"] = "rider", ["name"] = "First run", ["sport"] = "Running", ["start"] = now.AddDays(-50 - 480), ["duration"] = 600 });
             await Seed("/seed/exercises", new JObject { ["username"] = "walker", ["name"] = "Walk", ["sport"] = "Walking", ["start"] = now.AddDays(-45), ["duration"] = 2400 });
 
             var rider = await SignedInViewModel("rider", "secret");
@@ -109,6 +110,15 @@ namespace Dorbefen.Tests.Jobs
             rider.LoadMoreActivitiesCommand.Execute(rider.Activities.Last());
             await SegmentsTests.Until(() => rider.Activities.Count == 3);
             Assert.Equal("Old run", rider.Activities[2].Model.Name);
+
+            // Scrolling on stops after a year of empty months; scrolling again goes on from there.
+            await SegmentsTests.Until(() => !rider.BackgroundWork.IsWorkInProgress);
+            rider.LoadMoreActivitiesCommand.Execute(rider.Activities.Last());
+            await SegmentsTests.Until(() => !rider.BackgroundWork.IsWorkInProgress);
+            Assert.Equal(3, rider.Activities.Count);
+            rider.LoadMoreActivitiesCommand.Execute(rider.Activities.Last());
+            await SegmentsTests.Until(() => rider.Activities.Count == 4);
+            Assert.Equal("First run", rider.Activities[3].Model.Name);
 
             // Nothing this month: the view model goes back a month and finds the walk.
             var walker = await SignedInViewModel("walker", "secret");

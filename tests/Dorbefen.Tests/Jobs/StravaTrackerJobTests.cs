@@ -158,6 +158,11 @@ namespace Dorbefen.Tests.Jobs
             Assert.Equal("Builder", Assert.Single(ride.Kudoers).Model.LastName);
             // The whole ride, then Strava's two laps.
             Assert.Equal(3, ride.Laps.Count);
+            // Kudos given since the list was loaded show when the details are opened again.
+            var cy = await JobEnvironment.Seed(env.Strava, "/seed/athletes", new JObject { ["firstname"] = "Cy", ["lastname"] = "Clark" });
+            await Api(HttpMethod.Post, await Token(cy), $"activities/{marchId}/kudos");
+            await ride.GetDetailsAsync();
+            Assert.Equal(new[] { "Builder", "Clark" }, ride.Kudoers.Select(k => k.Model.LastName));
 
             // Delete on Strava.
             ride.DeleteCommand.Execute(null);
