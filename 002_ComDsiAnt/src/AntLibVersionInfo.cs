@@ -58,10 +58,10 @@ namespace Com.Dsi.Ant {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant']/class[@name='AntLibVersionInfo']/field[@name='ANTLIB_VERSION_CODE']"
 		[Register ("ANTLIB_VERSION_CODE")]
-		public const int AntlibVersionCode = (int) 41200;
+		public const int AntlibVersionCode = 41200;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant']/class[@name='AntLibVersionInfo']/field[@name='ANTLIB_VERSION_STRING']"
 		[Register ("ANTLIB_VERSION_STRING")]
-		public const string AntlibVersionString = (string) "4.12.0";
+		public const string AntlibVersionString = "4.12.0";
 	}
 }

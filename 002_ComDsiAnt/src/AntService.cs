@@ -361,14 +361,14 @@ namespace Com.Dsi.Ant {
 		
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant']/class[@name='AntService']/field[@name='ACTION_BIND_ANT_RADIO_SERVICE']"
 		[Register ("ACTION_BIND_ANT_RADIO_SERVICE")]
-		public const string ActionBindAntRadioService = (string) "com.dsi.ant.bind.AntService";
+		public const string ActionBindAntRadioService = "com.dsi.ant.bind.AntService";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant']/class[@name='AntService']/field[@name='SERVICE_VERSION_CODE_NOT_INSTALLED']"
 		[Register ("SERVICE_VERSION_CODE_NOT_INSTALLED")]
-		public const int ServiceVersionCodeNotInstalled = (int) 0;
+		public const int ServiceVersionCodeNotInstalled = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant']/class[@name='AntService']/field[@name='SERVICE_VERSION_CODE_NOT_YET_KNOWN']"
 		[Register ("SERVICE_VERSION_CODE_NOT_YET_KNOWN")]
-		public const int ServiceVersionCodeNotYetKnown = (int) -1;
+		public const int ServiceVersionCodeNotYetKnown = -1;
 	}
 }

@@ -9,7 +9,7 @@ namespace Com.Dsi.Ant.Channel {
 	[global::Android.Runtime.Register ("com/dsi/ant/channel/EventBufferSettings", DoNotGenerateAcw=true)]
 	public sealed class EventBufferSettings : global::Java.Lang.Object, global::Android.OS.IParcelable {
 		[global::Android.Runtime.Register ("DEFAULT_BUFFER_TIME_MILLISECONDS")]
-		public const int DefaultBufferTimeMilliseconds = (int) (2000);
+		public const int DefaultBufferTimeMilliseconds = 2000;
 
 		[global::Android.Runtime.Register ("CREATOR")]
 		public static global::Android.OS.IParcelableCreator Creator {
@@ -42,10 +42,10 @@ namespace Com.Dsi.Ant.Channel {
 		static IntPtr DISABLE_EVENT_BUFFER_SETTINGS_jfieldId;
 
 		[global::Android.Runtime.Register ("MAX_BUFFER_TIME_MILLISECONDS")]
-		public const int MaxBufferTimeMilliseconds = (int) (655350);
+		public const int MaxBufferTimeMilliseconds = 655350;
 
 		[global::Android.Runtime.Register ("MIN_BUFFER_TIME_MILLISECONDS")]
-		public const int MinBufferTimeMilliseconds = (int) (0);
+		public const int MinBufferTimeMilliseconds = 0;
 
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {

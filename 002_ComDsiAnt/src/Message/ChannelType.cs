@@ -69,7 +69,7 @@ namespace Com.Dsi.Ant.Message
         /// when they build. If the Java value changes, callers must be recompiled to see it.
         /// </summary>
         [Register ("SIZE_CHANNEL_TYPE")]
-        public const int SizeChannelType = (int) 1;
+        public const int SizeChannelType = 1;
 
         static IntPtr SLAVE_RECEIVE_ONLY_jfieldId;
 

@@ -20,7 +20,7 @@ namespace Com.Dsi.Ant.Message {
 					/// will not change the Java side.
 					/// </summary>
 					[Register ("SIZE_EXTENDED_ASSIGNMENT")]
-		public const int SizeExtendedAssignment = (int) 1;
+		public const int SizeExtendedAssignment = 1;
 		/// <summary>
 		/// This caches the JNI class lookup. class_ref fills it on first use, and every later
 		/// method id lookup goes through it.
@@ -207,10 +207,10 @@ namespace Com.Dsi.Ant.Message {
 				/// FrequencyAgility in bit 2. Both set together give 1 | 4 = 5.
 				/// </summary>
 				[Register ("BACKGROUND_SCANNING")]
-				public const int BackgroundScanning = (int) 1;
+				public const int BackgroundScanning = 1;
 			
 				[Register ("FREQUENCY_AGILITY")]
-				public const int FrequencyAgility = (int) 4;
+				public const int FrequencyAgility = 4;
 			internal static new IntPtr java_class_handle;
 			internal static new IntPtr class_ref {
 				get {

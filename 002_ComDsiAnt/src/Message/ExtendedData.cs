@@ -19,7 +19,7 @@ namespace Com.Dsi.Ant.Message {
 					/// copied into callers, editing it here never changes what the Java class uses.
 					/// </summary>
 					[Register ("OFFSET_FLAG_BYTE")]
-		public const int OffsetFlagByte = (int) 9;
+		public const int OffsetFlagByte = 9;
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
 			get {
@@ -319,13 +319,13 @@ namespace Com.Dsi.Ant.Message {
 				/// and 0xA0 (160) has only the channel id and the timestamp.
 				/// </summary>
 				[Register ("CHANNEL_ID_PRESENT")]
-				public const int ChannelIdPresent = (int) 128;
+				public const int ChannelIdPresent = 128;
 			
 				[Register ("RSSI_PRESENT")]
-				public const int RssiPresent = (int) 64;
+				public const int RssiPresent = 64;
 			
 				[Register ("TIMESTAMP_PRESENT")]
-				public const int TimestampPresent = (int) 32;
+				public const int TimestampPresent = 32;
 			internal static new IntPtr java_class_handle;
 			internal static new IntPtr class_ref {
 				get {

@@ -255,31 +255,31 @@ namespace Com.Dsi.Ant.Message.Fromant
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromant']/class[@name='BurstTransferDataMessage']/field[@name='BITMASK_SEQUENCE_NUMBER']"
 		[Register ("BITMASK_SEQUENCE_NUMBER")]
-		public const int BitmaskSequenceNumber = (int) (224);
+		public const int BitmaskSequenceNumber = 224;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromant']/class[@name='BurstTransferDataMessage']/field[@name='OFFSET_SEQUENCE_NUMBER']"
 		[Register ("OFFSET_SEQUENCE_NUMBER")]
-		public const int OffsetSequenceNumber = (int) (0);
+		public const int OffsetSequenceNumber = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromant']/class[@name='BurstTransferDataMessage']/field[@name='SEQUENCE_FIRST_MESSAGE']"
 		[Register ("SEQUENCE_FIRST_MESSAGE")]
-		public const int SequenceFirstMessage = (int) (0);
+		public const int SequenceFirstMessage = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromant']/class[@name='BurstTransferDataMessage']/field[@name='SEQUENCE_FLAG_IS_LAST_MESSAGE']"
 		[Register ("SEQUENCE_FLAG_IS_LAST_MESSAGE")]
-		public const int SequenceFlagIsLastMessage = (int) (4);
+		public const int SequenceFlagIsLastMessage = 4;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromant']/class[@name='BurstTransferDataMessage']/field[@name='SEQUENCE_NUMBER_INC']"
 		[Register ("SEQUENCE_NUMBER_INC")]
-		public const int SequenceNumberInc = (int) (1);
+		public const int SequenceNumberInc = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromant']/class[@name='BurstTransferDataMessage']/field[@name='SEQUENCE_NUMBER_ROLLOVER']"
 		[Register ("SEQUENCE_NUMBER_ROLLOVER")]
-		public const int SequenceNumberRollover = (int) (3);
+		public const int SequenceNumberRollover = 3;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromant']/class[@name='BurstTransferDataMessage']/field[@name='SHIFT_SEQUENCE_NUMBER']"
 		[Register ("SHIFT_SEQUENCE_NUMBER")]
-		public const int ShiftSequenceNumber = (int) (5);
+		public const int ShiftSequenceNumber = 5;
 
 #pragma warning disable 0169
 		static Delegate cb_isFirstMessage;

@@ -164,22 +164,22 @@ namespace Com.Dsi.Ant.Message.Fromant
 			/// is set, while serial number (8) is not.
 			/// </summary>
 			[Register ("CAPABILITIES_LOW_PRIORITY_SEARCH_ENABLED")]
-			public const int CapabilitiesLowPrioritySearchEnabled = (int) 32;
+			public const int CapabilitiesLowPrioritySearchEnabled = 32;
 
 			[Register ("CAPABILITIES_NETWORK_ENABLED")]
-			public const int CapabilitiesNetworkEnabled = (int) 2;
+			public const int CapabilitiesNetworkEnabled = 2;
 
 			[Register ("CAPABILITIES_PER_CHANNEL_TX_POWER_ENABLED")]
-			public const int CapabilitiesPerChannelTxPowerEnabled = (int) 16;
+			public const int CapabilitiesPerChannelTxPowerEnabled = 16;
 
 			[Register ("CAPABILITIES_SCRIPT_ENABLED")]
-			public const int CapabilitiesScriptEnabled = (int) 64;
+			public const int CapabilitiesScriptEnabled = 64;
 
 			[Register ("CAPABILITIES_SEARCH_LIST_ENABLED")]
-			public const int CapabilitiesSearchListEnabled = (int) 128;
+			public const int CapabilitiesSearchListEnabled = 128;
 
 			[Register ("CAPABILITIES_SERIAL_NUMBER_ENABLED")]
-			public const int CapabilitiesSerialNumberEnabled = (int) 8;
+			public const int CapabilitiesSerialNumberEnabled = 8;
 			internal static IntPtr java_class_handle;
 			internal static IntPtr class_ref {
 				get {
@@ -245,31 +245,31 @@ namespace Com.Dsi.Ant.Message.Fromant
 			/// LED.
 			/// </summary>
 			[Register ("ADV2_FIT1_ENABLED")]
-			public const int Adv2Fit1Enabled = (int) 128;
+			public const int Adv2Fit1Enabled = 128;
 
 			/// <summary>
 			/// Bit 8 is named reserved, so a set 8 reports none of the named features.
 			/// </summary>
 			[Register ("ADV2_RESERVED")]
-			public const int Adv2Reserved = (int) 8;
+			public const int Adv2Reserved = 8;
 
 			[Register ("CAPABILITIES_EXT_ASSIGN_ENABLED")]
-			public const int CapabilitiesExtAssignEnabled = (int) 32;
+			public const int CapabilitiesExtAssignEnabled = 32;
 
 			[Register ("CAPABILITIES_EXT_MESSAGE_ENABLED")]
-			public const int CapabilitiesExtMessageEnabled = (int) 2;
+			public const int CapabilitiesExtMessageEnabled = 2;
 
 			[Register ("CAPABILITIES_FS_ANTFS_ENABLED")]
-			public const int CapabilitiesFsAntfsEnabled = (int) 64;
+			public const int CapabilitiesFsAntfsEnabled = 64;
 
 			[Register ("CAPABILITIES_LED_ENABLED")]
-			public const int CapabilitiesLedEnabled = (int) 1;
+			public const int CapabilitiesLedEnabled = 1;
 
 			[Register ("CAPABILITIES_PROX_SEARCH_ENABLED")]
-			public const int CapabilitiesProxSearchEnabled = (int) 16;
+			public const int CapabilitiesProxSearchEnabled = 16;
 
 			[Register ("CAPABILITIES_SCAN_MODE_ENABLED")]
-			public const int CapabilitiesScanModeEnabled = (int) 4;
+			public const int CapabilitiesScanModeEnabled = 4;
 			internal static IntPtr java_class_handle;
 			internal static IntPtr class_ref {
 				get {
@@ -333,19 +333,19 @@ namespace Com.Dsi.Ant.Message.Fromant
 			/// advanced burst.
 			/// </summary>
 			[Register ("CAPABILITIES_ADVANCED_BURST_ENABLED")]
-			public const int CapabilitiesAdvancedBurstEnabled = (int) 1;
+			public const int CapabilitiesAdvancedBurstEnabled = 1;
 
 			[Register ("CAPABILITIES_EVENT_BUFFERING_ENABLED")]
-			public const int CapabilitiesEventBufferingEnabled = (int) 2;
+			public const int CapabilitiesEventBufferingEnabled = 2;
 
 			[Register ("CAPABILITIES_EVENT_FILTERING_ENABLED")]
-			public const int CapabilitiesEventFilteringEnabled = (int) 4;
+			public const int CapabilitiesEventFilteringEnabled = 4;
 
 			[Register ("CAPABILITIES_HIGH_DUTY_SEARCH_ENABLED")]
-			public const int CapabilitiesHighDutySearchEnabled = (int) 8;
+			public const int CapabilitiesHighDutySearchEnabled = 8;
 
 			[Register ("CAPABILITIES_SELECTIVE_DATA_UPDATES_ENABLED")]
-			public const int CapabilitiesSelectiveDataUpdatesEnabled = (int) 64;
+			public const int CapabilitiesSelectiveDataUpdatesEnabled = 64;
 			internal static IntPtr java_class_handle;
 			internal static IntPtr class_ref {
 				get {
@@ -408,17 +408,17 @@ namespace Com.Dsi.Ant.Message.Fromant
 			/// advanced byte comes after the data channel count.
 			/// </summary>
 			[Register ("MESG_ADVANCED_OPTIONS")]
-			public const int MesgAdvancedOptions = (int) 3;
+			public const int MesgAdvancedOptions = 3;
 
 			[Register ("MESG_ADVANCED_OPTIONS2")]
-			public const int MesgAdvancedOptions2 = (int) 4;
+			public const int MesgAdvancedOptions2 = 4;
 
 			/// <summary>
 			/// Index 6 is the last one named, so a payload needs at least 7 bytes before
 			/// b[MesgAdvancedOptions3] exists.
 			/// </summary>
 			[Register ("MESG_ADVANCED_OPTIONS3")]
-			public const int MesgAdvancedOptions3 = (int) 6;
+			public const int MesgAdvancedOptions3 = 6;
 
 			/// <summary>
 			/// With payload b, b[0] holds MesgMaxChannels and b[1] holds MesgMaxNetworks. The
@@ -426,16 +426,16 @@ namespace Com.Dsi.Ant.Message.Fromant
 			/// AdvancedOptions2 and AdvancedOptions3, matching by name.
 			/// </summary>
 			[Register ("MESG_MAX_CHANNELS")]
-			public const int MesgMaxChannels = (int) 0;
+			public const int MesgMaxChannels = 0;
 
 			[Register ("MESG_MAX_DATA_CHANNELS")]
-			public const int MesgMaxDataChannels = (int) 5;
+			public const int MesgMaxDataChannels = 5;
 
 			[Register ("MESG_MAX_NETWORKS")]
-			public const int MesgMaxNetworks = (int) 1;
+			public const int MesgMaxNetworks = 1;
 
 			[Register ("MESG_STANDARD_OPTIONS")]
-			public const int MesgStandardOptions = (int) 2;
+			public const int MesgStandardOptions = 2;
 			internal static IntPtr java_class_handle;
 			internal static IntPtr class_ref {
 				get {
@@ -812,22 +812,22 @@ namespace Com.Dsi.Ant.Message.Fromant
 			/// Example: 48 is 32 | 16, which sets both NO_BURST and NO_ACKD.
 			/// </summary>
 			[Register ("CAPABILITIES_NO_ACKD_MESSAGES")]
-			public const int CapabilitiesNoAckdMessages = (int) 16;
+			public const int CapabilitiesNoAckdMessages = 16;
 
 			[Register ("CAPABILITIES_NO_BURST_MESSAGES")]
-			public const int CapabilitiesNoBurstMessages = (int) 32;
+			public const int CapabilitiesNoBurstMessages = 32;
 
 			[Register ("CAPABILITIES_NO_RECEIVE_CHANNELS")]
-			public const int CapabilitiesNoReceiveChannels = (int) 1;
+			public const int CapabilitiesNoReceiveChannels = 1;
 
 			[Register ("CAPABILITIES_NO_RECEIVE_MESSAGES")]
-			public const int CapabilitiesNoReceiveMessages = (int) 4;
+			public const int CapabilitiesNoReceiveMessages = 4;
 
 			[Register ("CAPABILITIES_NO_TRANSMIT_CHANNELS")]
-			public const int CapabilitiesNoTransmitChannels = (int) 2;
+			public const int CapabilitiesNoTransmitChannels = 2;
 
 			[Register ("CAPABILITIES_NO_TRANSMIT_MESSAGES")]
-			public const int CapabilitiesNoTransmitMessages = (int) 8;
+			public const int CapabilitiesNoTransmitMessages = 8;
 			internal static IntPtr java_class_handle;
 			internal static IntPtr class_ref {
 				get {

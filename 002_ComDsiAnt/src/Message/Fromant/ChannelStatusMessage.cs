@@ -32,20 +32,20 @@ namespace Com.Dsi.Ant.Message.Fromant
         /// 3 = 2.
         /// </summary>
         [Android.Runtime.RegisterAttribute("BITSHIFT_STATUS_CHANNEL_STATE")]
-        public const int BitshiftStatusChannelState = (int)0;
+        public const int BitshiftStatusChannelState = 0;
 
         /// <summary>
         /// Shift 4 moves the type nibble down after masking. For example, status 0x52 gives (0x52
         /// &amp; 0xF0) &gt;&gt; 4 = 5.
         /// </summary>
         [Android.Runtime.RegisterAttribute("BITSHIFT_STATUS_CHANNEL_TYPE")]
-        public const int BitshiftStatusChannelType = (int)4;
+        public const int BitshiftStatusChannelType = 4;
 
         /// <summary>
         /// Index of the status byte within the message content. The first byte comes before it.
         /// </summary>
         [Android.Runtime.RegisterAttribute("OFFSET_CHANNEL_STATUS")]
-        public const int OffsetChannelStatus = (int)1;
+        public const int OffsetChannelStatus = 1;
         /// <summary>
         /// Cached global class reference, filled on first use by FindClass and reused after that.
         /// </summary>

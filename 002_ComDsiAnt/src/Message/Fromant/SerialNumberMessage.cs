@@ -15,9 +15,9 @@ namespace Com.Dsi.Ant.Message.Fromant
         /// bytes 0 to 3 hold it.
         /// </summary>
         [global::Android.Runtime.Register("OFFSET_SERIAL_NUMBER")]
-        public const int OffsetSerialNumber = (int)0;
+        public const int OffsetSerialNumber = 0;
         [global::Android.Runtime.Register("SIZE_SERIAL_NUMBER")]
-        public const int SizeSerialNumber = (int)4;
+        public const int SizeSerialNumber = 4;
 
         internal static IntPtr java_class_handle;
         internal static IntPtr class_ref

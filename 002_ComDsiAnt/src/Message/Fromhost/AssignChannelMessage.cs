@@ -89,16 +89,16 @@ namespace Com.Dsi.Ant.Message.Fromhost {
 		/// (SizeNetworkNumber is 1), so the extended assignment starts at 3, which is 2 + 1.
 		/// </summary>
 		[Register ("OFFSET_CHANNEL_TYPE")]
-		public const int OffsetChannelType = (int) 1;
+		public const int OffsetChannelType = 1;
 
 		[Register ("OFFSET_EXTENDED_ASSIGNMENT")]
-		public const int OffsetExtendedAssignment = (int) 3;
+		public const int OffsetExtendedAssignment = 3;
 
 		[Register ("OFFSET_NETWORK_NUMBER")]
-		public const int OffsetNetworkNumber = (int) 2;
+		public const int OffsetNetworkNumber = 2;
 
 		[Register ("SIZE_NETWORK_NUMBER")]
-		public const int SizeNetworkNumber = (int) 1;
+		public const int SizeNetworkNumber = 1;
 
 		static IntPtr id_getMessageContent_II;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='AssignChannelMessage']/method[@name='getMessageContent' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"

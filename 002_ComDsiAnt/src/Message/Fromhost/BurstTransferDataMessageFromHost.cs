@@ -8,31 +8,31 @@ namespace Com.Dsi.Ant.Message.Fromhost
 	public sealed class BurstTransferDataMessageFromHost : global::Com.Dsi.Ant.Message.Fromhost.DataMessageFromHost {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='BurstTransferDataMessageFromHost']/field[@name='BITMASK_SEQUENCE_NUMBER']"
 		[Register ("BITMASK_SEQUENCE_NUMBER")]
-		public const int BitmaskSequenceNumber = (int) 224;
+		public const int BitmaskSequenceNumber = 224;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='BurstTransferDataMessageFromHost']/field[@name='FLAG_IS_LAST_MESSAGE']"
 		[Register ("FLAG_IS_LAST_MESSAGE")]
-		public const int FlagIsLastMessage = (int) 128;
+		public const int FlagIsLastMessage = 128;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='BurstTransferDataMessageFromHost']/field[@name='OFFSET_SEQUENCE_NUMBER']"
 		[Register ("OFFSET_SEQUENCE_NUMBER")]
-		public const int OffsetSequenceNumber = (int) 0;
+		public const int OffsetSequenceNumber = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='BurstTransferDataMessageFromHost']/field[@name='SEQUENCE_FIRST_MESSAGE']"
 		[Register ("SEQUENCE_FIRST_MESSAGE")]
-		public const int SequenceFirstMessage = (int) 0;
+		public const int SequenceFirstMessage = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='BurstTransferDataMessageFromHost']/field[@name='SEQUENCE_NUMBER_INC']"
 		[Register ("SEQUENCE_NUMBER_INC")]
-		public const int SequenceNumberInc = (int) 32;
+		public const int SequenceNumberInc = 32;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='BurstTransferDataMessageFromHost']/field[@name='SEQUENCE_NUMBER_ROLLOVER']"
 		[Register ("SEQUENCE_NUMBER_ROLLOVER")]
-		public const int SequenceNumberRollover = (int) 96;
+		public const int SequenceNumberRollover = 96;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='BurstTransferDataMessageFromHost']/field[@name='SHIFT_SEQUENCE_NUMBER']"
 		[Register ("SHIFT_SEQUENCE_NUMBER")]
-		public const int ShiftSequenceNumber = (int) 5;
+		public const int ShiftSequenceNumber = 5;
 
 		/// <summary>
 		/// The sequence bits sit in the top three bits of a byte. Mask 224 is 0xE0 and the shift is

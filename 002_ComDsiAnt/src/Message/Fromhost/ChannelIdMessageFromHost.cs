@@ -8,7 +8,7 @@ namespace Com.Dsi.Ant.Message.Fromhost
 	public sealed class ChannelIdMessageFromHost : global::Com.Dsi.Ant.Message.Fromhost.AntMessageFromHost {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='ChannelIdMessageFromHost']/field[@name='OFFSET_CHANNEL_ID']"
 		[Register ("OFFSET_CHANNEL_ID")]
-		public const int OffsetChannelId = (int) 1;
+		public const int OffsetChannelId = 1;
 
 		/// <summary>
 		/// This is the class's own cached class reference. The `new` modifier keeps it apart from

@@ -12,11 +12,11 @@ namespace Com.Dsi.Ant.Message.Fromhost
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='ChannelPeriodMessage']/field[@name='OFFSET_CHANNEL_PERIOD']"
 		[Register ("OFFSET_CHANNEL_PERIOD")]
-		public const int OffsetChannelPeriod = (int) 1;
+		public const int OffsetChannelPeriod = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='ChannelPeriodMessage']/field[@name='SIZE_CHANNEL_PERIOD']"
 		[Register ("SIZE_CHANNEL_PERIOD")]
-		public const int SizeChannelPeriod = (int) 2;
+		public const int SizeChannelPeriod = 2;
 
 		/// <summary>
 		/// The period counts ticks of 1/32768 s (ChannelPeriodUnitsFractionOfASecond) and fills

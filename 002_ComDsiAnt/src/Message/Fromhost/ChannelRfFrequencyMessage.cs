@@ -8,23 +8,23 @@ namespace Com.Dsi.Ant.Message.Fromhost
 	public sealed class ChannelRfFrequencyMessage : global::Com.Dsi.Ant.Message.Fromhost.AntMessageFromHost {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='ChannelRfFrequencyMessage']/field[@name='MAX_RF_FREQUENCY']"
 		[Register ("MAX_RF_FREQUENCY")]
-		public const int MaxRfFrequency = (int) 124;
+		public const int MaxRfFrequency = 124;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='ChannelRfFrequencyMessage']/field[@name='MIN_RF_FREQUENCY']"
 		[Register ("MIN_RF_FREQUENCY")]
-		public const int MinRfFrequency = (int) 0;
+		public const int MinRfFrequency = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='ChannelRfFrequencyMessage']/field[@name='OFFSET_RF_FREQUENCY']"
 		[Register ("OFFSET_RF_FREQUENCY")]
-		public const int OffsetRfFrequency = (int) 1;
+		public const int OffsetRfFrequency = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='ChannelRfFrequencyMessage']/field[@name='RF_FREQUENCY_BASE_VALUE']"
 		[Register ("RF_FREQUENCY_BASE_VALUE")]
-		public const int RfFrequencyBaseValue = (int) 2400;
+		public const int RfFrequencyBaseValue = 2400;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='ChannelRfFrequencyMessage']/field[@name='SIZE_RF_FREQUENCY']"
 		[Register ("SIZE_RF_FREQUENCY")]
-		public const int SizeRfFrequency = (int) 1;
+		public const int SizeRfFrequency = 1;
 
 		/// <summary>
 		/// The stored value is an offset of 0–124 (MinRfFrequency to MaxRfFrequency) in one byte at

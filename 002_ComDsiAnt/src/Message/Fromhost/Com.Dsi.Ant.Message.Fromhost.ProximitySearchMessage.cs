@@ -11,23 +11,23 @@ namespace Com.Dsi.Ant.Message.Fromhost
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='ProximitySearchMessage']/field[@name='MAX_SEARCH_THRESHOLD']"
 		[Register ("MAX_SEARCH_THRESHOLD")]
-		public const int MaxSearchThreshold = (int) 10;
+		public const int MaxSearchThreshold = 10;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='ProximitySearchMessage']/field[@name='MIN_SEARCH_THRESHOLD']"
 		[Register ("MIN_SEARCH_THRESHOLD")]
-		public const int MinSearchThreshold = (int) 0;
+		public const int MinSearchThreshold = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='ProximitySearchMessage']/field[@name='OFFSET_SEARCH_THRESHOLD']"
 		[Register ("OFFSET_SEARCH_THRESHOLD")]
-		public const int OffsetSearchThreshold = (int) 1;
+		public const int OffsetSearchThreshold = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='ProximitySearchMessage']/field[@name='PROXIMITY_SEARCH_DISABLED']"
 		[Register ("PROXIMITY_SEARCH_DISABLED")]
-		public const int ProximitySearchDisabled = (int) 0;
+		public const int ProximitySearchDisabled = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='ProximitySearchMessage']/field[@name='SIZE_SEARCH_THRESHOLD']"
 		[Register ("SIZE_SEARCH_THRESHOLD")]
-		public const int SizeSearchThreshold = (int) 1;
+		public const int SizeSearchThreshold = 1;
 		/// <summary>
 		/// Cached global reference to the Java class, filled on first access.
 		/// </summary>

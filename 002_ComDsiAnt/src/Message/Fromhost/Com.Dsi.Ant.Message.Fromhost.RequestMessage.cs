@@ -11,43 +11,43 @@ namespace Com.Dsi.Ant.Message.Fromhost
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='RequestMessage']/field[@name='OFFSET_NVM_ADDRESS']"
 		[Register ("OFFSET_NVM_ADDRESS")]
-		public const int OffsetNvmAddress = (int) 2;
+		public const int OffsetNvmAddress = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='RequestMessage']/field[@name='OFFSET_NVM_SIZE']"
 		[Register ("OFFSET_NVM_SIZE")]
-		public const int OffsetNvmSize = (int) 3;
+		public const int OffsetNvmSize = 3;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='RequestMessage']/field[@name='OFFSET_REQUESTED_MESSAGE_ID']"
 		[Register ("OFFSET_REQUESTED_MESSAGE_ID")]
-		public const int OffsetRequestedMessageId = (int) 1;
+		public const int OffsetRequestedMessageId = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='RequestMessage']/field[@name='OFFSET_SUB_MESSAGE_ID']"
 		[Register ("OFFSET_SUB_MESSAGE_ID")]
-		public const int OffsetSubMessageId = (int) 0;
+		public const int OffsetSubMessageId = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='RequestMessage']/field[@name='SIZE_NVM_ADDRESS']"
 		[Register ("SIZE_NVM_ADDRESS")]
-		public const int SizeNvmAddress = (int) 1;
+		public const int SizeNvmAddress = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='RequestMessage']/field[@name='SIZE_NVM_SIZE']"
 		[Register ("SIZE_NVM_SIZE")]
-		public const int SizeNvmSize = (int) 1;
+		public const int SizeNvmSize = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='RequestMessage']/field[@name='SIZE_REQUESTED_MESSAGE_ID']"
 		[Register ("SIZE_REQUESTED_MESSAGE_ID")]
-		public const int SizeRequestedMessageId = (int) 1;
+		public const int SizeRequestedMessageId = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='RequestMessage']/field[@name='SIZE_SUB_MESSAGE_ID']"
 		[Register ("SIZE_SUB_MESSAGE_ID")]
-		public const int SizeSubMessageId = (int) 1;
+		public const int SizeSubMessageId = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='RequestMessage']/field[@name='SUB_MESSAGE_REQUEST_ADVANCED_BURST_CAPABILITES']"
 		[Register ("SUB_MESSAGE_REQUEST_ADVANCED_BURST_CAPABILITES")]
-		public const int SubMessageRequestAdvancedBurstCapabilites = (int) 0;
+		public const int SubMessageRequestAdvancedBurstCapabilites = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='RequestMessage']/field[@name='SUB_MESSAGE_REQUEST_ADVANCED_BURST_CURRENT_CONFIGURATION']"
 		[Register ("SUB_MESSAGE_REQUEST_ADVANCED_BURST_CURRENT_CONFIGURATION")]
-		public const int SubMessageRequestAdvancedBurstCurrentConfiguration = (int) 1;
+		public const int SubMessageRequestAdvancedBurstCurrentConfiguration = 1;
 		/// <summary>
 		/// Cached global reference to the Java class, filled on first access.
 		/// </summary>

@@ -11,11 +11,11 @@ namespace Com.Dsi.Ant.Message.Fromhost
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='SearchTimeoutMessage']/field[@name='OFFSET_SEARCH_TIMEOUT']"
 		[Register ("OFFSET_SEARCH_TIMEOUT")]
-		public const int OffsetSearchTimeout = (int) 1;
+		public const int OffsetSearchTimeout = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='SearchTimeoutMessage']/field[@name='SIZE_SEARCH_TIMEOUT']"
 		[Register ("SIZE_SEARCH_TIMEOUT")]
-		public const int SizeSearchTimeout = (int) 1;
+		public const int SizeSearchTimeout = 1;
 		/// <summary>
 		/// Cached global reference to the Java class, filled on first access.
 		/// </summary>

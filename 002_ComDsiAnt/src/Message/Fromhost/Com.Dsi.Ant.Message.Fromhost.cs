@@ -10,17 +10,17 @@ namespace Com.Dsi.Ant.Message.Fromhost {
 		/// shown to be checked by these bindings.
 		/// </summary>
 		[Register ("MAX_KEY_INDEX")]
-		public const int MaxKeyIndex = (int) 4;
+		public const int MaxKeyIndex = 4;
 
 		/// <summary>
 		/// Byte position of the key index inside the message content, right after the operation
 		/// byte at offset 0.
 		/// </summary>
 		[Register ("OFFSET_NVM_KEY_INDEX")]
-		public const int OffsetNvmKeyIndex = (int) 1;
+		public const int OffsetNvmKeyIndex = 1;
 
 		[Register ("OFFSET_OPERATION")]
-		public const int OffsetOperation = (int) 0;
+		public const int OffsetOperation = 0;
 
 		/// <summary>
 		/// Holds the JNI field ID for mNvmKeyIndex, shared by every instance because field IDs
@@ -303,10 +303,10 @@ namespace Com.Dsi.Ant.Message.Fromhost {
 		/// The timeout occupies one byte at offset 1 of the message content.
 		/// </summary>
 		[Register ("OFFSET_SEARCH_TIMEOUT")]
-		public const int OffsetSearchTimeout = (int) 1;
+		public const int OffsetSearchTimeout = 1;
 
 		[Register ("SIZE_SEARCH_TIMEOUT")]
-		public const int SizeSearchTimeout = (int) 1;
+		public const int SizeSearchTimeout = 1;
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {

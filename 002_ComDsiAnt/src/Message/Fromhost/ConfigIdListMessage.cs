@@ -10,27 +10,27 @@ namespace Com.Dsi.Ant.Message.Fromhost
     {
         // Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='ConfigIdListMessage']/field[@name='MAX_LIST_SIZE']"
         [Register("MAX_LIST_SIZE")]
-        public const int MaxListSize = (int)4;
+        public const int MaxListSize = 4;
 
         // Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='ConfigIdListMessage']/field[@name='MIN_LIST_SIZE']"
         [Register("MIN_LIST_SIZE")]
-        public const int MinListSize = (int)0;
+        public const int MinListSize = 0;
 
         // Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='ConfigIdListMessage']/field[@name='OFFSET_EXCLUDE']"
         [Register("OFFSET_EXCLUDE")]
-        public const int OffsetExclude = (int)2;
+        public const int OffsetExclude = 2;
 
         // Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='ConfigIdListMessage']/field[@name='OFFSET_LIST_SIZE']"
         [Register("OFFSET_LIST_SIZE")]
-        public const int OffsetListSize = (int)1;
+        public const int OffsetListSize = 1;
 
         // Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='ConfigIdListMessage']/field[@name='SIZE_EXCLUDE']"
         [Register("SIZE_EXCLUDE")]
-        public const int SizeExclude = (int)1;
+        public const int SizeExclude = 1;
 
         // Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='ConfigIdListMessage']/field[@name='SIZE_LIST_SIZE']"
         [Register("SIZE_LIST_SIZE")]
-        public const int SizeListSize = (int)1;
+        public const int SizeListSize = 1;
         /// <summary>
         /// Cached JNI handle for ConfigIdListMessage, filled on first access to class_ref.
         /// </summary>

@@ -31,47 +31,47 @@ namespace Com.Dsi.Ant.Message.Fromhost
 
         // Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='ConfigureEventBufferMessage']/field[@name='MAX_BUFFER_SIZE']"
         [Register("MAX_BUFFER_SIZE")]
-        public const int MaxBufferSize = (int)65535;
+        public const int MaxBufferSize = 65535;
 
         // Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='ConfigureEventBufferMessage']/field[@name='MAX_BUFFER_TIME']"
         [Register("MAX_BUFFER_TIME")]
-        public const int MaxBufferTime = (int)65535;
+        public const int MaxBufferTime = 65535;
 
         // Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='ConfigureEventBufferMessage']/field[@name='MIN_BUFFER_SIZE']"
         [Register("MIN_BUFFER_SIZE")]
-        public const int MinBufferSize = (int)0;
+        public const int MinBufferSize = 0;
 
         // Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='ConfigureEventBufferMessage']/field[@name='MIN_BUFFER_TIME']"
         [Register("MIN_BUFFER_TIME")]
-        public const int MinBufferTime = (int)0;
+        public const int MinBufferTime = 0;
 
         // Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='ConfigureEventBufferMessage']/field[@name='OFFSET_BUFFER_EVENTS']"
         [Register("OFFSET_BUFFER_EVENTS")]
-        public const int OffsetBufferEvents = (int)1;
+        public const int OffsetBufferEvents = 1;
 
         // Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='ConfigureEventBufferMessage']/field[@name='OFFSET_BUFFER_SIZE']"
         [Register("OFFSET_BUFFER_SIZE")]
-        public const int OffsetBufferSize = (int)2;
+        public const int OffsetBufferSize = 2;
 
         // Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='ConfigureEventBufferMessage']/field[@name='OFFSET_BUFFER_TIME']"
         [Register("OFFSET_BUFFER_TIME")]
-        public const int OffsetBufferTime = (int)4;
+        public const int OffsetBufferTime = 4;
 
         // Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='ConfigureEventBufferMessage']/field[@name='SIZE_BUFFER_EVENTS']"
         [Register("SIZE_BUFFER_EVENTS")]
-        public const int SizeBufferEvents = (int)1;
+        public const int SizeBufferEvents = 1;
 
         // Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='ConfigureEventBufferMessage']/field[@name='SIZE_BUFFER_SIZE']"
         [Register("SIZE_BUFFER_SIZE")]
-        public const int SizeBufferSize = (int)2;
+        public const int SizeBufferSize = 2;
 
         // Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='ConfigureEventBufferMessage']/field[@name='SIZE_BUFFER_TIME']"
         [Register("SIZE_BUFFER_TIME")]
-        public const int SizeBufferTime = (int)2;
+        public const int SizeBufferTime = 2;
 
         // Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.message.fromhost']/class[@name='ConfigureEventBufferMessage']/field[@name='TIME_INCREMENTS']"
         [Register("TIME_INCREMENTS")]
-        public const int TimeIncrements = (int)10;
+        public const int TimeIncrements = 10;
         /// <summary>
         /// Cached JNI handle for ConfigureEventBufferMessage, shared by the static field and all
         /// instance members.

@@ -54,19 +54,19 @@ namespace Com.Dsi.Ant.Channel.Ipc.Aidl {
 		/// character for character.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("KEY_CONTINUOUS_SCAN_MODE_SUPPORTED")]
-		public const string KeyContinuousScanModeSupported = (string) "com.dsi.channel.data.continuousscanmode";
+		public const string KeyContinuousScanModeSupported = "com.dsi.channel.data.continuousscanmode";
 		[global::Android.Runtime.RegisterAttribute ("KEY_DESIRED_ADAPTER")]
-		public const string KeyDesiredAdapter = (string) "com.dsi.channel.data.adapterinfo";
+		public const string KeyDesiredAdapter = "com.dsi.channel.data.adapterinfo";
 		[global::Android.Runtime.RegisterAttribute ("KEY_DESIRED_CAPABILITIES")]
-		public const string KeyDesiredCapabilities = (string) "com.dsi.channel.data.desiredcapabilities";
+		public const string KeyDesiredCapabilities = "com.dsi.channel.data.desiredcapabilities";
 		[global::Android.Runtime.RegisterAttribute ("KEY_LIBRARY_VERSION_CODE")]
-		public const string KeyLibraryVersionCode = (string) "com.dsi.channel.data.versioncode";
+		public const string KeyLibraryVersionCode = "com.dsi.channel.data.versioncode";
 		[global::Android.Runtime.RegisterAttribute ("KEY_NETWORK_KEY")]
-		public const string KeyNetworkKey = (string) "com.dsi.channel.data.networkkey";
+		public const string KeyNetworkKey = "com.dsi.channel.data.networkkey";
 		[global::Android.Runtime.RegisterAttribute ("KEY_PREDEFINED_NETWORK")]
-		public const string KeyPredefinedNetwork = (string) "com.dsi.channel.data.predefinednetwork";
+		public const string KeyPredefinedNetwork = "com.dsi.channel.data.predefinednetwork";
 		[global::Android.Runtime.RegisterAttribute ("KEY_REQUIRED_CAPABILITIES")]
-		public const string KeyRequiredCapabilities = (string) "com.dsi.channel.data.requiredcapabilities";
+		public const string KeyRequiredCapabilities = "com.dsi.channel.data.requiredcapabilities";
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.dsi.ant.channel.ipc.aidl']/class[@name='AntChannelProviderCommunicatorAidl']/constructor[@name='AntChannelProviderCommunicatorAidl' and count(parameter)=1 and parameter[1][@type='android.os.IBinder']]"
 		[Register (".ctor", "(Landroid/os/IBinder;)V", "")]
 		public unsafe AntChannelProviderCommunicatorAidl (global::Android.OS.IBinder p0)

@@ -778,16 +778,16 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pcc
 			/// are compiled, so a changed value only reaches them after they are recompiled.
 			/// </summary>
 			[Register ("MSG_EVENT_BIKECADENCE_CALCULATEDCADENCE_PARAM_decimalCALCULATEDCADENCE")]
-			public const string MSGEVENTBIKECADENCECALCULATEDCADENCEPARAMDecimalCALCULATEDCADENCE = (string) "decimal_calculatedCadence";
+			public const string MSGEVENTBIKECADENCECALCULATEDCADENCEPARAMDecimalCALCULATEDCADENCE = "decimal_calculatedCadence";
 
 			[Register ("MSG_EVENT_BIKECADENCE_MOTIONANDCADENCEDATA_PARAM_boolISSTOPPED")]
-			public const string MSGEVENTBIKECADENCEMOTIONANDCADENCEDATAPARAMBoolISSTOPPED = (string) "bool_isStopped";
+			public const string MSGEVENTBIKECADENCEMOTIONANDCADENCEDATAPARAMBoolISSTOPPED = "bool_isStopped";
 
 			[Register ("MSG_EVENT_BIKECADENCE_RAWCADENCEDATA_PARAM_decimalTIMESTAMPOFLASTEVENT")]
-			public const string MSGEVENTBIKECADENCERAWCADENCEDATAPARAMDecimalTIMESTAMPOFLASTEVENT = (string) "decimal_timestampOfLastEvent";
+			public const string MSGEVENTBIKECADENCERAWCADENCEDATAPARAMDecimalTIMESTAMPOFLASTEVENT = "decimal_timestampOfLastEvent";
 
 			[Register ("MSG_EVENT_BIKECADENCE_RAWCADENCEDATA_PARAM_longCUMULATIVEREVOLUTIONS")]
-			public const string MSGEVENTBIKECADENCERAWCADENCEDATAPARAMLongCUMULATIVEREVOLUTIONS = (string) "long_cumulativeRevolutions";
+			public const string MSGEVENTBIKECADENCERAWCADENCEDATAPARAMLongCUMULATIVEREVOLUTIONS = "long_cumulativeRevolutions";
 
 			/// <summary>
 			/// Integer message codes for the three cadence events, mirroring the Java fields named
@@ -795,13 +795,13 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pcc
 			/// codes coming from the Java side.
 			/// </summary>
 			[Register ("MSG_EVENT_BIKECADENCE_whatCALCULATEDCADENCE")]
-			public const int MSGEVENTBIKECADENCEWhatCALCULATEDCADENCE = (int) 301;
+			public const int MSGEVENTBIKECADENCEWhatCALCULATEDCADENCE = 301;
 
 			[Register ("MSG_EVENT_BIKECADENCE_whatMOTIONANDCADENCEDATA")]
-			public const int MSGEVENTBIKECADENCEWhatMOTIONANDCADENCEDATA = (int) 303;
+			public const int MSGEVENTBIKECADENCEWhatMOTIONANDCADENCEDATA = 303;
 
 			[Register ("MSG_EVENT_BIKECADENCE_whatRAWCADENCEDATA")]
-			public const int MSGEVENTBIKECADENCEWhatRAWCADENCEDATA = (int) 302;
+			public const int MSGEVENTBIKECADENCEWhatRAWCADENCEDATA = 302;
 		}
 	}
 }

@@ -137,7 +137,7 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pcc {
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusBikePowerPcc.CrankParameters']/field[@name='KEY_DEFAULT_CRANKPARAMETERSKEY']"
 			[Register ("KEY_DEFAULT_CRANKPARAMETERSKEY")]
-			public const string KeyDefaultCrankparameterskey = (string) "parcelable_CrankParameters";
+			public const string KeyDefaultCrankparameterskey = "parcelable_CrankParameters";
 
 			internal static IntPtr java_class_handle;
 

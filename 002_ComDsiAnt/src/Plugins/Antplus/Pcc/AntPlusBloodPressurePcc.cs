@@ -854,70 +854,70 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pcc {
 		public class IpcDefines : global::Java.Lang.Object {
 			/** <summary>Package of the AntPlus plugins.</summary>*/
 			[global::Android.Runtime.Register ("PATH_ANTPLUS_BLOODPRESSUREPLUGIN_PKG")]
-			public const string PathAntplusBloodpressurepluginPkg = (string)"com.dsi.ant.plugins.antplus";
+			public const string PathAntplusBloodpressurepluginPkg = "com.dsi.ant.plugins.antplus";
 			/** <summary>Path to the AntPlus BloodPressure Service.</summary>*/
 			[global::Android.Runtime.Register ("PATH_ANTPLUS_BLOODPRESSUREPLUGIN_SERVICE")]
-			public const string PathAntplusBloodpressurepluginService = (string)"com.dsi.ant.plugins.antplus.bloodpressure.BloodPressureService";
+			public const string PathAntplusBloodpressurepluginService = "com.dsi.ant.plugins.antplus.bloodpressure.BloodPressureService";
 			/// <summary>
 			/// Command codes run from 20001 to 20005, one for each request kind. They must match
 			/// the plugin service exactly, or the service will not recognise the command.
 			/// </summary>
 			[global::Android.Runtime.Register ("MSG_CMD_BLOODPRESSURE_whatREQUESTDOWNLOADALLHISTORY")]
-			public const int MSGCMDBLOODPRESSUREWhatREQUESTDOWNLOADALLHISTORY = (int)20001;
+			public const int MSGCMDBLOODPRESSUREWhatREQUESTDOWNLOADALLHISTORY = 20001;
 			[global::Android.Runtime.Register ("MSG_CMD_BLOODPRESSURE_whatREQUESTANTFSMFGID")]
-			public const int MSGCMDBLOODPRESSUREWhatREQUESTANTFSMFGID = (int)20002;
+			public const int MSGCMDBLOODPRESSUREWhatREQUESTANTFSMFGID = 20002;
 			[global::Android.Runtime.Register ("MSG_CMD_BLOODPRESSURE_whatREQUESTDOWNLOADMEASUREMENTS")]
-			public const int MSGCMDBLOODPRESSUREWhatREQUESTDOWNLOADMEASUREMENTS = (int)20003;
+			public const int MSGCMDBLOODPRESSUREWhatREQUESTDOWNLOADMEASUREMENTS = 20003;
 			[global::Android.Runtime.Register ("MSG_CMD_BLOODPRESSURE_whatCANCELDOWNLOADMEASUREMENTSMONITOR")]
-			public const int MSGCMDBLOODPRESSUREWhatCANCELDOWNLOADMEASUREMENTSMONITOR = (int)20004;
+			public const int MSGCMDBLOODPRESSUREWhatCANCELDOWNLOADMEASUREMENTSMONITOR = 20004;
 			[global::Android.Runtime.Register ("MSG_CMD_BLOODPRESSURE_whatREQUESTRESETDATAANDSETTIME")]
-			public const int MSGCMDBLOODPRESSUREWhatREQUESTRESETDATAANDSETTIME = (int)20005;
+			public const int MSGCMDBLOODPRESSUREWhatREQUESTRESETDATAANDSETTIME = 20005;
 			/// <summary>
 			/// Event codes run from 203 to 206. They sit in a different range from the command
 			/// codes, so a handler can tell replies from commands by the what value alone.
 			/// </summary>
 			[global::Android.Runtime.Register ("MSG_EVENT_BLOODPRESSURE_whatDOWNLOADALLHISTORYFINISHED")]
-			public const int MSGEVENTBLOODPRESSUREWhatDOWNLOADALLHISTORYFINISHED = (int)203;
+			public const int MSGEVENTBLOODPRESSUREWhatDOWNLOADALLHISTORYFINISHED = 203;
 			[global::Android.Runtime.Register ("MSG_EVENT_BLOODPRESSURE_whatDOWNLOADMEASUREMENTSSTATUS")]
-			public const int MSGEVENTBLOODPRESSUREWhatDOWNLOADMEASUREMENTSSTATUS = (int)204;
+			public const int MSGEVENTBLOODPRESSUREWhatDOWNLOADMEASUREMENTSSTATUS = 204;
 			[global::Android.Runtime.Register ("MSG_EVENT_BLOODPRESSURE_whatMEASUREMENTDOWNLOADED")]
-			public const int MSGEVENTBLOODPRESSUREWhatMEASUREMENTDOWNLOADED = (int)205;
+			public const int MSGEVENTBLOODPRESSUREWhatMEASUREMENTDOWNLOADED = 205;
 			[global::Android.Runtime.Register ("MSG_EVENT_BLOODPRESSURE_whatRESETDATAANDSETTIMEFINISHED")]
-			public const int MSGEVENTBLOODPRESSUREWhatRESETDATAANDSETTIMEFINISHED = (int)206;
+			public const int MSGEVENTBLOODPRESSUREWhatRESETDATAANDSETTIMEFINISHED = 206;
 
 			/// <summary>
 			/// Keys for the command arguments stored in the message data. Each key only has meaning
 			/// together with the command code it belongs to.
 			/// </summary>
 			[global::Android.Runtime.Register ("MSG_CMD_BLOODPRESSURE_REQUESTDOWNLOADMEASUREMENTS_PARAM_boolDOWNLOADNEWONLY")]
-			public const string MSGCMDBLOODPRESSUREREQUESTDOWNLOADMEASUREMENTSPARAMBoolDOWNLOADNEWONLY = (string) "bool_downloadNewOnly";
+			public const string MSGCMDBLOODPRESSUREREQUESTDOWNLOADMEASUREMENTSPARAMBoolDOWNLOADNEWONLY = "bool_downloadNewOnly";
 			[global::Android.Runtime.Register ("MSG_CMD_BLOODPRESSURE_REQUESTDOWNLOADMEASUREMENTS_PARAM_boolMONITORFORNEWMEASUREMENTS")]
-			public const string MSGCMDBLOODPRESSUREREQUESTDOWNLOADMEASUREMENTSPARAMBoolMONITORFORNEWMEASUREMENTS = (string) "bool_monitorForNewMeasurements";
+			public const string MSGCMDBLOODPRESSUREREQUESTDOWNLOADMEASUREMENTSPARAMBoolMONITORFORNEWMEASUREMENTS = "bool_monitorForNewMeasurements";
 			[global::Android.Runtime.Register ("MSG_CMD_BLOODPRESSURE_REQUESTRESETDATAANDSETTIME_PARAM_boolDOSETTIME")]
-			public const string MSGCMDBLOODPRESSUREREQUESTRESETDATAANDSETTIMEPARAMBoolDOSETTIME = (string) "bool_doSetTime";
+			public const string MSGCMDBLOODPRESSUREREQUESTRESETDATAANDSETTIMEPARAMBoolDOSETTIME = "bool_doSetTime";
 			/// <summary>
 			/// Three event parameters share the key int_statusCode. The message's what code, not
 			/// the key, tells which status is meant. For example, int_statusCode under 206 is the
 			/// reset result, while under 203 it is the history download result.
 			/// </summary>
 			[global::Android.Runtime.Register ("MSG_EVENT_BLOODPRESSURE_DOWNLOADALLHISTORYFINISHED_PARAM_intSTATUSCODE")]
-			public const string MSGEVENTBLOODPRESSUREDOWNLOADALLHISTORYFINISHEDPARAMIntSTATUSCODE = (string) "int_statusCode";
+			public const string MSGEVENTBLOODPRESSUREDOWNLOADALLHISTORYFINISHEDPARAMIntSTATUSCODE = "int_statusCode";
 			/// <summary>
 			/// Measurement status events carry two ints: int_finishedCode and int_statusCode. Both
 			/// are read from the same message under code 204.
 			/// </summary>
 			[global::Android.Runtime.Register ("MSG_EVENT_BLOODPRESSURE_DOWNLOADMEASUREMENTSSTATUS_PARAM_intFINISHEDCODE")]
-			public const string MSGEVENTBLOODPRESSUREDOWNLOADMEASUREMENTSSTATUSPARAMIntFINISHEDCODE = (string) "int_finishedCode";
+			public const string MSGEVENTBLOODPRESSUREDOWNLOADMEASUREMENTSSTATUSPARAMIntFINISHEDCODE = "int_finishedCode";
 			[global::Android.Runtime.Register ("MSG_EVENT_BLOODPRESSURE_DOWNLOADMEASUREMENTSSTATUS_PARAM_intSTATUSCODE")]
-			public const string MSGEVENTBLOODPRESSUREDOWNLOADMEASUREMENTSSTATUSPARAMIntSTATUSCODE = (string) "int_statusCode";
+			public const string MSGEVENTBLOODPRESSUREDOWNLOADMEASUREMENTSSTATUSPARAMIntSTATUSCODE = "int_statusCode";
 			/// <summary>
 			/// The measurement arrives as a Parcelable under this key with event code 205.
 			/// Unpacking it needs a class loader that can load the plugin's measurement class.
 			/// </summary>
 			[global::Android.Runtime.Register ("MSG_EVENT_BLOODPRESSURE_MEASUREMENTDOWNLOADED_PARAM_parcelableMEASUREMENT")]
-			public const string MSGEVENTBLOODPRESSUREMEASUREMENTDOWNLOADEDPARAMParcelableMEASUREMENT = (string) "parcelable_measurement";
+			public const string MSGEVENTBLOODPRESSUREMEASUREMENTDOWNLOADEDPARAMParcelableMEASUREMENT = "parcelable_measurement";
 			[global::Android.Runtime.Register ("MSG_EVENT_BLOODPRESSURE_RESETDATAANDSETTIMEFINISHED_PARAM_intSTATUSCODE")]
-			public const string MSGEVENTBLOODPRESSURERESETDATAANDSETTIMEFINISHEDPARAMIntSTATUSCODE = (string) "int_statusCode";
+			public const string MSGEVENTBLOODPRESSURERESETDATAANDSETTIMEFINISHEDPARAMIntSTATUSCODE = "int_statusCode";
 
 			/// <summary>
 			/// This is the class lookup cache for IpcDefines, kept separate from the outer class's

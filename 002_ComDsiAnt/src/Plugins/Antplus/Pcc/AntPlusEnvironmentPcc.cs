@@ -462,31 +462,31 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pcc
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusEnvironmentPcc.IpcDefines']/field[@name='PATH_ANTPLUS_ENVIRONMENTPLUGIN_PKG']"
 			[Register ("PATH_ANTPLUS_ENVIRONMENTPLUGIN_PKG")]
-			public const string PathAntplusEnvironmentpluginPkg = (string) "com.dsi.ant.plugins.antplus";
+			public const string PathAntplusEnvironmentpluginPkg = "com.dsi.ant.plugins.antplus";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusEnvironmentPcc.IpcDefines']/field[@name='PATH_ANTPLUS_ENVIRONMENTPLUGIN_SERVICE']"
 			[Register ("PATH_ANTPLUS_ENVIRONMENTPLUGIN_SERVICE")]
-			public const string PathAntplusEnvironmentpluginService = (string) "com.dsi.ant.plugins.antplus.environment.EnvironmentService";
+			public const string PathAntplusEnvironmentpluginService = "com.dsi.ant.plugins.antplus.environment.EnvironmentService";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusEnvironmentPcc.IpcDefines']/field[@name='MSG_EVENT_ENVIRONMENT_whatTEMPERATUREDATA']"
 			[Register ("MSG_EVENT_ENVIRONMENT_whatTEMPERATUREDATA")]
-			public const int MSGEVENTENVIRONMENTWhatTEMPERATUREDATA = (int) 201;
+			public const int MSGEVENTENVIRONMENTWhatTEMPERATUREDATA = 201;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusEnvironmentPcc.IpcDefines']/field[@name='MSG_EVENT_ENVIRONMENT_TEMPERATUREDATA_PARAM_longEVENTCOUNT']"
 			[Register ("MSG_EVENT_ENVIRONMENT_TEMPERATUREDATA_PARAM_longEVENTCOUNT")]
-			public const string MSGEVENTENVIRONMENTTEMPERATUREDATAPARAMLongEVENTCOUNT = (string) "long_eventCount";
+			public const string MSGEVENTENVIRONMENTTEMPERATUREDATAPARAMLongEVENTCOUNT = "long_eventCount";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusEnvironmentPcc.IpcDefines']/field[@name='MSG_EVENT_ENVIRONMENT_TEMPERATUREDATA_PARAM_decimalCURRENTTEMPERATURE']"
 			[Register ("MSG_EVENT_ENVIRONMENT_TEMPERATUREDATA_PARAM_decimalCURRENTTEMPERATURE")]
-			public const string MSGEVENTENVIRONMENTTEMPERATUREDATAPARAMDecimalCURRENTTEMPERATURE = (string) "decimal_currentTemperature";
+			public const string MSGEVENTENVIRONMENTTEMPERATUREDATAPARAMDecimalCURRENTTEMPERATURE = "decimal_currentTemperature";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusEnvironmentPcc.IpcDefines']/field[@name='MSG_EVENT_ENVIRONMENT_TEMPERATUREDATA_PARAM_decimalHIGHLAST24HOURS']"
 			[Register ("MSG_EVENT_ENVIRONMENT_TEMPERATUREDATA_PARAM_decimalHIGHLAST24HOURS")]
-			public const string MSGEVENTENVIRONMENTTEMPERATUREDATAPARAMDecimalHIGHLAST24HOURS = (string) "decimal_highLast24Hours";
+			public const string MSGEVENTENVIRONMENTTEMPERATUREDATAPARAMDecimalHIGHLAST24HOURS = "decimal_highLast24Hours";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusEnvironmentPcc.IpcDefines']/field[@name='MSG_EVENT_ENVIRONMENT_TEMPERATUREDATA_PARAM_decimalLOWLAST24HOURS']"
 			[Register ("MSG_EVENT_ENVIRONMENT_TEMPERATUREDATA_PARAM_decimalLOWLAST24HOURS")]
-			public const string MSGEVENTENVIRONMENTTEMPERATUREDATAPARAMDecimalLOWLAST24HOURS = (string) "decimal_lowLast24Hours";
+			public const string MSGEVENTENVIRONMENTTEMPERATUREDATAPARAMDecimalLOWLAST24HOURS = "decimal_lowLast24Hours";
 
 		}
 

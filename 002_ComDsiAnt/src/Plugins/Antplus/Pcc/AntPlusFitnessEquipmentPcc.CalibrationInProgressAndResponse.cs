@@ -283,7 +283,7 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pcc {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusFitnessEquipmentPcc.CalibrationResponse']/field[@name='KEY_DEFAULT_CALIBRATIONRESPONSEKEY']"
 		[Register ("KEY_DEFAULT_CALIBRATIONRESPONSEKEY")]
-		public const string KeyDefaultCalibrationresponsekey = (string) "parcelable_CalibrationResponse";
+		public const string KeyDefaultCalibrationresponsekey = "parcelable_CalibrationResponse";
 
 		static IntPtr spinDownCalibrationSuccess_jfieldId;
 

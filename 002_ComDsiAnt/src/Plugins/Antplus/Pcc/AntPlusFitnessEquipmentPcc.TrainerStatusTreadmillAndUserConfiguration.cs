@@ -318,7 +318,7 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pcc {
 		public partial class UserConfiguration : global::Java.Lang.Object, global::Android.OS.IParcelable {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusFitnessEquipmentPcc']/method[@name='requestUserConfigurationAccess' and count(parameter)=4 and parameter[1][@type='UserConfigurationResultReceiver'] and parameter[2][@type='UserConfigurationAccessFinishedReceiver'] and parameter[3][@type='AntPlusFitnessEquipmentPcc.UserConfiguration'] and parameter[4][@type='java.util.EnumSet']]/parameter[3]/field[@name='KEY_DEFAULT_USERCONFIGURATIONKEY']"
 			[Register ("KEY_DEFAULT_USERCONFIGURATIONKEY")]
-			public const string KeyDefaultUserconfigurationkey = (string) "parcelable_UserConfiguration";
+			public const string KeyDefaultUserconfigurationkey = "parcelable_UserConfiguration";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusFitnessEquipmentPcc']/method[@name='requestUserConfigurationAccess' and count(parameter)=4 and parameter[1][@type='UserConfigurationResultReceiver'] and parameter[2][@type='UserConfigurationAccessFinishedReceiver'] and parameter[3][@type='AntPlusFitnessEquipmentPcc.UserConfiguration'] and parameter[4][@type='java.util.EnumSet']]/parameter[3]/field[@name='CREATOR']"
 			[Register ("CREATOR")]
 			public static global::Android.OS.IParcelableCreator Creator {

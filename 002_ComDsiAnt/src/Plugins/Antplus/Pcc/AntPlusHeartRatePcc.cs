@@ -933,13 +933,13 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pcc {
 			public const string MSGEVENTHEARTRATERRINTERVALPARAMIntRRFLAG = "int_rrFlag";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusHeartRatePcc.IpcDefines']/field[@name='MSG_EVENT_HEARTRATE_whatCALCULATEDRRINTERVAL']"
 			[Register ("MSG_EVENT_HEARTRATE_whatCALCULATEDRRINTERVAL")]
-			public const int MSGEVENTHEARTRATEWhatCALCULATEDRRINTERVAL = (int) 207;
+			public const int MSGEVENTHEARTRATEWhatCALCULATEDRRINTERVAL = 207;
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusHeartRatePcc.IpcDefines']/field[@name='MSG_EVENT_HEARTRATE_whatHEARTRATEDATA']"
 			[Register ("MSG_EVENT_HEARTRATE_whatHEARTRATEDATA")]
-			public const int MSGEVENTHEARTRATEWhatHEARTRATEDATA = (int) 201;
+			public const int MSGEVENTHEARTRATEWhatHEARTRATEDATA = 201;
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusHeartRatePcc.IpcDefines']/field[@name='MSG_EVENT_HEARTRATE_whatPAGE4ADDTDATA']"
 			[Register ("MSG_EVENT_HEARTRATE_whatPAGE4ADDTDATA")]
-			public const int MSGEVENTHEARTRATEWhatPAGE4ADDTDATA = (int) 203;
+			public const int MSGEVENTHEARTRATEWhatPAGE4ADDTDATA = 203;
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusHeartRatePcc.IpcDefines']/field[@name='DEPRECATED_MSG_EVENT_HEARTRATE_HEARTBEATEVENTTIME_PARAM_decimalHEARTBEATEVENTTIME']"
 			[Obsolete ("deprecated")]
 			[Register ("DEPRECATED_MSG_EVENT_HEARTRATE_HEARTBEATEVENTTIME_PARAM_decimalHEARTBEATEVENTTIME")]
@@ -947,7 +947,7 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pcc {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusHeartRatePcc.IpcDefines']/field[@name='DEPRECATED_MSG_EVENT_HEARTRATE_whatHEARTBEATEVENTTIME']"
 			[Obsolete ("deprecated")]
 			[Register ("DEPRECATED_MSG_EVENT_HEARTRATE_whatHEARTBEATEVENTTIME")]
-			public const int DEPRECATEDMSGEVENTHEARTRATEWhatHEARTBEATEVENTTIME = (int) 202;
+			public const int DEPRECATEDMSGEVENTHEARTRATEWhatHEARTBEATEVENTTIME = 202;
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusHeartRatePcc.IpcDefines']/field[@name='PATH_ANTPLUS_HEARTRATEPLUGIN_PKG']"
 			[Register ("PATH_ANTPLUS_HEARTRATEPLUGIN_PKG")]
 			public const string PathAntplusHeartratepluginPkg = "com.dsi.ant.plugins.antplus";

@@ -1434,87 +1434,87 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pcc {
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusStrideSdmPcc.IpcDefines']/field[@name='PATH_ANTPLUS_STRIDESDMPLUGIN_PKG']"
 			[Register ("PATH_ANTPLUS_STRIDESDMPLUGIN_PKG")]
-			public const string PathAntplusStridesdmpluginPkg = (string) "com.dsi.ant.plugins.antplus";
+			public const string PathAntplusStridesdmpluginPkg = "com.dsi.ant.plugins.antplus";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusStrideSdmPcc.IpcDefines']/field[@name='PATH_ANTPLUS_STRIDESDMPLUGIN_SERVICE']"
 			[Register ("PATH_ANTPLUS_STRIDESDMPLUGIN_SERVICE")]
-			public const string PathAntplusStridesdmpluginService = (string) "com.dsi.ant.plugins.antplus.stridesdm.StrideSdmService";
+			public const string PathAntplusStridesdmpluginService = "com.dsi.ant.plugins.antplus.stridesdm.StrideSdmService";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusStrideSdmPcc.IpcDefines']/field[@name='MSG_EVENT_STRIDESDM_whatCALORIEDATA']"
 			[Register ("MSG_EVENT_STRIDESDM_whatCALORIEDATA")]
-			public const int MSGEVENTSTRIDESDMWhatCALORIEDATA = (int) 207;
+			public const int MSGEVENTSTRIDESDMWhatCALORIEDATA = 207;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusStrideSdmPcc.IpcDefines']/field[@name='MSG_EVENT_STRIDESDM_whatCOMPUTATIONTIMESTAMP']"
 			[Register ("MSG_EVENT_STRIDESDM_whatCOMPUTATIONTIMESTAMP")]
-			public const int MSGEVENTSTRIDESDMWhatCOMPUTATIONTIMESTAMP = (int) 205;
+			public const int MSGEVENTSTRIDESDMWhatCOMPUTATIONTIMESTAMP = 205;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusStrideSdmPcc.IpcDefines']/field[@name='MSG_EVENT_STRIDESDM_whatDATALATENCY']"
 			[Register ("MSG_EVENT_STRIDESDM_whatDATALATENCY")]
-			public const int MSGEVENTSTRIDESDMWhatDATALATENCY = (int) 206;
+			public const int MSGEVENTSTRIDESDMWhatDATALATENCY = 206;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusStrideSdmPcc.IpcDefines']/field[@name='MSG_EVENT_STRIDESDM_whatDISTANCE']"
 			[Register ("MSG_EVENT_STRIDESDM_whatDISTANCE")]
-			public const int MSGEVENTSTRIDESDMWhatDISTANCE = (int) 203;
+			public const int MSGEVENTSTRIDESDMWhatDISTANCE = 203;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusStrideSdmPcc.IpcDefines']/field[@name='MSG_EVENT_STRIDESDM_whatINSTANTANEOUSCADENCE']"
 			[Register ("MSG_EVENT_STRIDESDM_whatINSTANTANEOUSCADENCE")]
-			public const int MSGEVENTSTRIDESDMWhatINSTANTANEOUSCADENCE = (int) 202;
+			public const int MSGEVENTSTRIDESDMWhatINSTANTANEOUSCADENCE = 202;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusStrideSdmPcc.IpcDefines']/field[@name='MSG_EVENT_STRIDESDM_whatINSTANTANEOUSSPEED']"
 			[Register ("MSG_EVENT_STRIDESDM_whatINSTANTANEOUSSPEED")]
-			public const int MSGEVENTSTRIDESDMWhatINSTANTANEOUSSPEED = (int) 201;
+			public const int MSGEVENTSTRIDESDMWhatINSTANTANEOUSSPEED = 201;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusStrideSdmPcc.IpcDefines']/field[@name='MSG_EVENT_STRIDESDM_whatSENSORSTATUS']"
 			[Register ("MSG_EVENT_STRIDESDM_whatSENSORSTATUS")]
-			public const int MSGEVENTSTRIDESDMWhatSENSORSTATUS = (int) 208;
+			public const int MSGEVENTSTRIDESDMWhatSENSORSTATUS = 208;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusStrideSdmPcc.IpcDefines']/field[@name='MSG_EVENT_STRIDESDM_whatSTRIDECOUNT']"
 			[Register ("MSG_EVENT_STRIDESDM_whatSTRIDECOUNT")]
-			public const int MSGEVENTSTRIDESDMWhatSTRIDECOUNT = (int) 204;
+			public const int MSGEVENTSTRIDESDMWhatSTRIDECOUNT = 204;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusStrideSdmPcc.IpcDefines']/field[@name='MSG_EVENT_STRIDESDM_CALORIEDATA_PARAM_longCUMULATIVECALORIES']"
 			[Register ("MSG_EVENT_STRIDESDM_CALORIEDATA_PARAM_longCUMULATIVECALORIES")]
-			public const string MSGEVENTSTRIDESDMCALORIEDATAPARAMLongCUMULATIVECALORIES = (string) "long_cumulativeCalories";
+			public const string MSGEVENTSTRIDESDMCALORIEDATAPARAMLongCUMULATIVECALORIES = "long_cumulativeCalories";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusStrideSdmPcc.IpcDefines']/field[@name='MSG_EVENT_STRIDESDM_COMPUTATIONTIMESTAMP_PARAM_decimalTIMESTAMPOFLASTCOMPUTATION']"
 			[Register ("MSG_EVENT_STRIDESDM_COMPUTATIONTIMESTAMP_PARAM_decimalTIMESTAMPOFLASTCOMPUTATION")]
-			public const string MSGEVENTSTRIDESDMCOMPUTATIONTIMESTAMPPARAMDecimalTIMESTAMPOFLASTCOMPUTATION = (string) "decimal_timestampOfLastComputation";
+			public const string MSGEVENTSTRIDESDMCOMPUTATIONTIMESTAMPPARAMDecimalTIMESTAMPOFLASTCOMPUTATION = "decimal_timestampOfLastComputation";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusStrideSdmPcc.IpcDefines']/field[@name='MSG_EVENT_STRIDESDM_DATALATENCY_PARAM_decimalUPDATELATENCY']"
 			[Register ("MSG_EVENT_STRIDESDM_DATALATENCY_PARAM_decimalUPDATELATENCY")]
-			public const string MSGEVENTSTRIDESDMDATALATENCYPARAMDecimalUPDATELATENCY = (string) "decimal_updateLatency";
+			public const string MSGEVENTSTRIDESDMDATALATENCYPARAMDecimalUPDATELATENCY = "decimal_updateLatency";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusStrideSdmPcc.IpcDefines']/field[@name='MSG_EVENT_STRIDESDM_DISTANCE_PARAM_decimalCUMULATIVEDISTANCE']"
 			[Register ("MSG_EVENT_STRIDESDM_DISTANCE_PARAM_decimalCUMULATIVEDISTANCE")]
-			public const string MSGEVENTSTRIDESDMDISTANCEPARAMDecimalCUMULATIVEDISTANCE = (string) "decimal_cumulativeDistance";
+			public const string MSGEVENTSTRIDESDMDISTANCEPARAMDecimalCUMULATIVEDISTANCE = "decimal_cumulativeDistance";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusStrideSdmPcc.IpcDefines']/field[@name='MSG_EVENT_STRIDESDM_INSTANTANEOUSCADENCE_PARAM_decimalINSTANTANEOUSCADENCE']"
 			[Register ("MSG_EVENT_STRIDESDM_INSTANTANEOUSCADENCE_PARAM_decimalINSTANTANEOUSCADENCE")]
-			public const string MSGEVENTSTRIDESDMINSTANTANEOUSCADENCEPARAMDecimalINSTANTANEOUSCADENCE = (string) "decimal_instantaneousCadence";
+			public const string MSGEVENTSTRIDESDMINSTANTANEOUSCADENCEPARAMDecimalINSTANTANEOUSCADENCE = "decimal_instantaneousCadence";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusStrideSdmPcc.IpcDefines']/field[@name='MSG_EVENT_STRIDESDM_INSTANTANEOUSSPEED_PARAM_decimalINSTANTANEOUSSPEED']"
 			[Register ("MSG_EVENT_STRIDESDM_INSTANTANEOUSSPEED_PARAM_decimalINSTANTANEOUSSPEED")]
-			public const string MSGEVENTSTRIDESDMINSTANTANEOUSSPEEDPARAMDecimalINSTANTANEOUSSPEED = (string) "decimal_instantaneousSpeed";
+			public const string MSGEVENTSTRIDESDMINSTANTANEOUSSPEEDPARAMDecimalINSTANTANEOUSSPEED = "decimal_instantaneousSpeed";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusStrideSdmPcc.IpcDefines']/field[@name='MSG_EVENT_STRIDESDM_SENSORSTATUS_PARAM_intBATTERYSTATUS']"
 			[Register ("MSG_EVENT_STRIDESDM_SENSORSTATUS_PARAM_intBATTERYSTATUS")]
-			public const string MSGEVENTSTRIDESDMSENSORSTATUSPARAMIntBATTERYSTATUS = (string) "int_BatteryStatus";
+			public const string MSGEVENTSTRIDESDMSENSORSTATUSPARAMIntBATTERYSTATUS = "int_BatteryStatus";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusStrideSdmPcc.IpcDefines']/field[@name='MSG_EVENT_STRIDESDM_SENSORSTATUS_PARAM_intSENSORHEALTH']"
 			[Register ("MSG_EVENT_STRIDESDM_SENSORSTATUS_PARAM_intSENSORHEALTH")]
-			public const string MSGEVENTSTRIDESDMSENSORSTATUSPARAMIntSENSORHEALTH = (string) "int_SensorHealth";
+			public const string MSGEVENTSTRIDESDMSENSORSTATUSPARAMIntSENSORHEALTH = "int_SensorHealth";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusStrideSdmPcc.IpcDefines']/field[@name='MSG_EVENT_STRIDESDM_SENSORSTATUS_PARAM_intSENSORLOCATION']"
 			[Register ("MSG_EVENT_STRIDESDM_SENSORSTATUS_PARAM_intSENSORLOCATION")]
-			public const string MSGEVENTSTRIDESDMSENSORSTATUSPARAMIntSENSORLOCATION = (string) "int_SensorLocation";
+			public const string MSGEVENTSTRIDESDMSENSORSTATUSPARAMIntSENSORLOCATION = "int_SensorLocation";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusStrideSdmPcc.IpcDefines']/field[@name='MSG_EVENT_STRIDESDM_SENSORSTATUS_PARAM_intUSESTATE']"
 			[Register ("MSG_EVENT_STRIDESDM_SENSORSTATUS_PARAM_intUSESTATE")]
-			public const string MSGEVENTSTRIDESDMSENSORSTATUSPARAMIntUSESTATE = (string) "int_UseState";
+			public const string MSGEVENTSTRIDESDMSENSORSTATUSPARAMIntUSESTATE = "int_UseState";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusStrideSdmPcc.IpcDefines']/field[@name='MSG_EVENT_STRIDESDM_STRIDECOUNT_PARAM_longCUMULATIVESTRIDES']"
 			[Register ("MSG_EVENT_STRIDESDM_STRIDECOUNT_PARAM_longCUMULATIVESTRIDES")]
-			public const string MSGEVENTSTRIDESDMSTRIDECOUNTPARAMLongCUMULATIVESTRIDES = (string) "long_cumulativeStrides";
+			public const string MSGEVENTSTRIDESDMSTRIDECOUNTPARAMLongCUMULATIVESTRIDES = "long_cumulativeStrides";
 		}
 
 		/// <summary>

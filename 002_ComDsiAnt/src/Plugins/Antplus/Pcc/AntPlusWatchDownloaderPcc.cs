@@ -1314,67 +1314,67 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pcc {
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWatchDownloaderPcc.IpcDefines']/field[@name='MSG_CMD_WATCHDOWNLOADER_DOWNLOADREQUEST_PARAM_uuidTARGETDEVICEUUID']"
 			[Register ("MSG_CMD_WATCHDOWNLOADER_DOWNLOADREQUEST_PARAM_uuidTARGETDEVICEUUID")]
-			public const string MSGCMDWATCHDOWNLOADERDOWNLOADREQUESTPARAMUuidTARGETDEVICEUUID = (string) "uuid_targetDeviceUUID";
+			public const string MSGCMDWATCHDOWNLOADERDOWNLOADREQUESTPARAMUuidTARGETDEVICEUUID = "uuid_targetDeviceUUID";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWatchDownloaderPcc.IpcDefines']/field[@name='MSG_CMD_WATCHDOWNLOADER_whatCANCELLISTENFORNEWACTIVITIES']"
 			[Register ("MSG_CMD_WATCHDOWNLOADER_whatCANCELLISTENFORNEWACTIVITIES")]
-			public const int MSGCMDWATCHDOWNLOADERWhatCANCELLISTENFORNEWACTIVITIES = (int) 20005;
+			public const int MSGCMDWATCHDOWNLOADERWhatCANCELLISTENFORNEWACTIVITIES = 20005;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWatchDownloaderPcc.IpcDefines']/field[@name='MSG_CMD_WATCHDOWNLOADER_whatLISTENFORNEWACTIVITIES']"
 			[Register ("MSG_CMD_WATCHDOWNLOADER_whatLISTENFORNEWACTIVITIES")]
-			public const int MSGCMDWATCHDOWNLOADERWhatLISTENFORNEWACTIVITIES = (int) 20004;
+			public const int MSGCMDWATCHDOWNLOADERWhatLISTENFORNEWACTIVITIES = 20004;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWatchDownloaderPcc.IpcDefines']/field[@name='MSG_CMD_WATCHDOWNLOADER_whatREQUESTCURRENTDEVICELIST']"
 			[Register ("MSG_CMD_WATCHDOWNLOADER_whatREQUESTCURRENTDEVICELIST")]
-			public const int MSGCMDWATCHDOWNLOADERWhatREQUESTCURRENTDEVICELIST = (int) 20001;
+			public const int MSGCMDWATCHDOWNLOADERWhatREQUESTCURRENTDEVICELIST = 20001;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWatchDownloaderPcc.IpcDefines']/field[@name='MSG_CMD_WATCHDOWNLOADER_whatREQUESTDOWNLOADALLACTIVITIES']"
 			[Register ("MSG_CMD_WATCHDOWNLOADER_whatREQUESTDOWNLOADALLACTIVITIES")]
-			public const int MSGCMDWATCHDOWNLOADERWhatREQUESTDOWNLOADALLACTIVITIES = (int) 20002;
+			public const int MSGCMDWATCHDOWNLOADERWhatREQUESTDOWNLOADALLACTIVITIES = 20002;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWatchDownloaderPcc.IpcDefines']/field[@name='MSG_CMD_WATCHDOWNLOADER_whatREQUESTDOWNLOADNEWACTIVITIES']"
 			[Register ("MSG_CMD_WATCHDOWNLOADER_whatREQUESTDOWNLOADNEWACTIVITIES")]
-			public const int MSGCMDWATCHDOWNLOADERWhatREQUESTDOWNLOADNEWACTIVITIES = (int) 20003;
+			public const int MSGCMDWATCHDOWNLOADERWhatREQUESTDOWNLOADNEWACTIVITIES = 20003;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWatchDownloaderPcc.IpcDefines']/field[@name='MSG_EVENT_WATCHDOWNLOADER_AVAILABLEDEVICELIST_PARAM_arrayParcelableDEVICEINFOS']"
 			[Register ("MSG_EVENT_WATCHDOWNLOADER_AVAILABLEDEVICELIST_PARAM_arrayParcelableDEVICEINFOS")]
-			public const string MSGEVENTWATCHDOWNLOADERAVAILABLEDEVICELISTPARAMArrayParcelableDEVICEINFOS = (string) "arrayParcelable_deviceInfos";
+			public const string MSGEVENTWATCHDOWNLOADERAVAILABLEDEVICELISTPARAMArrayParcelableDEVICEINFOS = "arrayParcelable_deviceInfos";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWatchDownloaderPcc.IpcDefines']/field[@name='MSG_EVENT_WATCHDOWNLOADER_AVAILABLEDEVICELIST_PARAM_intLISTUPDATECODE']"
 			[Register ("MSG_EVENT_WATCHDOWNLOADER_AVAILABLEDEVICELIST_PARAM_intLISTUPDATECODE")]
-			public const string MSGEVENTWATCHDOWNLOADERAVAILABLEDEVICELISTPARAMIntLISTUPDATECODE = (string) "int_listUpdateCode";
+			public const string MSGEVENTWATCHDOWNLOADERAVAILABLEDEVICELISTPARAMIntLISTUPDATECODE = "int_listUpdateCode";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWatchDownloaderPcc.IpcDefines']/field[@name='MSG_EVENT_WATCHDOWNLOADER_AVAILABLEDEVICELIST_PARAM_parcelableCHANGINGDEVICEINFO']"
 			[Register ("MSG_EVENT_WATCHDOWNLOADER_AVAILABLEDEVICELIST_PARAM_parcelableCHANGINGDEVICEINFO")]
-			public const string MSGEVENTWATCHDOWNLOADERAVAILABLEDEVICELISTPARAMParcelableCHANGINGDEVICEINFO = (string) "parcelable_changingDeviceInfo";
+			public const string MSGEVENTWATCHDOWNLOADERAVAILABLEDEVICELISTPARAMParcelableCHANGINGDEVICEINFO = "parcelable_changingDeviceInfo";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWatchDownloaderPcc.IpcDefines']/field[@name='MSG_EVENT_WATCHDOWNLOADER_DOWNLOADACTIVITIESFINISHED_PARAM_intSTATUSCODE']"
 			[Register ("MSG_EVENT_WATCHDOWNLOADER_DOWNLOADACTIVITIESFINISHED_PARAM_intSTATUSCODE")]
-			public const string MSGEVENTWATCHDOWNLOADERDOWNLOADACTIVITIESFINISHEDPARAMIntSTATUSCODE = (string) "int_statusCode";
+			public const string MSGEVENTWATCHDOWNLOADERDOWNLOADACTIVITIESFINISHEDPARAMIntSTATUSCODE = "int_statusCode";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWatchDownloaderPcc.IpcDefines']/field[@name='MSG_EVENT_WATCHDOWNLOADER_whatAVAILABLEDEVICELIST']"
 			[Register ("MSG_EVENT_WATCHDOWNLOADER_whatAVAILABLEDEVICELIST")]
-			public const int MSGEVENTWATCHDOWNLOADERWhatAVAILABLEDEVICELIST = (int) 201;
+			public const int MSGEVENTWATCHDOWNLOADERWhatAVAILABLEDEVICELIST = 201;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWatchDownloaderPcc.IpcDefines']/field[@name='MSG_EVENT_WATCHDOWNLOADER_whatDOWNLOADACTIVITIESFINISHED']"
 			[Register ("MSG_EVENT_WATCHDOWNLOADER_whatDOWNLOADACTIVITIESFINISHED")]
-			public const int MSGEVENTWATCHDOWNLOADERWhatDOWNLOADACTIVITIESFINISHED = (int) 202;
+			public const int MSGEVENTWATCHDOWNLOADERWhatDOWNLOADACTIVITIESFINISHED = 202;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWatchDownloaderPcc.IpcDefines']/field[@name='MSG_EVENT_WATCHDOWNLOADER_whatLISTENFORNEWACTIVITIESDATA']"
 			[Register ("MSG_EVENT_WATCHDOWNLOADER_whatLISTENFORNEWACTIVITIESDATA")]
-			public const int MSGEVENTWATCHDOWNLOADERWhatLISTENFORNEWACTIVITIESDATA = (int) 203;
+			public const int MSGEVENTWATCHDOWNLOADERWhatLISTENFORNEWACTIVITIESDATA = 203;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWatchDownloaderPcc.IpcDefines']/field[@name='MSG_REQACC_PARAM_MODE_iSCANAVAILABLEDEVICES']"
 			[Register ("MSG_REQACC_PARAM_MODE_iSCANAVAILABLEDEVICES")]
-			public const int MSGREQACCPARAMMODEISCANAVAILABLEDEVICES = (int) 300;
+			public const int MSGREQACCPARAMMODEISCANAVAILABLEDEVICES = 300;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWatchDownloaderPcc.IpcDefines']/field[@name='PATH_ANTPLUS_WATCHDOWNLOADERPLUGIN_PKG']"
 			[Register ("PATH_ANTPLUS_WATCHDOWNLOADERPLUGIN_PKG")]
-			public const string PathAntplusWatchdownloaderpluginPkg = (string) "com.dsi.ant.plugins.antplus";
+			public const string PathAntplusWatchdownloaderpluginPkg = "com.dsi.ant.plugins.antplus";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWatchDownloaderPcc.IpcDefines']/field[@name='PATH_ANTPLUS_WATCHDOWNLOADERPLUGIN_SERVICE']"
 			[Register ("PATH_ANTPLUS_WATCHDOWNLOADERPLUGIN_SERVICE")]
-			public const string PathAntplusWatchdownloaderpluginService = (string) "com.dsi.ant.plugins.antplus.watchcommunicator.WatchCommunicatorService";
+			public const string PathAntplusWatchdownloaderpluginService = "com.dsi.ant.plugins.antplus.watchcommunicator.WatchCommunicatorService";
 			/// <summary>
 			/// The constants above are C# consts. They are inlined into every assembly compiled
 			/// against this one and are never read from Java at run time, so their values must

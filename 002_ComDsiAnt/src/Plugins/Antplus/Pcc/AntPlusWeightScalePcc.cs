@@ -827,7 +827,7 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pcc
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWeightScalePcc.AdvancedMeasurement']/field[@name='KEY_DEFAULT_ADVANCEDMEASUREMENTKEY']"
 			[Register ("KEY_DEFAULT_ADVANCEDMEASUREMENTKEY")]
-			public const string KeyDefaultAdvancedmeasurementkey = (string) "parcelable_AdvancedMeasurement";
+			public const string KeyDefaultAdvancedmeasurementkey = "parcelable_AdvancedMeasurement";
 		}
 
 		[global::Android.Runtime.Register ("com/dsi/ant/plugins/antplus/pcc/AntPlusWeightScalePcc$BodyWeightStatus", DoNotGenerateAcw=true)]
@@ -1080,13 +1080,13 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pcc
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWeightScalePcc.Gender']/field[@name='INTVALUE_FEMALE']"
 			[Register ("INTVALUE_FEMALE")]
-			public const int IntvalueFemale = (int) 0;
+			public const int IntvalueFemale = 0;
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWeightScalePcc.Gender']/field[@name='INTVALUE_MALE']"
 			[Register ("INTVALUE_MALE")]
-			public const int IntvalueMale = (int) 1;
+			public const int IntvalueMale = 1;
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWeightScalePcc.Gender']/field[@name='INTVALUE_UNASSIGNED']"
 			[Register ("INTVALUE_UNASSIGNED")]
-			public const int IntvalueUnassigned = (int) -1;
+			public const int IntvalueUnassigned = -1;
 		}
 
 		/// <summary>
@@ -1573,10 +1573,10 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pcc
 		public class IpcDefines : global::Java.Lang.Object {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWeightScalePcc.IpcDefines']/field[@name='PATH_ANTPLUS_WEIGHTSCALEPLUGIN_PKG']"
 			[Register ("PATH_ANTPLUS_WEIGHTSCALEPLUGIN_PKG")]
-			public const string PathAntplusWeightscalepluginPkg = (string) "com.dsi.ant.plugins.antplus";
+			public const string PathAntplusWeightscalepluginPkg = "com.dsi.ant.plugins.antplus";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWeightScalePcc.IpcDefines']/field[@name='PATH_ANTPLUS_WEIGHTSCALEPLUGIN_SERVICE']"
 			[Register ("PATH_ANTPLUS_WEIGHTSCALEPLUGIN_SERVICE")]
-			public const string PathAntplusWeightscalepluginService = (string) "com.dsi.ant.plugins.antplus.weightscale.WeightScaleService";
+			public const string PathAntplusWeightscalepluginService = "com.dsi.ant.plugins.antplus.weightscale.WeightScaleService";
 
 			/// <summary>
 			/// The constants in this class are C# consts, so their values are copied into every
@@ -1610,64 +1610,64 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pcc
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWeightScalePcc.IpcDefines']/field[@name='MSG_CMD_WEIGHTSCALE_whatREQUESTADVANCEDMEASUREMENT']"
 			[Register ("MSG_CMD_WEIGHTSCALE_whatREQUESTADVANCEDMEASUREMENT")]
-			public const int MSGCMDWEIGHTSCALEWhatREQUESTADVANCEDMEASUREMENT = (int) 20002;
+			public const int MSGCMDWEIGHTSCALEWhatREQUESTADVANCEDMEASUREMENT = 20002;
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWeightScalePcc.IpcDefines']/field[@name='MSG_CMD_WEIGHTSCALE_whatREQUESTBASICMEASUREMENT']"
 			[Register ("MSG_CMD_WEIGHTSCALE_whatREQUESTBASICMEASUREMENT")]
-			public const int MSGCMDWEIGHTSCALEWhatREQUESTBASICMEASUREMENT = (int) 20001;
+			public const int MSGCMDWEIGHTSCALEWhatREQUESTBASICMEASUREMENT = 20001;
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWeightScalePcc.IpcDefines']/field[@name='MSG_CMD_WEIGHTSCALE_whatREQUESTCAPABILITIES']"
 			[Register ("MSG_CMD_WEIGHTSCALE_whatREQUESTCAPABILITIES")]
-			public const int MSGCMDWEIGHTSCALEWhatREQUESTCAPABILITIES = (int) 20003;
+			public const int MSGCMDWEIGHTSCALEWhatREQUESTCAPABILITIES = 20003;
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWeightScalePcc.IpcDefines']/field[@name='MSG_CMD_WEIGHTSCALE_whatREQUESTDOWNLOADALLHISTORY']"
 			[Register ("MSG_CMD_WEIGHTSCALE_whatREQUESTDOWNLOADALLHISTORY")]
-			public const int MSGCMDWEIGHTSCALEWhatREQUESTDOWNLOADALLHISTORY = (int) 20004;
+			public const int MSGCMDWEIGHTSCALEWhatREQUESTDOWNLOADALLHISTORY = 20004;
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWeightScalePcc.IpcDefines']/field[@name='MSG_EVENT_WEIGHTSCALE_ADVANCEDMEASUREMENTFINISHED_PARAM_intSTATUSCODE']"
 			[Register ("MSG_EVENT_WEIGHTSCALE_ADVANCEDMEASUREMENTFINISHED_PARAM_intSTATUSCODE")]
-			public const string MSGEVENTWEIGHTSCALEADVANCEDMEASUREMENTFINISHEDPARAMIntSTATUSCODE = (string) "int_statusCode";
+			public const string MSGEVENTWEIGHTSCALEADVANCEDMEASUREMENTFINISHEDPARAMIntSTATUSCODE = "int_statusCode";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWeightScalePcc.IpcDefines']/field[@name='MSG_EVENT_WEIGHTSCALE_BASICMEASUREMENTFINISHED_PARAM_decimalBODYWEIGHT']"
 			[Register ("MSG_EVENT_WEIGHTSCALE_BASICMEASUREMENTFINISHED_PARAM_decimalBODYWEIGHT")]
-			public const string MSGEVENTWEIGHTSCALEBASICMEASUREMENTFINISHEDPARAMDecimalBODYWEIGHT = (string) "decimal_bodyWeight";
+			public const string MSGEVENTWEIGHTSCALEBASICMEASUREMENTFINISHEDPARAMDecimalBODYWEIGHT = "decimal_bodyWeight";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWeightScalePcc.IpcDefines']/field[@name='MSG_EVENT_WEIGHTSCALE_BASICMEASUREMENTFINISHED_PARAM_intSTATUSCODE']"
 			[Register ("MSG_EVENT_WEIGHTSCALE_BASICMEASUREMENTFINISHED_PARAM_intSTATUSCODE")]
-			public const string MSGEVENTWEIGHTSCALEBASICMEASUREMENTFINISHEDPARAMIntSTATUSCODE = (string) "int_statusCode";
+			public const string MSGEVENTWEIGHTSCALEBASICMEASUREMENTFINISHEDPARAMIntSTATUSCODE = "int_statusCode";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWeightScalePcc.IpcDefines']/field[@name='MSG_EVENT_WEIGHTSCALE_BODYWEIGHTBROADCAST_PARAM_decimalBODYWEIGHT']"
 			[Register ("MSG_EVENT_WEIGHTSCALE_BODYWEIGHTBROADCAST_PARAM_decimalBODYWEIGHT")]
-			public const string MSGEVENTWEIGHTSCALEBODYWEIGHTBROADCASTPARAMDecimalBODYWEIGHT = (string) "decimal_bodyWeight";
+			public const string MSGEVENTWEIGHTSCALEBODYWEIGHTBROADCASTPARAMDecimalBODYWEIGHT = "decimal_bodyWeight";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWeightScalePcc.IpcDefines']/field[@name='MSG_EVENT_WEIGHTSCALE_BODYWEIGHTBROADCAST_PARAM_intBODYWEIGHTSTATUS']"
 			[Register ("MSG_EVENT_WEIGHTSCALE_BODYWEIGHTBROADCAST_PARAM_intBODYWEIGHTSTATUS")]
-			public const string MSGEVENTWEIGHTSCALEBODYWEIGHTBROADCASTPARAMIntBODYWEIGHTSTATUS = (string) "int_bodyWeightStatus";
+			public const string MSGEVENTWEIGHTSCALEBODYWEIGHTBROADCASTPARAMIntBODYWEIGHTSTATUS = "int_bodyWeightStatus";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWeightScalePcc.IpcDefines']/field[@name='MSG_EVENT_WEIGHTSCALE_CAPABILITIESREQUESTFINISHED_PARAM_boolHISTORYSUPPORT']"
 			[Register ("MSG_EVENT_WEIGHTSCALE_CAPABILITIESREQUESTFINISHED_PARAM_boolHISTORYSUPPORT")]
-			public const string MSGEVENTWEIGHTSCALECAPABILITIESREQUESTFINISHEDPARAMBoolHISTORYSUPPORT = (string) "bool_historySupport";
+			public const string MSGEVENTWEIGHTSCALECAPABILITIESREQUESTFINISHEDPARAMBoolHISTORYSUPPORT = "bool_historySupport";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWeightScalePcc.IpcDefines']/field[@name='MSG_EVENT_WEIGHTSCALE_CAPABILITIESREQUESTFINISHED_PARAM_boolUSERPROFILEEXCHANGESUPPORT']"
 			[Register ("MSG_EVENT_WEIGHTSCALE_CAPABILITIESREQUESTFINISHED_PARAM_boolUSERPROFILEEXCHANGESUPPORT")]
-			public const string MSGEVENTWEIGHTSCALECAPABILITIESREQUESTFINISHEDPARAMBoolUSERPROFILEEXCHANGESUPPORT = (string) "bool_userProfileExchangeSupport";
+			public const string MSGEVENTWEIGHTSCALECAPABILITIESREQUESTFINISHEDPARAMBoolUSERPROFILEEXCHANGESUPPORT = "bool_userProfileExchangeSupport";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWeightScalePcc.IpcDefines']/field[@name='MSG_EVENT_WEIGHTSCALE_CAPABILITIESREQUESTFINISHED_PARAM_boolUSERPROFILESELECTED']"
 			[Register ("MSG_EVENT_WEIGHTSCALE_CAPABILITIESREQUESTFINISHED_PARAM_boolUSERPROFILESELECTED")]
-			public const string MSGEVENTWEIGHTSCALECAPABILITIESREQUESTFINISHEDPARAMBoolUSERPROFILESELECTED = (string) "bool_userProfileSelected";
+			public const string MSGEVENTWEIGHTSCALECAPABILITIESREQUESTFINISHEDPARAMBoolUSERPROFILESELECTED = "bool_userProfileSelected";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWeightScalePcc.IpcDefines']/field[@name='MSG_EVENT_WEIGHTSCALE_CAPABILITIESREQUESTFINISHED_PARAM_intSTATUSCODE']"
 			[Register ("MSG_EVENT_WEIGHTSCALE_CAPABILITIESREQUESTFINISHED_PARAM_intSTATUSCODE")]
-			public const string MSGEVENTWEIGHTSCALECAPABILITIESREQUESTFINISHEDPARAMIntSTATUSCODE = (string) "int_statusCode";
+			public const string MSGEVENTWEIGHTSCALECAPABILITIESREQUESTFINISHEDPARAMIntSTATUSCODE = "int_statusCode";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWeightScalePcc.IpcDefines']/field[@name='MSG_EVENT_WEIGHTSCALE_CAPABILITIESREQUESTFINISHED_PARAM_intUSERPROFILEID']"
 			[Register ("MSG_EVENT_WEIGHTSCALE_CAPABILITIESREQUESTFINISHED_PARAM_intUSERPROFILEID")]
-			public const string MSGEVENTWEIGHTSCALECAPABILITIESREQUESTFINISHEDPARAMIntUSERPROFILEID = (string) "int_userProfileID";
+			public const string MSGEVENTWEIGHTSCALECAPABILITIESREQUESTFINISHEDPARAMIntUSERPROFILEID = "int_userProfileID";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWeightScalePcc.IpcDefines']/field[@name='MSG_EVENT_WEIGHTSCALE_DOWNLOADALLHISTORYFINISHED_PARAM_intSTATUSCODE']"
 			[Register ("MSG_EVENT_WEIGHTSCALE_DOWNLOADALLHISTORYFINISHED_PARAM_intSTATUSCODE")]
-			public const string MSGEVENTWEIGHTSCALEDOWNLOADALLHISTORYFINISHEDPARAMIntSTATUSCODE = (string) "int_statusCode";
+			public const string MSGEVENTWEIGHTSCALEDOWNLOADALLHISTORYFINISHEDPARAMIntSTATUSCODE = "int_statusCode";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWeightScalePcc.IpcDefines']/field[@name='MSG_EVENT_WEIGHTSCALE_whatADVANCEDMEASUREMENTFINISHED']"
 			[Register ("MSG_EVENT_WEIGHTSCALE_whatADVANCEDMEASUREMENTFINISHED")]
-			public const int MSGEVENTWEIGHTSCALEWhatADVANCEDMEASUREMENTFINISHED = (int) 202;
+			public const int MSGEVENTWEIGHTSCALEWhatADVANCEDMEASUREMENTFINISHED = 202;
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWeightScalePcc.IpcDefines']/field[@name='MSG_EVENT_WEIGHTSCALE_whatBASICMEASUREMENTFINISHED']"
 			[Register ("MSG_EVENT_WEIGHTSCALE_whatBASICMEASUREMENTFINISHED")]
-			public const int MSGEVENTWEIGHTSCALEWhatBASICMEASUREMENTFINISHED = (int) 201;
+			public const int MSGEVENTWEIGHTSCALEWhatBASICMEASUREMENTFINISHED = 201;
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWeightScalePcc.IpcDefines']/field[@name='MSG_EVENT_WEIGHTSCALE_whatBODYWEIGHTBROADCAST']"
 			[Register ("MSG_EVENT_WEIGHTSCALE_whatBODYWEIGHTBROADCAST")]
-			public const int MSGEVENTWEIGHTSCALEWhatBODYWEIGHTBROADCAST = (int) 205;
+			public const int MSGEVENTWEIGHTSCALEWhatBODYWEIGHTBROADCAST = 205;
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWeightScalePcc.IpcDefines']/field[@name='MSG_EVENT_WEIGHTSCALE_whatCAPABILITIESREQUESTFINISHED']"
 			[Register ("MSG_EVENT_WEIGHTSCALE_whatCAPABILITIESREQUESTFINISHED")]
-			public const int MSGEVENTWEIGHTSCALEWhatCAPABILITIESREQUESTFINISHED = (int) 203;
+			public const int MSGEVENTWEIGHTSCALEWhatCAPABILITIESREQUESTFINISHED = 203;
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWeightScalePcc.IpcDefines']/field[@name='MSG_EVENT_WEIGHTSCALE_whatDOWNLOADALLHISTORYFINISHED']"
 			[Register ("MSG_EVENT_WEIGHTSCALE_whatDOWNLOADALLHISTORYFINISHED")]
-			public const int MSGEVENTWEIGHTSCALEWhatDOWNLOADALLHISTORYFINISHED = (int) 204;
+			public const int MSGEVENTWEIGHTSCALEWhatDOWNLOADALLHISTORYFINISHED = 204;
 
 			/// <summary>
 			/// IpcDefines is an inner Java class, so its only JNI constructor takes the enclosing
@@ -2010,7 +2010,7 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pcc
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWeightScalePcc.UserProfile']/field[@name='KEY_DEFAULT_USERPROFILEKEY']"
 			[Register ("KEY_DEFAULT_USERPROFILEKEY")]
-			public const string KeyDefaultUserprofilekey = (string) "parcelable_UserProfile";
+			public const string KeyDefaultUserprofilekey = "parcelable_UserProfile";
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusWeightScalePcc.WeightScaleRequestStatus']"

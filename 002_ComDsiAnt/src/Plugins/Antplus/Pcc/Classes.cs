@@ -612,7 +612,7 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pcc
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusGeocachePcc.GeocacheDeviceData']/field[@name='KEY_DEFAULT_GEOCACHEDEVICEDATAKEY']"
 			[Register ("KEY_DEFAULT_GEOCACHEDEVICEDATAKEY")]
-			public const string KeyDefaultGeocachedevicedatakey = (string) "parcelable_GeocacheDeviceData";
+			public const string KeyDefaultGeocachedevicedatakey = "parcelable_GeocacheDeviceData";
 			/// <summary>
 			/// The key constant above is a C# const, so its value is copied into every assembly
 			/// that uses it. Each field ID in this class, starting with this one, is looked up on
@@ -1818,94 +1818,94 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pcc
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusGeocachePcc.IpcDefines']/field[@name='MSG_CMD_GEOCACHE_REQUESTAUTHTOKEN_PARAM_intNONCE']"
 			[Register ("MSG_CMD_GEOCACHE_REQUESTAUTHTOKEN_PARAM_intNONCE")]
-			public const string MSGCMDGEOCACHEREQUESTAUTHTOKENPARAMIntNONCE = (string) "int_nonce";
+			public const string MSGCMDGEOCACHEREQUESTAUTHTOKENPARAMIntNONCE = "int_nonce";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusGeocachePcc.IpcDefines']/field[@name='MSG_CMD_GEOCACHE_REQUESTAUTHTOKEN_PARAM_longSERIALNUMBER']"
 			[Register ("MSG_CMD_GEOCACHE_REQUESTAUTHTOKEN_PARAM_longSERIALNUMBER")]
-			public const string MSGCMDGEOCACHEREQUESTAUTHTOKENPARAMLongSERIALNUMBER = (string) "long_serialNumber";
+			public const string MSGCMDGEOCACHEREQUESTAUTHTOKENPARAMLongSERIALNUMBER = "long_serialNumber";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusGeocachePcc.IpcDefines']/field[@name='MSG_CMD_GEOCACHE_REQUESTDEVICEDATA_PARAM_boolUPDATEVISITCOUNT']"
 			[Register ("MSG_CMD_GEOCACHE_REQUESTDEVICEDATA_PARAM_boolUPDATEVISITCOUNT")]
-			public const string MSGCMDGEOCACHEREQUESTDEVICEDATAPARAMBoolUPDATEVISITCOUNT = (string) "bool_updateVisitCount";
+			public const string MSGCMDGEOCACHEREQUESTDEVICEDATAPARAMBoolUPDATEVISITCOUNT = "bool_updateVisitCount";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusGeocachePcc.IpcDefines']/field[@name='MSG_CMD_GEOCACHE_REQUESTDEVICEPROGRAMMING_PARAM_boolCLEARALLEXISTINGDATA']"
 			[Register ("MSG_CMD_GEOCACHE_REQUESTDEVICEPROGRAMMING_PARAM_boolCLEARALLEXISTINGDATA")]
-			public const string MSGCMDGEOCACHEREQUESTDEVICEPROGRAMMINGPARAMBoolCLEARALLEXISTINGDATA = (string) "bool_clearAllExistingData";
+			public const string MSGCMDGEOCACHEREQUESTDEVICEPROGRAMMINGPARAMBoolCLEARALLEXISTINGDATA = "bool_clearAllExistingData";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusGeocachePcc.IpcDefines']/field[@name='MSG_CMD_GEOCACHE_REQUESTDEVICEPROGRAMMING_PARAM_longPROGRAMMINGPIN']"
 			[Register ("MSG_CMD_GEOCACHE_REQUESTDEVICEPROGRAMMING_PARAM_longPROGRAMMINGPIN")]
-			public const string MSGCMDGEOCACHEREQUESTDEVICEPROGRAMMINGPARAMLongPROGRAMMINGPIN = (string) "long_ProgrammingPIN";
+			public const string MSGCMDGEOCACHEREQUESTDEVICEPROGRAMMINGPARAMLongPROGRAMMINGPIN = "long_ProgrammingPIN";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusGeocachePcc.IpcDefines']/field[@name='MSG_CMD_GEOCACHE_REQUESTS_PARAM_boolSUBSCRIBEPROGRESSUPDATES']"
 			[Register ("MSG_CMD_GEOCACHE_REQUESTS_PARAM_boolSUBSCRIBEPROGRESSUPDATES")]
-			public const string MSGCMDGEOCACHEREQUESTSPARAMBoolSUBSCRIBEPROGRESSUPDATES = (string) "bool_subscribeProgressUpdates";
+			public const string MSGCMDGEOCACHEREQUESTSPARAMBoolSUBSCRIBEPROGRESSUPDATES = "bool_subscribeProgressUpdates";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusGeocachePcc.IpcDefines']/field[@name='MSG_CMD_GEOCACHE_REQUESTS_PARAM_intTARGETDEVICEID']"
 			[Register ("MSG_CMD_GEOCACHE_REQUESTS_PARAM_intTARGETDEVICEID")]
-			public const string MSGCMDGEOCACHEREQUESTSPARAMIntTARGETDEVICEID = (string) "int_TARGETDEVICEID";
+			public const string MSGCMDGEOCACHEREQUESTSPARAMIntTARGETDEVICEID = "int_TARGETDEVICEID";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusGeocachePcc.IpcDefines']/field[@name='MSG_CMD_GEOCACHE_whatREQUESTAUTHTOKEN']"
 			[Register ("MSG_CMD_GEOCACHE_whatREQUESTAUTHTOKEN")]
-			public const int MSGCMDGEOCACHEWhatREQUESTAUTHTOKEN = (int) 20004;
+			public const int MSGCMDGEOCACHEWhatREQUESTAUTHTOKEN = 20004;
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusGeocachePcc.IpcDefines']/field[@name='MSG_CMD_GEOCACHE_whatREQUESTCURRENTDEVICELIST']"
 			[Register ("MSG_CMD_GEOCACHE_whatREQUESTCURRENTDEVICELIST")]
-			public const int MSGCMDGEOCACHEWhatREQUESTCURRENTDEVICELIST = (int) 20002;
+			public const int MSGCMDGEOCACHEWhatREQUESTCURRENTDEVICELIST = 20002;
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusGeocachePcc.IpcDefines']/field[@name='MSG_CMD_GEOCACHE_whatREQUESTDEVICEDATA']"
 			[Register ("MSG_CMD_GEOCACHE_whatREQUESTDEVICEDATA")]
-			public const int MSGCMDGEOCACHEWhatREQUESTDEVICEDATA = (int) 20003;
+			public const int MSGCMDGEOCACHEWhatREQUESTDEVICEDATA = 20003;
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusGeocachePcc.IpcDefines']/field[@name='MSG_CMD_GEOCACHE_whatREQUESTDEVICEPROGRAMMING']"
 			[Register ("MSG_CMD_GEOCACHE_whatREQUESTDEVICEPROGRAMMING")]
-			public const int MSGCMDGEOCACHEWhatREQUESTDEVICEPROGRAMMING = (int) 20005;
+			public const int MSGCMDGEOCACHEWhatREQUESTDEVICEPROGRAMMING = 20005;
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusGeocachePcc.IpcDefines']/field[@name='MSG_EVENT_GEOCACHE_AUTHTOKENREQUESTFINISHED_PARAM_intSTATUSCODE']"
 			[Register ("MSG_EVENT_GEOCACHE_AUTHTOKENREQUESTFINISHED_PARAM_intSTATUSCODE")]
-			public const string MSGEVENTGEOCACHEAUTHTOKENREQUESTFINISHEDPARAMIntSTATUSCODE = (string) "int_statusCode";
+			public const string MSGEVENTGEOCACHEAUTHTOKENREQUESTFINISHEDPARAMIntSTATUSCODE = "int_statusCode";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusGeocachePcc.IpcDefines']/field[@name='MSG_EVENT_GEOCACHE_AUTHTOKENREQUESTFINISHED_PARAM_longAUTHTOKEN']"
 			[Register ("MSG_EVENT_GEOCACHE_AUTHTOKENREQUESTFINISHED_PARAM_longAUTHTOKEN")]
-			public const string MSGEVENTGEOCACHEAUTHTOKENREQUESTFINISHEDPARAMLongAUTHTOKEN = (string) "long_authToken";
+			public const string MSGEVENTGEOCACHEAUTHTOKENREQUESTFINISHEDPARAMLongAUTHTOKEN = "long_authToken";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusGeocachePcc.IpcDefines']/field[@name='MSG_EVENT_GEOCACHE_AVAILABLEDEVICELIST_PARAM_arrayIntDEVICEIDS']"
 			[Register ("MSG_EVENT_GEOCACHE_AVAILABLEDEVICELIST_PARAM_arrayIntDEVICEIDS")]
-			public const string MSGEVENTGEOCACHEAVAILABLEDEVICELISTPARAMArrayIntDEVICEIDS = (string) "arrayInt_deviceIDs";
+			public const string MSGEVENTGEOCACHEAVAILABLEDEVICELISTPARAMArrayIntDEVICEIDS = "arrayInt_deviceIDs";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusGeocachePcc.IpcDefines']/field[@name='MSG_EVENT_GEOCACHE_AVAILABLEDEVICELIST_PARAM_arrayStringDEVICEIDENTIFIERSTRINGS']"
 			[Register ("MSG_EVENT_GEOCACHE_AVAILABLEDEVICELIST_PARAM_arrayStringDEVICEIDENTIFIERSTRINGS")]
-			public const string MSGEVENTGEOCACHEAVAILABLEDEVICELISTPARAMArrayStringDEVICEIDENTIFIERSTRINGS = (string) "arrayString_deviceIdentifierStrings";
+			public const string MSGEVENTGEOCACHEAVAILABLEDEVICELISTPARAMArrayStringDEVICEIDENTIFIERSTRINGS = "arrayString_deviceIdentifierStrings";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusGeocachePcc.IpcDefines']/field[@name='MSG_EVENT_GEOCACHE_AVAILABLEDEVICELIST_PARAM_intCHANGECODE']"
 			[Register ("MSG_EVENT_GEOCACHE_AVAILABLEDEVICELIST_PARAM_intCHANGECODE")]
-			public const string MSGEVENTGEOCACHEAVAILABLEDEVICELISTPARAMIntCHANGECODE = (string) "int_changeCode";
+			public const string MSGEVENTGEOCACHEAVAILABLEDEVICELISTPARAMIntCHANGECODE = "int_changeCode";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusGeocachePcc.IpcDefines']/field[@name='MSG_EVENT_GEOCACHE_AVAILABLEDEVICELIST_PARAM_intCHANGINGDEVICEID']"
 			[Register ("MSG_EVENT_GEOCACHE_AVAILABLEDEVICELIST_PARAM_intCHANGINGDEVICEID")]
-			public const string MSGEVENTGEOCACHEAVAILABLEDEVICELISTPARAMIntCHANGINGDEVICEID = (string) "int_changingDeviceID";
+			public const string MSGEVENTGEOCACHEAVAILABLEDEVICELISTPARAMIntCHANGINGDEVICEID = "int_changingDeviceID";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusGeocachePcc.IpcDefines']/field[@name='MSG_EVENT_GEOCACHE_DATADOWNLOADFINISHED_PARAM_bundleDOWNLOADEDDATA']"
 			[Register ("MSG_EVENT_GEOCACHE_DATADOWNLOADFINISHED_PARAM_bundleDOWNLOADEDDATA")]
-			public const string MSGEVENTGEOCACHEDATADOWNLOADFINISHEDPARAMBundleDOWNLOADEDDATA = (string) "bundle_downloadedData";
+			public const string MSGEVENTGEOCACHEDATADOWNLOADFINISHEDPARAMBundleDOWNLOADEDDATA = "bundle_downloadedData";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusGeocachePcc.IpcDefines']/field[@name='MSG_EVENT_GEOCACHE_DATADOWNLOADFINISHED_PARAM_intSTATUSCODE']"
 			[Register ("MSG_EVENT_GEOCACHE_DATADOWNLOADFINISHED_PARAM_intSTATUSCODE")]
-			public const string MSGEVENTGEOCACHEDATADOWNLOADFINISHEDPARAMIntSTATUSCODE = (string) "int_statusCode";
+			public const string MSGEVENTGEOCACHEDATADOWNLOADFINISHEDPARAMIntSTATUSCODE = "int_statusCode";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusGeocachePcc.IpcDefines']/field[@name='MSG_EVENT_GEOCACHE_PROGRAMMINGFINISHED_PARAM_intSTATUSCODE']"
 			[Register ("MSG_EVENT_GEOCACHE_PROGRAMMINGFINISHED_PARAM_intSTATUSCODE")]
-			public const string MSGEVENTGEOCACHEPROGRAMMINGFINISHEDPARAMIntSTATUSCODE = (string) "int_statusCode";
+			public const string MSGEVENTGEOCACHEPROGRAMMINGFINISHEDPARAMIntSTATUSCODE = "int_statusCode";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusGeocachePcc.IpcDefines']/field[@name='MSG_EVENT_GEOCACHE_SIMPLEPROGRESSUPDATE_PARAM_intTOTALUNITSWORK']"
 			[Register ("MSG_EVENT_GEOCACHE_SIMPLEPROGRESSUPDATE_PARAM_intTOTALUNITSWORK")]
-			public const string MSGEVENTGEOCACHESIMPLEPROGRESSUPDATEPARAMIntTOTALUNITSWORK = (string) "int_totalUnitsWork";
+			public const string MSGEVENTGEOCACHESIMPLEPROGRESSUPDATEPARAMIntTOTALUNITSWORK = "int_totalUnitsWork";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusGeocachePcc.IpcDefines']/field[@name='MSG_EVENT_GEOCACHE_SIMPLEPROGRESSUPDATE_PARAM_intWORKUNITSFINISHED']"
 			[Register ("MSG_EVENT_GEOCACHE_SIMPLEPROGRESSUPDATE_PARAM_intWORKUNITSFINISHED")]
-			public const string MSGEVENTGEOCACHESIMPLEPROGRESSUPDATEPARAMIntWORKUNITSFINISHED = (string) "int_workUnitsFinished";
+			public const string MSGEVENTGEOCACHESIMPLEPROGRESSUPDATEPARAMIntWORKUNITSFINISHED = "int_workUnitsFinished";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusGeocachePcc.IpcDefines']/field[@name='MSG_EVENT_GEOCACHE_whatAUTHTOKENREQUESTFINISHED']"
 			[Register ("MSG_EVENT_GEOCACHE_whatAUTHTOKENREQUESTFINISHED")]
-			public const int MSGEVENTGEOCACHEWhatAUTHTOKENREQUESTFINISHED = (int) 205;
+			public const int MSGEVENTGEOCACHEWhatAUTHTOKENREQUESTFINISHED = 205;
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusGeocachePcc.IpcDefines']/field[@name='MSG_EVENT_GEOCACHE_whatAVAILABLEDEVICELIST']"
 			[Register ("MSG_EVENT_GEOCACHE_whatAVAILABLEDEVICELIST")]
-			public const int MSGEVENTGEOCACHEWhatAVAILABLEDEVICELIST = (int) 201;
+			public const int MSGEVENTGEOCACHEWhatAVAILABLEDEVICELIST = 201;
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusGeocachePcc.IpcDefines']/field[@name='MSG_EVENT_GEOCACHE_whatDATADOWNLOADFINISHED']"
 			[Register ("MSG_EVENT_GEOCACHE_whatDATADOWNLOADFINISHED")]
-			public const int MSGEVENTGEOCACHEWhatDATADOWNLOADFINISHED = (int) 204;
+			public const int MSGEVENTGEOCACHEWhatDATADOWNLOADFINISHED = 204;
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusGeocachePcc.IpcDefines']/field[@name='MSG_EVENT_GEOCACHE_whatPROGRAMMINGFINISHED']"
 			[Register ("MSG_EVENT_GEOCACHE_whatPROGRAMMINGFINISHED")]
-			public const int MSGEVENTGEOCACHEWhatPROGRAMMINGFINISHED = (int) 203;
+			public const int MSGEVENTGEOCACHEWhatPROGRAMMINGFINISHED = 203;
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusGeocachePcc.IpcDefines']/field[@name='MSG_EVENT_GEOCACHE_whatSIMPLEPROGRESSUPDATE']"
 			[Register ("MSG_EVENT_GEOCACHE_whatSIMPLEPROGRESSUPDATE")]
-			public const int MSGEVENTGEOCACHEWhatSIMPLEPROGRESSUPDATE = (int) 202;
+			public const int MSGEVENTGEOCACHEWhatSIMPLEPROGRESSUPDATE = 202;
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusGeocachePcc.IpcDefines']/field[@name='MSG_REQACC_PARAM_MODE_iCONTINUOUSSEARCH']"
 			[Register ("MSG_REQACC_PARAM_MODE_iCONTINUOUSSEARCH")]
-			public const int MSGREQACCPARAMMODEICONTINUOUSSEARCH = (int) 300;
+			public const int MSGREQACCPARAMMODEICONTINUOUSSEARCH = 300;
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusGeocachePcc.IpcDefines']/field[@name='PATH_ANTPLUS_GEOCACHEPLUGIN_PKG']"
 			[Register ("PATH_ANTPLUS_GEOCACHEPLUGIN_PKG")]
-			public const string PathAntplusGeocachepluginPkg = (string) "com.dsi.ant.plugins.antplus";
+			public const string PathAntplusGeocachepluginPkg = "com.dsi.ant.plugins.antplus";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusGeocachePcc.IpcDefines']/field[@name='PATH_ANTPLUS_GEOCACHEPLUGIN_SERVICE']"
 			[Register ("PATH_ANTPLUS_GEOCACHEPLUGIN_SERVICE")]
-			public const string PathAntplusGeocachepluginService = (string) "com.dsi.ant.plugins.antplus.geocache.GeocacheService";
+			public const string PathAntplusGeocachepluginService = "com.dsi.ant.plugins.antplus.geocache.GeocacheService";
 			/// <summary>
 			/// The constants above are C# const values, so their values are copied into every
 			/// assembly that uses them at compile time. Three of the string constants share the key
@@ -1999,7 +1999,7 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pcc
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusGeocachePcc.ProgrammableGeocacheDeviceData']/field[@name='KEY_DEFAULT_PROGRAMMABLEGEOCACHEDEVICEDATAKEY']"
 			[Register ("KEY_DEFAULT_PROGRAMMABLEGEOCACHEDEVICEDATAKEY")]
-			public const string KeyDefaultProgrammablegeocachedevicedatakey = (string) "parcelable_ProgrammableGeocacheDeviceData";
+			public const string KeyDefaultProgrammablegeocachedevicedatakey = "parcelable_ProgrammableGeocacheDeviceData";
 			/// <summary>
 			/// The key constant above is a C# const, so its value is copied into callers at compile
 			/// time. PIN is a boxed java.lang.Long, so the field can hold null as well as a number.

@@ -115,7 +115,7 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pcc {
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc']/class[@name='AntPlusBikePowerPcc.CalibrationMessage']/field[@name='KEY_DEFAULT_CALIBRATIONMESSAGEKEY']"
 			[Register ("KEY_DEFAULT_CALIBRATIONMESSAGEKEY")]
-			public const string KeyDefaultCalibrationmessagekey = (string) "parcelable_CalibrationMessage";
+			public const string KeyDefaultCalibrationmessagekey = "parcelable_CalibrationMessage";
 			/// <summary>
 			/// CREATOR is the Parcelable factory Android uses to rebuild a CalibrationMessage from
 			/// a Parcel.

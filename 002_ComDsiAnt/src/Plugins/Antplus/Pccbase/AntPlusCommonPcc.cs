@@ -1888,139 +1888,139 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pccbase {
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AntPlusCommonPcc.IpcDefines']/field[@name='MSG_CMD_BASECOMMONPAGES_REQUESTCOMMANDBURST_PARAM_arrayByteCOMMANDDATA']"
 			[Register ("MSG_CMD_BASECOMMONPAGES_REQUESTCOMMANDBURST_PARAM_arrayByteCOMMANDDATA")]
-			public const string MSGCMDBASECOMMONPAGESREQUESTCOMMANDBURSTPARAMArrayByteCOMMANDDATA = (string) "arrayByte_commandData";
+			public const string MSGCMDBASECOMMONPAGESREQUESTCOMMANDBURSTPARAMArrayByteCOMMANDDATA = "arrayByte_commandData";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AntPlusCommonPcc.IpcDefines']/field[@name='MSG_CMD_BASECOMMONPAGES_REQUESTCOMMANDBURST_PARAM_intREQUESTEDCOMMANDID']"
 			[Register ("MSG_CMD_BASECOMMONPAGES_REQUESTCOMMANDBURST_PARAM_intREQUESTEDCOMMANDID")]
-			public const string MSGCMDBASECOMMONPAGESREQUESTCOMMANDBURSTPARAMIntREQUESTEDCOMMANDID = (string) "int_requestedCommandId";
+			public const string MSGCMDBASECOMMONPAGESREQUESTCOMMANDBURSTPARAMIntREQUESTEDCOMMANDID = "int_requestedCommandId";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AntPlusCommonPcc.IpcDefines']/field[@name='MSG_CMD_BASECOMMONPAGES_REQUESTDATAPAGE_PARAM_intREQUESTEDDATAPAGE']"
 			[Register ("MSG_CMD_BASECOMMONPAGES_REQUESTDATAPAGE_PARAM_intREQUESTEDDATAPAGE")]
-			public const string MSGCMDBASECOMMONPAGESREQUESTDATAPAGEPARAMIntREQUESTEDDATAPAGE = (string) "int_requestedDataPage";
+			public const string MSGCMDBASECOMMONPAGESREQUESTDATAPAGEPARAMIntREQUESTEDDATAPAGE = "int_requestedDataPage";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AntPlusCommonPcc.IpcDefines']/field[@name='MSG_CMD_BASECOMMONPAGES_whatREQUESTCOMMANDBURST']"
 			[Register ("MSG_CMD_BASECOMMONPAGES_whatREQUESTCOMMANDBURST")]
-			public const int MSGCMDBASECOMMONPAGESWhatREQUESTCOMMANDBURST = (int) 104;
+			public const int MSGCMDBASECOMMONPAGESWhatREQUESTCOMMANDBURST = 104;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AntPlusCommonPcc.IpcDefines']/field[@name='MSG_CMD_BASECOMMONPAGES_whatREQUESTCOMMANDSTATUS']"
 			[Register ("MSG_CMD_BASECOMMONPAGES_whatREQUESTCOMMANDSTATUS")]
-			public const int MSGCMDBASECOMMONPAGESWhatREQUESTCOMMANDSTATUS = (int) 105;
+			public const int MSGCMDBASECOMMONPAGESWhatREQUESTCOMMANDSTATUS = 105;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AntPlusCommonPcc.IpcDefines']/field[@name='MSG_CMD_BASECOMMONPAGES_whatREQUESTDATAPAGE']"
 			[Register ("MSG_CMD_BASECOMMONPAGES_whatREQUESTDATAPAGE")]
-			public const int MSGCMDBASECOMMONPAGESWhatREQUESTDATAPAGE = (int) 106;
+			public const int MSGCMDBASECOMMONPAGESWhatREQUESTDATAPAGE = 106;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AntPlusCommonPcc.IpcDefines']/field[@name='MSG_EVENT_ALLDATAEVENTS_PARAM_longESTTIMESTAMP']"
 			[Register ("MSG_EVENT_ALLDATAEVENTS_PARAM_longESTTIMESTAMP")]
-			public const string MSGEVENTALLDATAEVENTSPARAMLongESTTIMESTAMP = (string) "long_EstTimestamp";
+			public const string MSGEVENTALLDATAEVENTSPARAMLongESTTIMESTAMP = "long_EstTimestamp";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AntPlusCommonPcc.IpcDefines']/field[@name='MSG_EVENT_ALLDATAEVENTS_PARAM_longEVENTFLAGS']"
 			[Register ("MSG_EVENT_ALLDATAEVENTS_PARAM_longEVENTFLAGS")]
-			public const string MSGEVENTALLDATAEVENTSPARAMLongEVENTFLAGS = (string) "long_EventFlags";
+			public const string MSGEVENTALLDATAEVENTSPARAMLongEVENTFLAGS = "long_EventFlags";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AntPlusCommonPcc.IpcDefines']/field[@name='MSG_EVENT_BASECOMMONPAGES_BATTERYSTATUS_PARAM_decimalBATTERYVOLTAGE']"
 			[Register ("MSG_EVENT_BASECOMMONPAGES_BATTERYSTATUS_PARAM_decimalBATTERYVOLTAGE")]
-			public const string MSGEVENTBASECOMMONPAGESBATTERYSTATUSPARAMDecimalBATTERYVOLTAGE = (string) "decimal_batteryVoltage";
+			public const string MSGEVENTBASECOMMONPAGESBATTERYSTATUSPARAMDecimalBATTERYVOLTAGE = "decimal_batteryVoltage";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AntPlusCommonPcc.IpcDefines']/field[@name='MSG_EVENT_BASECOMMONPAGES_BATTERYSTATUS_PARAM_intBATTERYIDENTIFIER']"
 			[Register ("MSG_EVENT_BASECOMMONPAGES_BATTERYSTATUS_PARAM_intBATTERYIDENTIFIER")]
-			public const string MSGEVENTBASECOMMONPAGESBATTERYSTATUSPARAMIntBATTERYIDENTIFIER = (string) "int_batteryIdentifier";
+			public const string MSGEVENTBASECOMMONPAGESBATTERYSTATUSPARAMIntBATTERYIDENTIFIER = "int_batteryIdentifier";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AntPlusCommonPcc.IpcDefines']/field[@name='MSG_EVENT_BASECOMMONPAGES_BATTERYSTATUS_PARAM_intBATTERYSTATUSCODE']"
 			[Register ("MSG_EVENT_BASECOMMONPAGES_BATTERYSTATUS_PARAM_intBATTERYSTATUSCODE")]
-			public const string MSGEVENTBASECOMMONPAGESBATTERYSTATUSPARAMIntBATTERYSTATUSCODE = (string) "int_batteryStatusCode";
+			public const string MSGEVENTBASECOMMONPAGESBATTERYSTATUSPARAMIntBATTERYSTATUSCODE = "int_batteryStatusCode";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AntPlusCommonPcc.IpcDefines']/field[@name='MSG_EVENT_BASECOMMONPAGES_BATTERYSTATUS_PARAM_intCUMULATIVEOPERATINGTIMERESOLUTION']"
 			[Register ("MSG_EVENT_BASECOMMONPAGES_BATTERYSTATUS_PARAM_intCUMULATIVEOPERATINGTIMERESOLUTION")]
-			public const string MSGEVENTBASECOMMONPAGESBATTERYSTATUSPARAMIntCUMULATIVEOPERATINGTIMERESOLUTION = (string) "int_cumulativeOperatingTimeResolution";
+			public const string MSGEVENTBASECOMMONPAGESBATTERYSTATUSPARAMIntCUMULATIVEOPERATINGTIMERESOLUTION = "int_cumulativeOperatingTimeResolution";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AntPlusCommonPcc.IpcDefines']/field[@name='MSG_EVENT_BASECOMMONPAGES_BATTERYSTATUS_PARAM_intNUMBEROFBATTERIES']"
 			[Register ("MSG_EVENT_BASECOMMONPAGES_BATTERYSTATUS_PARAM_intNUMBEROFBATTERIES")]
-			public const string MSGEVENTBASECOMMONPAGESBATTERYSTATUSPARAMIntNUMBEROFBATTERIES = (string) "int_numberOfBatteries";
+			public const string MSGEVENTBASECOMMONPAGESBATTERYSTATUSPARAMIntNUMBEROFBATTERIES = "int_numberOfBatteries";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AntPlusCommonPcc.IpcDefines']/field[@name='MSG_EVENT_BASECOMMONPAGES_BATTERYSTATUS_PARAM_longCUMULATIVEOPERATINGTIME']"
 			[Register ("MSG_EVENT_BASECOMMONPAGES_BATTERYSTATUS_PARAM_longCUMULATIVEOPERATINGTIME")]
-			public const string MSGEVENTBASECOMMONPAGESBATTERYSTATUSPARAMLongCUMULATIVEOPERATINGTIME = (string) "long_cumulativeOperatingTime";
+			public const string MSGEVENTBASECOMMONPAGESBATTERYSTATUSPARAMLongCUMULATIVEOPERATINGTIME = "long_cumulativeOperatingTime";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AntPlusCommonPcc.IpcDefines']/field[@name='MSG_EVENT_BASECOMMONPAGES_GENERICCOMMAND_PARAM_intCOMMANDNUMBER']"
 			[Register ("MSG_EVENT_BASECOMMONPAGES_GENERICCOMMAND_PARAM_intCOMMANDNUMBER")]
-			public const string MSGEVENTBASECOMMONPAGESGENERICCOMMANDPARAMIntCOMMANDNUMBER = (string) "int_commandNumber";
+			public const string MSGEVENTBASECOMMONPAGESGENERICCOMMANDPARAMIntCOMMANDNUMBER = "int_commandNumber";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AntPlusCommonPcc.IpcDefines']/field[@name='MSG_EVENT_BASECOMMONPAGES_GENERICCOMMAND_PARAM_intMANUFACTURERID']"
 			[Register ("MSG_EVENT_BASECOMMONPAGES_GENERICCOMMAND_PARAM_intMANUFACTURERID")]
-			public const string MSGEVENTBASECOMMONPAGESGENERICCOMMANDPARAMIntMANUFACTURERID = (string) "int_manufacturerID";
+			public const string MSGEVENTBASECOMMONPAGESGENERICCOMMANDPARAMIntMANUFACTURERID = "int_manufacturerID";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AntPlusCommonPcc.IpcDefines']/field[@name='MSG_EVENT_BASECOMMONPAGES_GENERICCOMMAND_PARAM_intSEQUENCENUMBER']"
 			[Register ("MSG_EVENT_BASECOMMONPAGES_GENERICCOMMAND_PARAM_intSEQUENCENUMBER")]
-			public const string MSGEVENTBASECOMMONPAGESGENERICCOMMANDPARAMIntSEQUENCENUMBER = (string) "int_sequenceNumber";
+			public const string MSGEVENTBASECOMMONPAGESGENERICCOMMANDPARAMIntSEQUENCENUMBER = "int_sequenceNumber";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AntPlusCommonPcc.IpcDefines']/field[@name='MSG_EVENT_BASECOMMONPAGES_GENERICCOMMAND_PARAM_intSERIALNUMBER']"
 			[Register ("MSG_EVENT_BASECOMMONPAGES_GENERICCOMMAND_PARAM_intSERIALNUMBER")]
-			public const string MSGEVENTBASECOMMONPAGESGENERICCOMMANDPARAMIntSERIALNUMBER = (string) "int_serialNumber";
+			public const string MSGEVENTBASECOMMONPAGESGENERICCOMMANDPARAMIntSERIALNUMBER = "int_serialNumber";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AntPlusCommonPcc.IpcDefines']/field[@name='MSG_EVENT_BASECOMMONPAGES_MANUFACTURERIDENTIFICATION_PARAM_intHARDWAREREVISION']"
 			[Register ("MSG_EVENT_BASECOMMONPAGES_MANUFACTURERIDENTIFICATION_PARAM_intHARDWAREREVISION")]
-			public const string MSGEVENTBASECOMMONPAGESMANUFACTURERIDENTIFICATIONPARAMIntHARDWAREREVISION = (string) "int_hardwareRevision";
+			public const string MSGEVENTBASECOMMONPAGESMANUFACTURERIDENTIFICATIONPARAMIntHARDWAREREVISION = "int_hardwareRevision";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AntPlusCommonPcc.IpcDefines']/field[@name='MSG_EVENT_BASECOMMONPAGES_MANUFACTURERIDENTIFICATION_PARAM_intMANUFACTURERID']"
 			[Register ("MSG_EVENT_BASECOMMONPAGES_MANUFACTURERIDENTIFICATION_PARAM_intMANUFACTURERID")]
-			public const string MSGEVENTBASECOMMONPAGESMANUFACTURERIDENTIFICATIONPARAMIntMANUFACTURERID = (string) "int_manufacturerID";
+			public const string MSGEVENTBASECOMMONPAGESMANUFACTURERIDENTIFICATIONPARAMIntMANUFACTURERID = "int_manufacturerID";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AntPlusCommonPcc.IpcDefines']/field[@name='MSG_EVENT_BASECOMMONPAGES_MANUFACTURERIDENTIFICATION_PARAM_intMODELNUMBER']"
 			[Register ("MSG_EVENT_BASECOMMONPAGES_MANUFACTURERIDENTIFICATION_PARAM_intMODELNUMBER")]
-			public const string MSGEVENTBASECOMMONPAGESMANUFACTURERIDENTIFICATIONPARAMIntMODELNUMBER = (string) "int_modelNumber";
+			public const string MSGEVENTBASECOMMONPAGESMANUFACTURERIDENTIFICATIONPARAMIntMODELNUMBER = "int_modelNumber";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AntPlusCommonPcc.IpcDefines']/field[@name='MSG_EVENT_BASECOMMONPAGES_MANUFACTURERSPECIFICDATA_PARAM_arrayByteRAWDATABYTES']"
 			[Register ("MSG_EVENT_BASECOMMONPAGES_MANUFACTURERSPECIFICDATA_PARAM_arrayByteRAWDATABYTES")]
-			public const string MSGEVENTBASECOMMONPAGESMANUFACTURERSPECIFICDATAPARAMArrayByteRAWDATABYTES = (string) "arrayByte_rawDataBytes";
+			public const string MSGEVENTBASECOMMONPAGESMANUFACTURERSPECIFICDATAPARAMArrayByteRAWDATABYTES = "arrayByte_rawDataBytes";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AntPlusCommonPcc.IpcDefines']/field[@name='MSG_EVENT_BASECOMMONPAGES_PRODUCTINFORMATION_PARAM_intMAINSOFTWAREREVISION']"
 			[Register ("MSG_EVENT_BASECOMMONPAGES_PRODUCTINFORMATION_PARAM_intMAINSOFTWAREREVISION")]
-			public const string MSGEVENTBASECOMMONPAGESPRODUCTINFORMATIONPARAMIntMAINSOFTWAREREVISION = (string) "int_softwareRevision";
+			public const string MSGEVENTBASECOMMONPAGESPRODUCTINFORMATIONPARAMIntMAINSOFTWAREREVISION = "int_softwareRevision";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AntPlusCommonPcc.IpcDefines']/field[@name='MSG_EVENT_BASECOMMONPAGES_PRODUCTINFORMATION_PARAM_intSUPPLEMENTALSOFTWAREREVISION']"
 			[Register ("MSG_EVENT_BASECOMMONPAGES_PRODUCTINFORMATION_PARAM_intSUPPLEMENTALSOFTWAREREVISION")]
-			public const string MSGEVENTBASECOMMONPAGESPRODUCTINFORMATIONPARAMIntSUPPLEMENTALSOFTWAREREVISION = (string) "int_supplementaryRevision";
+			public const string MSGEVENTBASECOMMONPAGESPRODUCTINFORMATIONPARAMIntSUPPLEMENTALSOFTWAREREVISION = "int_supplementaryRevision";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AntPlusCommonPcc.IpcDefines']/field[@name='MSG_EVENT_BASECOMMONPAGES_PRODUCTINFORMATION_PARAM_longSERIALNUMBER']"
 			[Register ("MSG_EVENT_BASECOMMONPAGES_PRODUCTINFORMATION_PARAM_longSERIALNUMBER")]
-			public const string MSGEVENTBASECOMMONPAGESPRODUCTINFORMATIONPARAMLongSERIALNUMBER = (string) "long_serialNumber";
+			public const string MSGEVENTBASECOMMONPAGESPRODUCTINFORMATIONPARAMLongSERIALNUMBER = "long_serialNumber";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AntPlusCommonPcc.IpcDefines']/field[@name='MSG_EVENT_BASECOMMONPAGES_REQUESTFINISHED_PARAM_intREQUESTSTATUS']"
 			[Register ("MSG_EVENT_BASECOMMONPAGES_REQUESTFINISHED_PARAM_intREQUESTSTATUS")]
-			public const string MSGEVENTBASECOMMONPAGESREQUESTFINISHEDPARAMIntREQUESTSTATUS = (string) "int_requestStatus";
+			public const string MSGEVENTBASECOMMONPAGESREQUESTFINISHEDPARAMIntREQUESTSTATUS = "int_requestStatus";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AntPlusCommonPcc.IpcDefines']/field[@name='MSG_EVENT_BASECOMMONPAGES_RSSI_PARAM_intRSSI']"
 			[Register ("MSG_EVENT_BASECOMMONPAGES_RSSI_PARAM_intRSSI")]
-			public const string MSGEVENTBASECOMMONPAGESRSSIPARAMIntRSSI = (string) "int_rssi";
+			public const string MSGEVENTBASECOMMONPAGESRSSIPARAMIntRSSI = "int_rssi";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AntPlusCommonPcc.IpcDefines']/field[@name='MSG_EVENT_BASECOMMONPAGES_whatBATTERYSTATUS']"
 			[Register ("MSG_EVENT_BASECOMMONPAGES_whatBATTERYSTATUS")]
-			public const int MSGEVENTBASECOMMONPAGESWhatBATTERYSTATUS = (int) 102;
+			public const int MSGEVENTBASECOMMONPAGESWhatBATTERYSTATUS = 102;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AntPlusCommonPcc.IpcDefines']/field[@name='MSG_EVENT_BASECOMMONPAGES_whatGENERICCOMMAND']"
 			[Register ("MSG_EVENT_BASECOMMONPAGES_whatGENERICCOMMAND")]
-			public const int MSGEVENTBASECOMMONPAGESWhatGENERICCOMMAND = (int) 108;
+			public const int MSGEVENTBASECOMMONPAGESWhatGENERICCOMMAND = 108;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AntPlusCommonPcc.IpcDefines']/field[@name='MSG_EVENT_BASECOMMONPAGES_whatMANUFACTURERIDENTIFICATION']"
 			[Register ("MSG_EVENT_BASECOMMONPAGES_whatMANUFACTURERIDENTIFICATION")]
-			public const int MSGEVENTBASECOMMONPAGESWhatMANUFACTURERIDENTIFICATION = (int) 100;
+			public const int MSGEVENTBASECOMMONPAGESWhatMANUFACTURERIDENTIFICATION = 100;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AntPlusCommonPcc.IpcDefines']/field[@name='MSG_EVENT_BASECOMMONPAGES_whatMANUFACTURERSPECIFICDATA']"
 			[Register ("MSG_EVENT_BASECOMMONPAGES_whatMANUFACTURERSPECIFICDATA")]
-			public const int MSGEVENTBASECOMMONPAGESWhatMANUFACTURERSPECIFICDATA = (int) 103;
+			public const int MSGEVENTBASECOMMONPAGESWhatMANUFACTURERSPECIFICDATA = 103;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AntPlusCommonPcc.IpcDefines']/field[@name='MSG_EVENT_BASECOMMONPAGES_whatPRODUCTINFORMATION']"
 			[Register ("MSG_EVENT_BASECOMMONPAGES_whatPRODUCTINFORMATION")]
-			public const int MSGEVENTBASECOMMONPAGESWhatPRODUCTINFORMATION = (int) 101;
+			public const int MSGEVENTBASECOMMONPAGESWhatPRODUCTINFORMATION = 101;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AntPlusCommonPcc.IpcDefines']/field[@name='MSG_EVENT_BASECOMMONPAGES_whatREQUESTFINISHED']"
 			[Register ("MSG_EVENT_BASECOMMONPAGES_whatREQUESTFINISHED")]
-			public const int MSGEVENTBASECOMMONPAGESWhatREQUESTFINISHED = (int) 107;
+			public const int MSGEVENTBASECOMMONPAGESWhatREQUESTFINISHED = 107;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AntPlusCommonPcc.IpcDefines']/field[@name='MSG_EVENT_BASECOMMONPAGES_whatRSSI']"
 			[Register ("MSG_EVENT_BASECOMMONPAGES_whatRSSI")]
-			public const int MSGEVENTBASECOMMONPAGESWhatRSSI = (int) 109;
+			public const int MSGEVENTBASECOMMONPAGESWhatRSSI = 109;
 
 			/// <summary>
 			/// The constants above are C# consts, so their values are compiled into every caller.

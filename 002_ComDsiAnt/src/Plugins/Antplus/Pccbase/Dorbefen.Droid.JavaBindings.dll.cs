@@ -444,7 +444,7 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pccbase {
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AsyncScanController.AsyncScanResultDeviceInfo']/field[@name='KEY_DEFAULT_ASYNCSCANRESULTKEY']"
 			[Register ("KEY_DEFAULT_ASYNCSCANRESULTKEY")]
-			public const string KeyDefaultAsyncscanresultkey = (string) "parcelable_AsyncScanResultDeviceInfo";
+			public const string KeyDefaultAsyncscanresultkey = "parcelable_AsyncScanResultDeviceInfo";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pccbase']/class[@name='AsyncScanController.AsyncScanResultDeviceInfo']/field[@name='scanResultInternalIdentifier']"
 			[Register ("scanResultInternalIdentifier")]
 			public global::Java.Util.UUID ScanResultInternalIdentifier {

@@ -94,323 +94,323 @@ namespace Com.Dsi.Ant.Plugins.Internal.Pluginsipc
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_ARS_REQDEV_PARAMPKGNAME']"
 		[Register ("MSG_ARS_REQDEV_PARAMPKGNAME")]
-		public const string MsgArsReqdevParampkgname = (string) "com.dsi.ant.plugins.antplus.pcc.plugindata";
+		public const string MsgArsReqdevParampkgname = "com.dsi.ant.plugins.antplus.pcc.plugindata";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_ARS_REQDEV_PARAM_antchannelCHANNEL']"
 		[Register ("MSG_ARS_REQDEV_PARAM_antchannelCHANNEL")]
-		public const string MSGARSREQDEVPARAMAntchannelCHANNEL = (string) "antchannel_Channel";
+		public const string MSGARSREQDEVPARAMAntchannelCHANNEL = "antchannel_Channel";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_ARS_REQDEV_PARAM_intCHANDEVNUMBER']"
 		[Register ("MSG_ARS_REQDEV_PARAM_intCHANDEVNUMBER")]
-		public const string MSGARSREQDEVPARAMIntCHANDEVNUMBER = (string) "int_ChannelDeviceId";
+		public const string MSGARSREQDEVPARAMIntCHANDEVNUMBER = "int_ChannelDeviceId";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_ARS_REQDEV_PARAM_intDEVTYPE']"
 		[Register ("MSG_ARS_REQDEV_PARAM_intDEVTYPE")]
-		public const string MSGARSREQDEVPARAMIntDEVTYPE = (string) "int_DevType";
+		public const string MSGARSREQDEVPARAMIntDEVTYPE = "int_DevType";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_ARS_REQDEV_PARAM_intPERIOD']"
 		[Register ("MSG_ARS_REQDEV_PARAM_intPERIOD")]
-		public const string MSGARSREQDEVPARAMIntPERIOD = (string) "int_Period";
+		public const string MSGARSREQDEVPARAMIntPERIOD = "int_Period";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_ARS_REQDEV_PARAM_intRFFREQ']"
 		[Register ("MSG_ARS_REQDEV_PARAM_intRFFREQ")]
-		public const string MSGARSREQDEVPARAMIntRFFREQ = (string) "int_RfFreq";
+		public const string MSGARSREQDEVPARAMIntRFFREQ = "int_RfFreq";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_ARS_REQDEV_PARAM_intTRANSTYPE']"
 		[Register ("MSG_ARS_REQDEV_PARAM_intTRANSTYPE")]
-		public const string MSGARSREQDEVPARAMIntTRANSTYPE = (string) "int_TransType";
+		public const string MSGARSREQDEVPARAMIntTRANSTYPE = "int_TransType";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_ARS_REQDEV_PARAM_msgrRESULTRECEIVER']"
 		[Register ("MSG_ARS_REQDEV_PARAM_msgrRESULTRECEIVER")]
-		public const string MSGARSREQDEVPARAMMsgrRESULTRECEIVER = (string) "msgr_SearchResultReceiver";
+		public const string MSGARSREQDEVPARAMMsgrRESULTRECEIVER = "msgr_SearchResultReceiver";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_ARS_REQDEV_PARAM_networkNETKEY']"
 		[Register ("MSG_ARS_REQDEV_PARAM_networkNETKEY")]
-		public const string MSGARSREQDEVPARAMNetworkNETKEY = (string) "predefinednetwork_NetKey";
+		public const string MSGARSREQDEVPARAMNetworkNETKEY = "predefinednetwork_NetKey";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_ARS_REQDEV_PARAM_strPLUGINNAME']"
 		[Register ("MSG_ARS_REQDEV_PARAM_strPLUGINNAME")]
-		public const string MSGARSREQDEVPARAMStrPLUGINNAME = (string) "str_PluginName";
+		public const string MSGARSREQDEVPARAMStrPLUGINNAME = "str_PluginName";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_ARS_REQDEV_RESULT_SUCCESS_arg1CONNECTEDTONEWDEVICE']"
 		[Register ("MSG_ARS_REQDEV_RESULT_SUCCESS_arg1CONNECTEDTONEWDEVICE")]
-		public const int MSGARSREQDEVRESULTSUCCESSArg1CONNECTEDTONEWDEVICE = (int) 0;
+		public const int MSGARSREQDEVRESULTSUCCESSArg1CONNECTEDTONEWDEVICE = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_ARS_REQDEV_RESULT_SUCCESS_arg1NEWSCANRESULT']"
 		[Register ("MSG_ARS_REQDEV_RESULT_SUCCESS_arg1NEWSCANRESULT")]
-		public const int MSGARSREQDEVRESULTSUCCESSArg1NEWSCANRESULT = (int) 2;
+		public const int MSGARSREQDEVRESULTSUCCESSArg1NEWSCANRESULT = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_ARS_REQDEV_RESULT_SUCCESS_arg1SELECTEDEXISTINGDEVICE']"
 		[Register ("MSG_ARS_REQDEV_RESULT_SUCCESS_arg1SELECTEDEXISTINGDEVICE")]
-		public const int MSGARSREQDEVRESULTSUCCESSArg1SELECTEDEXISTINGDEVICE = (int) 1;
+		public const int MSGARSREQDEVRESULTSUCCESSArg1SELECTEDEXISTINGDEVICE = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_ARS_REQDEV_RESULT_strCONNDEVICENAME']"
 		[Register ("MSG_ARS_REQDEV_RESULT_strCONNDEVICENAME")]
-		public const string MSGARSREQDEVRESULTStrCONNDEVICENAME = (string) "str_SelectedDeviceName";
+		public const string MSGARSREQDEVRESULTStrCONNDEVICENAME = "str_SelectedDeviceName";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_ARS_SEARCHANDDB_CONTROLLER_CMD_whatCANCELSEARCH']"
 		[Register ("MSG_ARS_SEARCHANDDB_CONTROLLER_CMD_whatCANCELSEARCH")]
-		public const int MSGARSSEARCHANDDBCONTROLLERCMDWhatCANCELSEARCH = (int) 6;
+		public const int MSGARSSEARCHANDDBCONTROLLERCMDWhatCANCELSEARCH = 6;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_ARS_SEARCHANDDB_RESULT_PROGRESS_KEY_msgrCONTROLLER']"
 		[Register ("MSG_ARS_SEARCHANDDB_RESULT_PROGRESS_KEY_msgrCONTROLLER")]
-		public const string MSGARSSEARCHANDDBRESULTPROGRESSKEYMsgrCONTROLLER = (string) "msgr_Controller";
+		public const string MSGARSSEARCHANDDBRESULTPROGRESSKEYMsgrCONTROLLER = "msgr_Controller";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_ARS_SEARCHANDDB_RESULT_whatFAIL_CONTROLSMODEMISMATCH']"
 		[Register ("MSG_ARS_SEARCHANDDB_RESULT_whatFAIL_CONTROLSMODEMISMATCH")]
-		public const int MSGARSSEARCHANDDBRESULTWhatFAILCONTROLSMODEMISMATCH = (int) -26;
+		public const int MSGARSSEARCHANDDBRESULTWhatFAILCONTROLSMODEMISMATCH = -26;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_ARS_SEARCHANDDB_RESULT_whatFAIL_INTERRUPTED']"
 		[Register ("MSG_ARS_SEARCHANDDB_RESULT_whatFAIL_INTERRUPTED")]
-		public const int MSGARSSEARCHANDDBRESULTWhatFAILINTERRUPTED = (int) -22;
+		public const int MSGARSSEARCHANDDBRESULTWhatFAILINTERRUPTED = -22;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_ARS_SEARCHANDDB_RESULT_whatFAIL_SEARCH_TIMEOUT']"
 		[Register ("MSG_ARS_SEARCHANDDB_RESULT_whatFAIL_SEARCH_TIMEOUT")]
-		public const int MSGARSSEARCHANDDBRESULTWhatFAILSEARCHTIMEOUT = (int) -4;
+		public const int MSGARSSEARCHANDDBRESULTWhatFAILSEARCHTIMEOUT = -4;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_ARS_SEARCHANDDB_RESULT_whatPROGRESS_SCAN_FOUND_DEVICE']"
 		[Register ("MSG_ARS_SEARCHANDDB_RESULT_whatPROGRESS_SCAN_FOUND_DEVICE")]
-		public const int MSGARSSEARCHANDDBRESULTWhatPROGRESSSCANFOUNDDEVICE = (int) 9;
+		public const int MSGARSSEARCHANDDBRESULTWhatPROGRESSSCANFOUNDDEVICE = 9;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_ARS_SEARCHANDDB_RESULT_whatSUCCESS_DEVICE_CONNECTED']"
 		[Register ("MSG_ARS_SEARCHANDDB_RESULT_whatSUCCESS_DEVICE_CONNECTED")]
-		public const int MSGARSSEARCHANDDBRESULTWhatSUCCESSDEVICECONNECTED = (int) 10;
+		public const int MSGARSSEARCHANDDBRESULTWhatSUCCESSDEVICECONNECTED = 10;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_CMD_PARAM_uuidACCESSTOKEN']"
 		[Register ("MSG_CMD_PARAM_uuidACCESSTOKEN")]
-		public const string MSGCMDPARAMUuidACCESSTOKEN = (string) "uuid_AccessToken";
+		public const string MSGCMDPARAMUuidACCESSTOKEN = "uuid_AccessToken";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_CMD_RESULT_whatFAIL_BADPARAMS']"
 		[Register ("MSG_CMD_RESULT_whatFAIL_BADPARAMS")]
-		public const int MSGCMDRESULTWhatFAILBADPARAMS = (int) -3;
+		public const int MSGCMDRESULTWhatFAILBADPARAMS = -3;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_CMD_RESULT_whatFAIL_NOPERMISSION']"
 		[Register ("MSG_CMD_RESULT_whatFAIL_NOPERMISSION")]
-		public const int MSGCMDRESULTWhatFAILNOPERMISSION = (int) -4;
+		public const int MSGCMDRESULTWhatFAILNOPERMISSION = -4;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_CMD_RESULT_whatFAIL_UNRECOGNIZED']"
 		[Register ("MSG_CMD_RESULT_whatFAIL_UNRECOGNIZED")]
-		public const int MSGCMDRESULTWhatFAILUNRECOGNIZED = (int) -99999999;
+		public const int MSGCMDRESULTWhatFAILUNRECOGNIZED = -99999999;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_CMD_RESULT_whatSUCCESS']"
 		[Register ("MSG_CMD_RESULT_whatSUCCESS")]
-		public const int MSGCMDRESULTWhatSUCCESS = (int) 0;
+		public const int MSGCMDRESULTWhatSUCCESS = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_CMD_whatCLOSEASYNCSCAN']"
 		[Register ("MSG_CMD_whatCLOSEASYNCSCAN")]
-		public const int MSGCMDWhatCLOSEASYNCSCAN = (int) 10101;
+		public const int MSGCMDWhatCLOSEASYNCSCAN = 10101;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_CMD_whatCONNECTTOASYNCRESULT']"
 		[Register ("MSG_CMD_whatCONNECTTOASYNCRESULT")]
-		public const int MSGCMDWhatCONNECTTOASYNCRESULT = (int) 10100;
+		public const int MSGCMDWhatCONNECTTOASYNCRESULT = 10100;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_CMD_whatRELEASETOKEN']"
 		[Register ("MSG_CMD_whatRELEASETOKEN")]
-		public const int MSGCMDWhatRELEASETOKEN = (int) 10002;
+		public const int MSGCMDWhatRELEASETOKEN = 10002;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_CMD_whatSUBSCRIBEPLUGINEVENT']"
 		[Register ("MSG_CMD_whatSUBSCRIBEPLUGINEVENT")]
-		public const int MSGCMDWhatSUBSCRIBEPLUGINEVENT = (int) 10000;
+		public const int MSGCMDWhatSUBSCRIBEPLUGINEVENT = 10000;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_CMD_whatUNSUBSCRIBEPLUGINEVENT']"
 		[Register ("MSG_CMD_whatUNSUBSCRIBEPLUGINEVENT")]
-		public const int MSGCMDWhatUNSUBSCRIBEPLUGINEVENT = (int) 10001;
+		public const int MSGCMDWhatUNSUBSCRIBEPLUGINEVENT = 10001;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_EVENT_whatDEVICESTATECHANGE']"
 		[Register ("MSG_EVENT_whatDEVICESTATECHANGE")]
-		public const int MSGEVENTWhatDEVICESTATECHANGE = (int) 3;
+		public const int MSGEVENTWhatDEVICESTATECHANGE = 3;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_EVENT_whatPLUGINEVENT']"
 		[Register ("MSG_EVENT_whatPLUGINEVENT")]
-		public const int MSGEVENTWhatPLUGINEVENT = (int) 1;
+		public const int MSGEVENTWhatPLUGINEVENT = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_ACTIVITYSEARCH_PARAM_bFORCESEARCHALL']"
 		[Register ("MSG_REQACC_ACTIVITYSEARCH_PARAM_bFORCESEARCHALL")]
-		public const string MSGREQACCACTIVITYSEARCHPARAMBFORCESEARCHALL = (string) "b_ForceManualSelect";
+		public const string MSGREQACCACTIVITYSEARCHPARAMBFORCESEARCHALL = "b_ForceManualSelect";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_ASYNCSEARCHBYDEVNUMBER_PARAM_intANTDEVICENUMBER']"
 		[Register ("MSG_REQACC_ASYNCSEARCHBYDEVNUMBER_PARAM_intANTDEVICENUMBER")]
-		public const string MSGREQACCASYNCSEARCHBYDEVNUMBERPARAMIntANTDEVICENUMBER = (string) "int_AntDeviceID";
+		public const string MSGREQACCASYNCSEARCHBYDEVNUMBERPARAMIntANTDEVICENUMBER = "int_AntDeviceID";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_PARAM_MODE_iACTIVITYSEARCH']"
 		[Register ("MSG_REQACC_PARAM_MODE_iACTIVITYSEARCH")]
-		public const int MSGREQACCPARAMMODEIACTIVITYSEARCH = (int) 1;
+		public const int MSGREQACCPARAMMODEIACTIVITYSEARCH = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_PARAM_MODE_iASYNCSEARCHBYANTDEVID']"
 		[Register ("MSG_REQACC_PARAM_MODE_iASYNCSEARCHBYANTDEVID")]
-		public const int MSGREQACCPARAMMODEIASYNCSEARCHBYANTDEVID = (int) 3;
+		public const int MSGREQACCPARAMMODEIASYNCSEARCHBYANTDEVID = 3;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_PARAM_MODE_iASYNCSEARCHCONTROLLER']"
 		[Register ("MSG_REQACC_PARAM_MODE_iASYNCSEARCHCONTROLLER")]
-		public const int MSGREQACCPARAMMODEIASYNCSEARCHCONTROLLER = (int) 2;
+		public const int MSGREQACCPARAMMODEIASYNCSEARCHCONTROLLER = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_PARAM_RSSI_MODE_DONT_CARE']"
 		[Register ("MSG_REQACC_PARAM_RSSI_MODE_DONT_CARE")]
-		public const int MsgReqaccParamRssiModeDontCare = (int) 0;
+		public const int MsgReqaccParamRssiModeDontCare = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_PARAM_RSSI_MODE_PREFERRED']"
 		[Register ("MSG_REQACC_PARAM_RSSI_MODE_PREFERRED")]
-		public const int MsgReqaccParamRssiModePreferred = (int) 1;
+		public const int MsgReqaccParamRssiModePreferred = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_PARAM_intMODE']"
 		[Register ("MSG_REQACC_PARAM_intMODE")]
-		public const string MSGREQACCPARAMIntMODE = (string) "int_RequestAccessMode";
+		public const string MSGREQACCPARAMIntMODE = "int_RequestAccessMode";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_PARAM_intPLUGINLIBVERSION']"
 		[Register ("MSG_REQACC_PARAM_intPLUGINLIBVERSION")]
-		public const string MSGREQACCPARAMIntPLUGINLIBVERSION = (string) "int_PluginLibVersion";
+		public const string MSGREQACCPARAMIntPLUGINLIBVERSION = "int_PluginLibVersion";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_PARAM_intRSSIMODE']"
 		[Register ("MSG_REQACC_PARAM_intRSSIMODE")]
-		public const string MSGREQACCPARAMIntRSSIMODE = (string) "int_RssiMode";
+		public const string MSGREQACCPARAMIntRSSIMODE = "int_RssiMode";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_PARAM_msgrPLUGINMSGRECEIVER']"
 		[Register ("MSG_REQACC_PARAM_msgrPLUGINMSGRECEIVER")]
-		public const string MSGREQACCPARAMMsgrPLUGINMSGRECEIVER = (string) "msgr_PluginMsgHandler";
+		public const string MSGREQACCPARAMMsgrPLUGINMSGRECEIVER = "msgr_PluginMsgHandler";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_PARAM_msgrRESULTRECEIVER']"
 		[Register ("MSG_REQACC_PARAM_msgrRESULTRECEIVER")]
-		public const string MSGREQACCPARAMMsgrRESULTRECEIVER = (string) "msgr_ReqAccResultReceiver";
+		public const string MSGREQACCPARAMMsgrRESULTRECEIVER = "msgr_ReqAccResultReceiver";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_PARAM_strAPPNAMEPKG']"
 		[Register ("MSG_REQACC_PARAM_strAPPNAMEPKG")]
-		public const string MSGREQACCPARAMStrAPPNAMEPKG = (string) "str_ApplicationNamePackage";
+		public const string MSGREQACCPARAMStrAPPNAMEPKG = "str_ApplicationNamePackage";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_PARAM_strAPPNAMETITLE']"
 		[Register ("MSG_REQACC_PARAM_strAPPNAMETITLE")]
-		public const string MSGREQACCPARAMStrAPPNAMETITLE = (string) "str_ApplicationNameTitle";
+		public const string MSGREQACCPARAMStrAPPNAMETITLE = "str_ApplicationNameTitle";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_PARAM_stringPLUGINLIBVERSION']"
 		[Register ("MSG_REQACC_PARAM_stringPLUGINLIBVERSION")]
-		public const string MSGREQACCPARAMStringPLUGINLIBVERSION = (string) "string_PluginLibVersion";
+		public const string MSGREQACCPARAMStringPLUGINLIBVERSION = "string_PluginLibVersion";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_PARAM_whatCLOSECONNECTION']"
 		[Register ("MSG_REQACC_PARAM_whatCLOSECONNECTION")]
-		public const int MSGREQACCPARAMWhatCLOSECONNECTION = (int) 1;
+		public const int MSGREQACCPARAMWhatCLOSECONNECTION = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_PARAM_whatREQACC']"
 		[Register ("MSG_REQACC_PARAM_whatREQACC")]
-		public const int MSGREQACCPARAMWhatREQACC = (int) 0;
+		public const int MSGREQACCPARAMWhatREQACC = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_PARAM_whatSETDEBUG']"
 		[Register ("MSG_REQACC_PARAM_whatSETDEBUG")]
-		public const int MSGREQACCPARAMWhatSETDEBUG = (int) -1;
+		public const int MSGREQACCPARAMWhatSETDEBUG = -1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_RESULT_DEPENDENCYNOTINSTALLED_PARAM_stringDEPENDENCYNAME']"
 		[Register ("MSG_REQACC_RESULT_DEPENDENCYNOTINSTALLED_PARAM_stringDEPENDENCYNAME")]
-		public const string MSGREQACCRESULTDEPENDENCYNOTINSTALLEDPARAMStringDEPENDENCYNAME = (string) "string_DependencyName";
+		public const string MSGREQACCRESULTDEPENDENCYNOTINSTALLEDPARAMStringDEPENDENCYNAME = "string_DependencyName";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_RESULT_DEPENDENCYNOTINSTALLED_PARAM_stringDEPENDENCYPKGNAME']"
 		[Register ("MSG_REQACC_RESULT_DEPENDENCYNOTINSTALLED_PARAM_stringDEPENDENCYPKGNAME")]
-		public const string MSGREQACCRESULTDEPENDENCYNOTINSTALLEDPARAMStringDEPENDENCYPKGNAME = (string) "string_DependencyPackageName";
+		public const string MSGREQACCRESULTDEPENDENCYNOTINSTALLEDPARAMStringDEPENDENCYPKGNAME = "string_DependencyPackageName";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_RESULT_boolRSSISUPPORT']"
 		[Register ("MSG_REQACC_RESULT_boolRSSISUPPORT")]
-		public const string MSGREQACCRESULTBoolRSSISUPPORT = (string) "bool_RssiSupport";
+		public const string MSGREQACCRESULTBoolRSSISUPPORT = "bool_RssiSupport";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_RESULT_intANTDEVICENUMBER']"
 		[Register ("MSG_REQACC_RESULT_intANTDEVICENUMBER")]
-		public const string MSGREQACCRESULTIntANTDEVICENUMBER = (string) "int_AntDeviceID";
+		public const string MSGREQACCRESULTIntANTDEVICENUMBER = "int_AntDeviceID";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_RESULT_intINITIALDEVICESTATECODE']"
 		[Register ("MSG_REQACC_RESULT_intINITIALDEVICESTATECODE")]
-		public const string MSGREQACCRESULTIntINITIALDEVICESTATECODE = (string) "int_InitialDeviceStateCode";
+		public const string MSGREQACCRESULTIntINITIALDEVICESTATECODE = "int_InitialDeviceStateCode";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_RESULT_intSERVICEVERSION']"
 		[Register ("MSG_REQACC_RESULT_intSERVICEVERSION")]
-		public const string MSGREQACCRESULTIntSERVICEVERSION = (string) "int_ServiceVersion";
+		public const string MSGREQACCRESULTIntSERVICEVERSION = "int_ServiceVersion";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_RESULT_intentACTIVITYTOLAUNCH']"
 		[Register ("MSG_REQACC_RESULT_intentACTIVITYTOLAUNCH")]
-		public const string MSGREQACCRESULTIntentACTIVITYTOLAUNCH = (string) "intent_ActivityToLaunch";
+		public const string MSGREQACCRESULTIntentACTIVITYTOLAUNCH = "intent_ActivityToLaunch";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_RESULT_msgrPCCMSGRECEIVER']"
 		[Register ("MSG_REQACC_RESULT_msgrPCCMSGRECEIVER")]
-		public const string MSGREQACCRESULTMsgrPCCMSGRECEIVER = (string) "msgr_PluginComm";
+		public const string MSGREQACCRESULTMsgrPCCMSGRECEIVER = "msgr_PluginComm";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_RESULT_strCONNDEVICENAME']"
 		[Register ("MSG_REQACC_RESULT_strCONNDEVICENAME")]
-		public const string MSGREQACCRESULTStrCONNDEVICENAME = (string) "str_DeviceName";
+		public const string MSGREQACCRESULTStrCONNDEVICENAME = "str_DeviceName";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_RESULT_uuidACCESSTOKEN']"
 		[Register ("MSG_REQACC_RESULT_uuidACCESSTOKEN")]
-		public const string MSGREQACCRESULTUuidACCESSTOKEN = (string) "uuid_AccessToken";
+		public const string MSGREQACCRESULTUuidACCESSTOKEN = "uuid_AccessToken";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_RESULT_whatADAPTERNOTAVAILABLE']"
 		[Register ("MSG_REQACC_RESULT_whatADAPTERNOTAVAILABLE")]
-		public const int MSGREQACCRESULTWhatADAPTERNOTAVAILABLE = (int) -10;
+		public const int MSGREQACCRESULTWhatADAPTERNOTAVAILABLE = -10;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_RESULT_whatALREADYSUBSCRIBED']"
 		[Register ("MSG_REQACC_RESULT_whatALREADYSUBSCRIBED")]
-		public const int MSGREQACCRESULTWhatALREADYSUBSCRIBED = (int) -8;
+		public const int MSGREQACCRESULTWhatALREADYSUBSCRIBED = -8;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_RESULT_whatBADPARAMS']"
 		[Register ("MSG_REQACC_RESULT_whatBADPARAMS")]
-		public const int MSGREQACCRESULTWhatBADPARAMS = (int) -9;
+		public const int MSGREQACCRESULTWhatBADPARAMS = -9;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_RESULT_whatCHANNELNOTAVAILABLE']"
 		[Register ("MSG_REQACC_RESULT_whatCHANNELNOTAVAILABLE")]
-		public const int MSGREQACCRESULTWhatCHANNELNOTAVAILABLE = (int) -3;
+		public const int MSGREQACCRESULTWhatCHANNELNOTAVAILABLE = -3;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_RESULT_whatDEPENDENCYNOTINSTALLED']"
 		[Register ("MSG_REQACC_RESULT_whatDEPENDENCYNOTINSTALLED")]
-		public const int MSGREQACCRESULTWhatDEPENDENCYNOTINSTALLED = (int) -5;
+		public const int MSGREQACCRESULTWhatDEPENDENCYNOTINSTALLED = -5;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_RESULT_whatDEVICEALREADYINUSE']"
 		[Register ("MSG_REQACC_RESULT_whatDEVICEALREADYINUSE")]
-		public const int MSGREQACCRESULTWhatDEVICEALREADYINUSE = (int) -6;
+		public const int MSGREQACCRESULTWhatDEVICEALREADYINUSE = -6;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_RESULT_whatOTHERFAILURE']"
 		[Register ("MSG_REQACC_RESULT_whatOTHERFAILURE")]
-		public const int MSGREQACCRESULTWhatOTHERFAILURE = (int) -4;
+		public const int MSGREQACCRESULTWhatOTHERFAILURE = -4;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_RESULT_whatREQACTIVITYLAUNCH']"
 		[Register ("MSG_REQACC_RESULT_whatREQACTIVITYLAUNCH")]
-		public const int MSGREQACCRESULTWhatREQACTIVITYLAUNCH = (int) 1;
+		public const int MSGREQACCRESULTWhatREQACTIVITYLAUNCH = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_RESULT_whatSCANRESULT']"
 		[Register ("MSG_REQACC_RESULT_whatSCANRESULT")]
-		public const int MSGREQACCRESULTWhatSCANRESULT = (int) 2;
+		public const int MSGREQACCRESULTWhatSCANRESULT = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_RESULT_whatSEARCHFAILURE']"
 		[Register ("MSG_REQACC_RESULT_whatSEARCHFAILURE")]
-		public const int MSGREQACCRESULTWhatSEARCHFAILURE = (int) -100;
+		public const int MSGREQACCRESULTWhatSEARCHFAILURE = -100;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_RESULT_whatSEARCHTIMEOUT']"
 		[Register ("MSG_REQACC_RESULT_whatSEARCHTIMEOUT")]
-		public const int MSGREQACCRESULTWhatSEARCHTIMEOUT = (int) -7;
+		public const int MSGREQACCRESULTWhatSEARCHTIMEOUT = -7;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_RESULT_whatSUCCESS']"
 		[Register ("MSG_REQACC_RESULT_whatSUCCESS")]
-		public const int MSGREQACCRESULTWhatSUCCESS = (int) 0;
+		public const int MSGREQACCRESULTWhatSUCCESS = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_RESULT_whatUNRECOGNIZEDMSG']"
 		[Register ("MSG_REQACC_RESULT_whatUNRECOGNIZEDMSG")]
-		public const int MSGREQACCRESULTWhatUNRECOGNIZEDMSG = (int) -99999999;
+		public const int MSGREQACCRESULTWhatUNRECOGNIZEDMSG = -99999999;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_RESULT_whatUSERCANCELLED']"
 		[Register ("MSG_REQACC_RESULT_whatUSERCANCELLED")]
-		public const int MSGREQACCRESULTWhatUSERCANCELLED = (int) -2;
+		public const int MSGREQACCRESULTWhatUSERCANCELLED = -2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='MSG_REQACC_SEARCHCOMMON_PARAM_intPROXIMITYBIN']"
 		[Register ("MSG_REQACC_SEARCHCOMMON_PARAM_intPROXIMITYBIN")]
-		public const string MSGREQACCSEARCHCOMMONPARAMIntPROXIMITYBIN = (string) "int_ProximityBin";
+		public const string MSGREQACCSEARCHCOMMONPARAMIntPROXIMITYBIN = "int_ProximityBin";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='PATH_ARS_PLUGINMGR']"
 		[Register ("PATH_ARS_PLUGINMGR")]
-		public const string PathArsPluginmgr = (string) "com.dsi.ant.plugins.antplus";
+		public const string PathArsPluginmgr = "com.dsi.ant.plugins.antplus";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='PATH_ARS_PLUGINMGR_REQDEV_SEARCHALL']"
 		[Register ("PATH_ARS_PLUGINMGR_REQDEV_SEARCHALL")]
-		public const string PathArsPluginmgrReqdevSearchall = (string) "com.dsi.ant.plugins.antplus.utility.search.Activity_SearchAllDevices";
+		public const string PathArsPluginmgrReqdevSearchall = "com.dsi.ant.plugins.antplus.utility.search.Activity_SearchAllDevices";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='PATH_ARS_PLUGINMGR_REQDEV_SEARCHPREFERRED']"
 		[Register ("PATH_ARS_PLUGINMGR_REQDEV_SEARCHPREFERRED")]
-		public const string PathArsPluginmgrReqdevSearchpreferred = (string) "com.dsi.ant.plugins.antplus.utility.search.Dialog_SearchPreferredDevice";
+		public const string PathArsPluginmgrReqdevSearchpreferred = "com.dsi.ant.plugins.antplus.utility.search.Dialog_SearchPreferredDevice";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']/field[@name='PATH_ARS_PLUGINMGR_SETTINGS_ACTIVITY']"
 		[Register ("PATH_ARS_PLUGINMGR_SETTINGS_ACTIVITY")]
-		public const string PathArsPluginmgrSettingsActivity = (string) "com.dsi.ant.plugins.antplus.utility.db.Activity_PluginMgrDashboard";
+		public const string PathArsPluginmgrSettingsActivity = "com.dsi.ant.plugins.antplus.utility.db.Activity_PluginMgrDashboard";
 		
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines.DeviceStateCodes']"
 		[global::Android.Runtime.Register ("com/dsi/ant/plugins/internal/pluginsipc/AntPluginMsgDefines$DeviceStateCodes", DoNotGenerateAcw=true)]
@@ -506,23 +506,23 @@ namespace Com.Dsi.Ant.Plugins.Internal.Pluginsipc
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines.DeviceStateCodes']/field[@name='CLOSED']"
 			[Register ("CLOSED")]
-			public const int Closed = (int) 1;
+			public const int Closed = 1;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines.DeviceStateCodes']/field[@name='DEAD']"
 			[Register ("DEAD")]
-			public const int Dead = (int) -100;
+			public const int Dead = -100;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines.DeviceStateCodes']/field[@name='PROCESSING_REQUEST']"
 			[Register ("PROCESSING_REQUEST")]
-			public const int ProcessingRequest = (int) 300;
+			public const int ProcessingRequest = 300;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines.DeviceStateCodes']/field[@name='SEARCHING']"
 			[Register ("SEARCHING")]
-			public const int Searching = (int) 2;
+			public const int Searching = 2;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines.DeviceStateCodes']/field[@name='TRACKING']"
 			[Register ("TRACKING")]
-			public const int Tracking = (int) 3;
+			public const int Tracking = 3;
 		}
 	}
 }

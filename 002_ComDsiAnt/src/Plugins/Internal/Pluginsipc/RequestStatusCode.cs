@@ -86,39 +86,39 @@ namespace Com.Dsi.Ant.Plugins.Internal.Pluginsipc
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='RequestStatusCode']/field[@name='FAIL_ALREADY_BUSY_EXTERNAL']"
 		[Register ("FAIL_ALREADY_BUSY_EXTERNAL")]
-		public const int FailAlreadyBusyExternal = (int) -20;
+		public const int FailAlreadyBusyExternal = -20;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='RequestStatusCode']/field[@name='FAIL_BAD_PARAMS']"
 		[Register ("FAIL_BAD_PARAMS")]
-		public const int FailBadParams = (int) -50;
+		public const int FailBadParams = -50;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='RequestStatusCode']/field[@name='FAIL_CANCELLED']"
 		[Register ("FAIL_CANCELLED")]
-		public const int FailCancelled = (int) -2;
+		public const int FailCancelled = -2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='RequestStatusCode']/field[@name='FAIL_DEVICE_COMMUNICATION_FAILURE']"
 		[Register ("FAIL_DEVICE_COMMUNICATION_FAILURE")]
-		public const int FailDeviceCommunicationFailure = (int) -40;
+		public const int FailDeviceCommunicationFailure = -40;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='RequestStatusCode']/field[@name='FAIL_DEVICE_TRANSMISSION_LOST']"
 		[Register ("FAIL_DEVICE_TRANSMISSION_LOST")]
-		public const int FailDeviceTransmissionLost = (int) -41;
+		public const int FailDeviceTransmissionLost = -41;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='RequestStatusCode']/field[@name='FAIL_NOT_SUPPORTED']"
 		[Register ("FAIL_NOT_SUPPORTED")]
-		public const int FailNotSupported = (int) -61;
+		public const int FailNotSupported = -61;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='RequestStatusCode']/field[@name='FAIL_NO_PERMISSION']"
 		[Register ("FAIL_NO_PERMISSION")]
-		public const int FailNoPermission = (int) -60;
+		public const int FailNoPermission = -60;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='RequestStatusCode']/field[@name='FAIL_OTHER']"
 		[Register ("FAIL_OTHER")]
-		public const int FailOther = (int) -10;
+		public const int FailOther = -10;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.internal.pluginsipc']/class[@name='RequestStatusCode']/field[@name='SUCCESS']"
 		[Register ("SUCCESS")]
-		public const int Success = (int) 0;
+		public const int Success = 0;
 	}
 }
 

@@ -194,41 +194,41 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pcc.Controls
 			}
 
 			[global::Android.Runtime.Register ("MSG_EVENT_CONTROLS_AUDIOCOMMAND_PARAM_intSEQUENCENUMBER")]
-			public const string MSGEVENTCONTROLSAUDIOCOMMANDPARAMIntSEQUENCENUMBER = (string) "int_sequenceNumber";
+			public const string MSGEVENTCONTROLSAUDIOCOMMANDPARAMIntSEQUENCENUMBER = "int_sequenceNumber";
 
 			[global::Android.Runtime.Register ("MSG_EVENT_CONTROLS_AUDIOCOMMAND_PARAM_intSERIALNUMBER")]
-			public const string MSGEVENTCONTROLSAUDIOCOMMANDPARAMIntSERIALNUMBER = (string) "int_serialNumber";
+			public const string MSGEVENTCONTROLSAUDIOCOMMANDPARAMIntSERIALNUMBER = "int_serialNumber";
 
 			[global::Android.Runtime.Register ("MSG_EVENT_CONTROLS_whatAUDIOCOMMAND")]
-			public const int MSGEVENTCONTROLSWhatAUDIOCOMMAND = (int) 202;
+			public const int MSGEVENTCONTROLSWhatAUDIOCOMMAND = 202;
 
 			[global::Android.Runtime.Register ("MSG_CMD_CONTROLS_SETAUDIOCAPABILITIES_PARAM_boolCUSTOMREPEATMODESUPPORT")]
-			public const string MSGCMDCONTROLSSETAUDIOCAPABILITIESPARAMBoolCUSTOMREPEATMODESUPPORT = (string) "bool_customRepeatModeSupport";
+			public const string MSGCMDCONTROLSSETAUDIOCAPABILITIESPARAMBoolCUSTOMREPEATMODESUPPORT = "bool_customRepeatModeSupport";
 
 			[global::Android.Runtime.Register ("MSG_CMD_CONTROLS_SETAUDIOCAPABILITIES_PARAM_boolCUSTOMSHUFFLEMODESUPPORT")]
-			public const string MSGCMDCONTROLSSETAUDIOCAPABILITIESPARAMBoolCUSTOMSHUFFLEMODESUPPORT = (string) "bool_customShuffleModeSupport";
+			public const string MSGCMDCONTROLSSETAUDIOCAPABILITIESPARAMBoolCUSTOMSHUFFLEMODESUPPORT = "bool_customShuffleModeSupport";
 
 			[global::Android.Runtime.Register ("MSG_CMD_CONTROLS_UPDATEAUDIOCOMMANDSTATUS_PARAM_intCOMMANDNUMBER")]
-			public const string MSGCMDCONTROLSUPDATEAUDIOCOMMANDSTATUSPARAMIntCOMMANDNUMBER = (string) "int_commandNumber";
+			public const string MSGCMDCONTROLSUPDATEAUDIOCOMMANDSTATUSPARAMIntCOMMANDNUMBER = "int_commandNumber";
 
 			[global::Android.Runtime.Register ("MSG_CMD_CONTROLS_UPDATEAUDIOCOMMANDSTATUS_PARAM_intCOMMANDSTATUS")]
-			public const string MSGCMDCONTROLSUPDATEAUDIOCOMMANDSTATUSPARAMIntCOMMANDSTATUS = (string) "int_commandStatus";
+			public const string MSGCMDCONTROLSUPDATEAUDIOCOMMANDSTATUSPARAMIntCOMMANDSTATUS = "int_commandStatus";
 
 			/// <summary>
 			/// Holds the same key text as the audio command sequence number. A status update can
 			/// therefore be matched to the command it answers.
 			/// </summary>
 			[global::Android.Runtime.Register ("MSG_CMD_CONTROLS_UPDATEAUDIOCOMMANDSTATUS_PARAM_intSEQUENCENUMBER")]
-			public const string MSGCMDCONTROLSUPDATEAUDIOCOMMANDSTATUSPARAMIntSEQUENCENUMBER = (string) "int_sequenceNumber";
+			public const string MSGCMDCONTROLSUPDATEAUDIOCOMMANDSTATUSPARAMIntSEQUENCENUMBER = "int_sequenceNumber";
 
 			[global::Android.Runtime.Register ("MSG_CMD_CONTROLS_whatSETAUDIOCAPABILITIES")]
-			public const int MSGCMDCONTROLSWhatSETAUDIOCAPABILITIES = (int) 20004;
+			public const int MSGCMDCONTROLSWhatSETAUDIOCAPABILITIES = 20004;
 
 			[global::Android.Runtime.Register ("MSG_CMD_CONTROLS_whatUPDATEAUDIOCOMMANDSTATUS")]
-			public const int MSGCMDCONTROLSWhatUPDATEAUDIOCOMMANDSTATUS = (int) 20002;
+			public const int MSGCMDCONTROLSWhatUPDATEAUDIOCOMMANDSTATUS = 20002;
 
 			[global::Android.Runtime.Register ("MSG_CMD_CONTROLS_whatUPDATEAUDIOSTATUS")]
-			public const int MSGCMDCONTROLSWhatUPDATEAUDIOSTATUS = (int) 20005;
+			public const int MSGCMDCONTROLSWhatUPDATEAUDIOSTATUS = 20005;
 
 		}
 

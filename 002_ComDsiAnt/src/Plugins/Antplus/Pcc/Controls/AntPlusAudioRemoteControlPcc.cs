@@ -567,17 +567,17 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pcc.Controls {
 			/// change on the Java side only reaches callers once they are rebuilt.
 			/// </summary>
 			[Register ("MSG_CMD_REMOTECONTROL_whatAUDIOCOMMAND")]
-			public const int MSGCMDREMOTECONTROLWhatAUDIOCOMMAND = (int) 20003;
+			public const int MSGCMDREMOTECONTROLWhatAUDIOCOMMAND = 20003;
 			/// <summary>
 			/// Key string, compared by its exact text.
 			/// </summary>
 			[Register ("MSG_EVENT_REMOTECONTRL_AUDIOCOMMANDFINISHED_PARAM_intREQUESTSTATUS")]
-			public const string MSGEVENTREMOTECONTRLAUDIOCOMMANDFINISHEDPARAMIntREQUESTSTATUS = (string) "int_requestStatus";
+			public const string MSGEVENTREMOTECONTRLAUDIOCOMMANDFINISHEDPARAMIntREQUESTSTATUS = "int_requestStatus";
 
 			[Register ("MSG_EVENT_REMOTECONTROL_whatAUDIOCOMMANDFINISHED")]
-			public const int MSGEVENTREMOTECONTROLWhatAUDIOCOMMANDFINISHED = (int) 206;
+			public const int MSGEVENTREMOTECONTROLWhatAUDIOCOMMANDFINISHED = 206;
 			[Register ("MSG_EVENT_REMOTECONTROL_whatAUDIOSTATUS")]
-			public const int MSGEVENTREMOTECONTROLWhatAUDIOSTATUS = (int) 202;
+			public const int MSGEVENTREMOTECONTROLWhatAUDIOSTATUS = 202;
 		}
 
 		/// <summary>

@@ -235,21 +235,21 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pcc.Controls
 			/// values must match the Java side exactly.
 			/// </summary>
 			[Register ("MSG_CMD_CONTROLS_UPDATEGENERICCOMMANDSTATUS_PARAM_intCOMMANDNUMBER")]
-			public const string MSGCMDCONTROLSUPDATEGENERICCOMMANDSTATUSPARAMIntCOMMANDNUMBER = (string) "int_commandNumber";
+			public const string MSGCMDCONTROLSUPDATEGENERICCOMMANDSTATUSPARAMIntCOMMANDNUMBER = "int_commandNumber";
 			[Register ("MSG_CMD_CONTROLS_UPDATEGENERICCOMMANDSTATUS_PARAM_intCOMMANDSTATUS")]
-			public const string MSGCMDCONTROLSUPDATEGENERICCOMMANDSTATUSPARAMIntCOMMANDSTATUS = (string) "int_commandStatus";
+			public const string MSGCMDCONTROLSUPDATEGENERICCOMMANDSTATUSPARAMIntCOMMANDSTATUS = "int_commandStatus";
 			[Register ("MSG_CMD_CONTROLS_UPDATEGENERICCOMMANDSTATUS_PARAM_intSEQUENCENUMBER")]
-			public const string MSGCMDCONTROLSUPDATEGENERICCOMMANDSTATUSPARAMIntSEQUENCENUMBER = (string) "int_sequenceNumber";
+			public const string MSGCMDCONTROLSUPDATEGENERICCOMMANDSTATUSPARAMIntSEQUENCENUMBER = "int_sequenceNumber";
 			[Register ("MSG_CMD_CONTROLS_whatUPDATEGENERICCOMMANDSTATUS")]
-			public const int MSGCMDCONTROLSWhatUPDATEGENERICCOMMANDSTATUS = (int) 20001;
+			public const int MSGCMDCONTROLSWhatUPDATEGENERICCOMMANDSTATUS = 20001;
 			[Register ("MSG_EVENT_CONTROLS_GENERICCOMMAND_PARAM_intMANUFACTURERID")]
-			public const string MSGEVENTCONTROLSGENERICCOMMANDPARAMIntMANUFACTURERID = (string) "int_manufacturerID";
+			public const string MSGEVENTCONTROLSGENERICCOMMANDPARAMIntMANUFACTURERID = "int_manufacturerID";
 			[Register ("MSG_EVENT_CONTROLS_GENERICCOMMAND_PARAM_intSEQUENCENUMBER")]
-			public const string MSGEVENTCONTROLSGENERICCOMMANDPARAMIntSEQUENCENUMBER = (string) "int_sequenceNumber";
+			public const string MSGEVENTCONTROLSGENERICCOMMANDPARAMIntSEQUENCENUMBER = "int_sequenceNumber";
 			[Register ("MSG_EVENT_CONTROLS_GENERICCOMMAND_PARAM_intSERIALNUMBER")]
-			public const string MSGEVENTCONTROLSGENERICCOMMANDPARAMIntSERIALNUMBER = (string) "int_serialNumber";
+			public const string MSGEVENTCONTROLSGENERICCOMMANDPARAMIntSERIALNUMBER = "int_serialNumber";
 			[Register ("MSG_EVENT_CONTROLS_whatGENERICCOMMAND")]
-			public const int MSGEVENTCONTROLSWhatGENERICCOMMAND = (int) 201;
+			public const int MSGEVENTCONTROLSWhatGENERICCOMMAND = 201;
 
 			static IntPtr id_ctor;
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc.controls']/class[@name='AntPlusGenericControllableDevicePcc.IpcDefines']/constructor[@name='AntPlusGenericControllableDevicePcc.IpcDefines' and count(parameter)=0]"

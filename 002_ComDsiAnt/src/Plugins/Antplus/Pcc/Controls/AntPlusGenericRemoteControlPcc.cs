@@ -372,19 +372,19 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pcc.Controls {
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc.controls']/class[@name='AntPlusGenericRemoteControlPcc.IpcDefines']/field[@name='MSG_CMD_REMOTECONTROL_GENERICCOMMANDSEQUENCE_PARAM_arrayByteRAWCOMMANDBYTES']"
 			[Register ("MSG_CMD_REMOTECONTROL_GENERICCOMMANDSEQUENCE_PARAM_arrayByteRAWCOMMANDBYTES")]
-			public const string MSGCMDREMOTECONTROLGENERICCOMMANDSEQUENCEPARAMArrayByteRAWCOMMANDBYTES = (string) "arrayByte_rawCommandBytes";
+			public const string MSGCMDREMOTECONTROLGENERICCOMMANDSEQUENCEPARAMArrayByteRAWCOMMANDBYTES = "arrayByte_rawCommandBytes";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc.controls']/class[@name='AntPlusGenericRemoteControlPcc.IpcDefines']/field[@name='MSG_CMD_REMOTECONTROL_whatGENERICCOMMAND']"
 			[Register ("MSG_CMD_REMOTECONTROL_whatGENERICCOMMAND")]
-			public const int MSGCMDREMOTECONTROLWhatGENERICCOMMAND = (int) 20001;
+			public const int MSGCMDREMOTECONTROLWhatGENERICCOMMAND = 20001;
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc.controls']/class[@name='AntPlusGenericRemoteControlPcc.IpcDefines']/field[@name='MSG_CMD_REMOTECONTROL_whatGENERICCOMMANDSEQUENCE']"
 			[Register ("MSG_CMD_REMOTECONTROL_whatGENERICCOMMANDSEQUENCE")]
-			public const int MSGCMDREMOTECONTROLWhatGENERICCOMMANDSEQUENCE = (int) 20002;
+			public const int MSGCMDREMOTECONTROLWhatGENERICCOMMANDSEQUENCE = 20002;
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc.controls']/class[@name='AntPlusGenericRemoteControlPcc.IpcDefines']/field[@name='MSG_EVENT_REMOTECONTRL_GENERICCOMMANDFINISHED_PARAM_intREQUESTSTATUS']"
 			[Register ("MSG_EVENT_REMOTECONTRL_GENERICCOMMANDFINISHED_PARAM_intREQUESTSTATUS")]
-			public const string MSGEVENTREMOTECONTRLGENERICCOMMANDFINISHEDPARAMIntREQUESTSTATUS = (string) "int_requestStatus";
+			public const string MSGEVENTREMOTECONTRLGENERICCOMMANDFINISHEDPARAMIntREQUESTSTATUS = "int_requestStatus";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc.controls']/class[@name='AntPlusGenericRemoteControlPcc.IpcDefines']/field[@name='MSG_EVENT_REMOTECONTROL_whatGENERICCOMMANDFINISHED']"
 			[Register ("MSG_EVENT_REMOTECONTROL_whatGENERICCOMMANDFINISHED")]
-			public const int MSGEVENTREMOTECONTROLWhatGENERICCOMMANDFINISHED = (int) 208;
+			public const int MSGEVENTREMOTECONTROLWhatGENERICCOMMANDFINISHED = 208;
 
 			static IntPtr id_ctor_Lcom_dsi_ant_plugins_antplus_pcc_controls_AntPlusGenericRemoteControlPcc_;
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc.controls']/class[@name='AntPlusGenericRemoteControlPcc.IpcDefines']/constructor[@name='AntPlusGenericRemoteControlPcc.IpcDefines' and count(parameter)=1 and parameter[1][@type='com.dsi.ant.plugins.antplus.pcc.controls.AntPlusGenericRemoteControlPcc']]"

@@ -281,15 +281,15 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pcc.Controls {
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc.controls']/class[@name='AntPlusVideoControllableDevicePcc.IpcDefines']/field[@name='MSG_CMD_CONTROLS_whatSETVIDEOCAPABILITIES']"
 			[Register ("MSG_CMD_CONTROLS_whatSETVIDEOCAPABILITIES")]
-			public const int MSGCMDCONTROLSWhatSETVIDEOCAPABILITIES = (int) 20006;
+			public const int MSGCMDCONTROLSWhatSETVIDEOCAPABILITIES = 20006;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc.controls']/class[@name='AntPlusVideoControllableDevicePcc.IpcDefines']/field[@name='MSG_CMD_CONTROLS_whatUPDATEVIDEOCOMMANDSTATUS']"
 			[Register ("MSG_CMD_CONTROLS_whatUPDATEVIDEOCOMMANDSTATUS")]
-			public const int MSGCMDCONTROLSWhatUPDATEVIDEOCOMMANDSTATUS = (int) 20003;
+			public const int MSGCMDCONTROLSWhatUPDATEVIDEOCOMMANDSTATUS = 20003;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc.controls']/class[@name='AntPlusVideoControllableDevicePcc.IpcDefines']/field[@name='MSG_CMD_CONTROLS_whatUPDATEVIDEOSTATUS']"
 			[Register ("MSG_CMD_CONTROLS_whatUPDATEVIDEOSTATUS")]
-			public const int MSGCMDCONTROLSWhatUPDATEVIDEOSTATUS = (int) 20007;
+			public const int MSGCMDCONTROLSWhatUPDATEVIDEOSTATUS = 20007;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc.controls']/class[@name='AntPlusVideoControllableDevicePcc.IpcDefines']/field[@name='MSG_EVENT_CONTROLS_VIDEOCOMMAND_PARAM_intSEQUENCENUMBER']"
 			[Register ("MSG_EVENT_CONTROLS_VIDEOCOMMAND_PARAM_intSEQUENCENUMBER")]
@@ -301,7 +301,7 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pcc.Controls {
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc.controls']/class[@name='AntPlusVideoControllableDevicePcc.IpcDefines']/field[@name='MSG_EVENT_CONTROLS_whatVIDEOCOMMAND']"
 			[Register ("MSG_EVENT_CONTROLS_whatVIDEOCOMMAND")]
-			public const int MSGEVENTCONTROLSWhatVIDEOCOMMAND = (int) 203;
+			public const int MSGEVENTCONTROLSWhatVIDEOCOMMAND = 203;
 
 			static IntPtr id_ctor;
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc.controls']/class[@name='AntPlusVideoControllableDevicePcc.IpcDefines']/constructor[@name='AntPlusVideoControllableDevicePcc.IpcDefines' and count(parameter)=0]"

@@ -458,19 +458,19 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pcc.Controls
 		public class IpcDefines : global::Java.Lang.Object {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc.controls']/class[@name='AntPlusVideoRemoteControlPcc']/class[@name='IpcDefines']/field[@name='MSG_CMD_REMOTECONTROL_whatVIDEOCOMMAND']"
 			[Register ("MSG_CMD_REMOTECONTROL_whatVIDEOCOMMAND")]
-			public const int MSGCMDREMOTECONTROLWhatVIDEOCOMMAND = (int) 20004;
+			public const int MSGCMDREMOTECONTROLWhatVIDEOCOMMAND = 20004;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc.controls']/class[@name='AntPlusVideoRemoteControlPcc']/class[@name='IpcDefines']/field[@name='MSG_EVENT_REMOTECONTRL_VIDEOCOMMANDFINISHED_PARAM_intREQUESTSTATUS']"
 			[Register ("MSG_EVENT_REMOTECONTRL_VIDEOCOMMANDFINISHED_PARAM_intREQUESTSTATUS")]
-			public const string MSGEVENTREMOTECONTRLVIDEOCOMMANDFINISHEDPARAMIntREQUESTSTATUS = (string) "int_requestStatus";
+			public const string MSGEVENTREMOTECONTRLVIDEOCOMMANDFINISHEDPARAMIntREQUESTSTATUS = "int_requestStatus";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc.controls']/class[@name='AntPlusVideoRemoteControlPcc']/class[@name='IpcDefines']/field[@name='MSG_EVENT_REMOTECONTROL_whatVIDEOCOMMANDFINISHED']"
 			[Register ("MSG_EVENT_REMOTECONTROL_whatVIDEOCOMMANDFINISHED")]
-			public const int MSGEVENTREMOTECONTROLWhatVIDEOCOMMANDFINISHED = (int) 207;
+			public const int MSGEVENTREMOTECONTROLWhatVIDEOCOMMANDFINISHED = 207;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc.controls']/class[@name='AntPlusVideoRemoteControlPcc']/class[@name='IpcDefines']/field[@name='MSG_EVENT_REMOTECONTROL_whatVIDEOSTATUS']"
 			[Register ("MSG_EVENT_REMOTECONTROL_whatVIDEOSTATUS")]
-			public const int MSGEVENTREMOTECONTROLWhatVIDEOSTATUS = (int) 204;
+			public const int MSGEVENTREMOTECONTROLWhatVIDEOSTATUS = 204;
 			/// <summary>
 			/// This is a separate handle from the outer class's one, because IpcDefines maps to its
 			/// own Java class.

@@ -8,7 +8,7 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pcc.Controls.Defines
 	public class GenericCommonIpcDefines : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc.controls.defines']/class[@name='GenericCommonIpcDefines']/field[@name='MSG_CONTROLS_EVENTORCMD_GENERICCOMMAND_PARAM_intCOMMANDNUMBER']"
 		[Register ("MSG_CONTROLS_EVENTORCMD_GENERICCOMMAND_PARAM_intCOMMANDNUMBER")]
-		public const string MSGCONTROLSEVENTORCMDGENERICCOMMANDPARAMIntCOMMANDNUMBER = (string) "int_commandNumber";
+		public const string MSGCONTROLSEVENTORCMDGENERICCOMMANDPARAMIntCOMMANDNUMBER = "int_commandNumber";
 
 		/// <summary>
 		/// Cached constructor ID, filled on the first direct construction of this exact type.

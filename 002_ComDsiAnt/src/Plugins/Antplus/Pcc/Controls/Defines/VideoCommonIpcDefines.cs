@@ -8,43 +8,43 @@ namespace Com.Dsi.Ant.Plugins.Antplus.Pcc.Controls.Defines
 	public class VideoCommonIpcDefines : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc.controls.defines']/class[@name='VideoCommonIpcDefines']/field[@name='MSG_CONTROLS_EVENTORCMD_VIDEOCOMMAND_PARAM_intCOMMANDDATA']"
 		[Register ("MSG_CONTROLS_EVENTORCMD_VIDEOCOMMAND_PARAM_intCOMMANDDATA")]
-		public const string MSGCONTROLSEVENTORCMDVIDEOCOMMANDPARAMIntCOMMANDDATA = (string) "int_commandData";
+		public const string MSGCONTROLSEVENTORCMDVIDEOCOMMANDPARAMIntCOMMANDDATA = "int_commandData";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc.controls.defines']/class[@name='VideoCommonIpcDefines']/field[@name='MSG_CONTROLS_EVENTORCMD_VIDEOCOMMAND_PARAM_intCOMMANDNUMBER']"
 		[Register ("MSG_CONTROLS_EVENTORCMD_VIDEOCOMMAND_PARAM_intCOMMANDNUMBER")]
-		public const string MSGCONTROLSEVENTORCMDVIDEOCOMMANDPARAMIntCOMMANDNUMBER = (string) "int_commandNumber";
+		public const string MSGCONTROLSEVENTORCMDVIDEOCOMMANDPARAMIntCOMMANDNUMBER = "int_commandNumber";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc.controls.defines']/class[@name='VideoCommonIpcDefines']/field[@name='MSG_CONTROLS_EVENTORCMD_VIDEOSTATUS_PARAM_boolMUTED']"
 		[Register ("MSG_CONTROLS_EVENTORCMD_VIDEOSTATUS_PARAM_boolMUTED")]
-		public const string MSGCONTROLSEVENTORCMDVIDEOSTATUSPARAMBoolMUTED = (string) "bool_muted";
+		public const string MSGCONTROLSEVENTORCMDVIDEOSTATUSPARAMBoolMUTED = "bool_muted";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc.controls.defines']/class[@name='VideoCommonIpcDefines']/field[@name='MSG_CONTROLS_EVENTORCMD_VIDEOSTATUS_PARAM_boolVIDEOPLAYBACKSUPPORTED']"
 		[Register ("MSG_CONTROLS_EVENTORCMD_VIDEOSTATUS_PARAM_boolVIDEOPLAYBACKSUPPORTED")]
-		public const string MSGCONTROLSEVENTORCMDVIDEOSTATUSPARAMBoolVIDEOPLAYBACKSUPPORTED = (string) "boolVideoPlaybackSupported";
+		public const string MSGCONTROLSEVENTORCMDVIDEOSTATUSPARAMBoolVIDEOPLAYBACKSUPPORTED = "boolVideoPlaybackSupported";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc.controls.defines']/class[@name='VideoCommonIpcDefines']/field[@name='MSG_CONTROLS_EVENTORCMD_VIDEOSTATUS_PARAM_boolVIDEORECORDERSUPPORTED']"
 		[Register ("MSG_CONTROLS_EVENTORCMD_VIDEOSTATUS_PARAM_boolVIDEORECORDERSUPPORTED")]
-		public const string MSGCONTROLSEVENTORCMDVIDEOSTATUSPARAMBoolVIDEORECORDERSUPPORTED = (string) "boolVideoRecorderSupported";
+		public const string MSGCONTROLSEVENTORCMDVIDEOSTATUSPARAMBoolVIDEORECORDERSUPPORTED = "boolVideoRecorderSupported";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc.controls.defines']/class[@name='VideoCommonIpcDefines']/field[@name='MSG_CONTROLS_EVENTORCMD_VIDEOSTATUS_PARAM_intTIMEPROGRESSED']"
 		[Register ("MSG_CONTROLS_EVENTORCMD_VIDEOSTATUS_PARAM_intTIMEPROGRESSED")]
-		public const string MSGCONTROLSEVENTORCMDVIDEOSTATUSPARAMIntTIMEPROGRESSED = (string) "int_timeProgressed";
+		public const string MSGCONTROLSEVENTORCMDVIDEOSTATUSPARAMIntTIMEPROGRESSED = "int_timeProgressed";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc.controls.defines']/class[@name='VideoCommonIpcDefines']/field[@name='MSG_CONTROLS_EVENTORCMD_VIDEOSTATUS_PARAM_intTIMEREMAINING']"
 		[Register ("MSG_CONTROLS_EVENTORCMD_VIDEOSTATUS_PARAM_intTIMEREMAINING")]
-		public const string MSGCONTROLSEVENTORCMDVIDEOSTATUSPARAMIntTIMEREMAINING = (string) "int_timeRemaining";
+		public const string MSGCONTROLSEVENTORCMDVIDEOSTATUSPARAMIntTIMEREMAINING = "int_timeRemaining";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc.controls.defines']/class[@name='VideoCommonIpcDefines']/field[@name='MSG_CONTROLS_EVENTORCMD_VIDEOSTATUS_PARAM_intVIDEOSTATE']"
 		[Register ("MSG_CONTROLS_EVENTORCMD_VIDEOSTATUS_PARAM_intVIDEOSTATE")]
-		public const string MSGCONTROLSEVENTORCMDVIDEOSTATUSPARAMIntVIDEOSTATE = (string) "int_videoState";
+		public const string MSGCONTROLSEVENTORCMDVIDEOSTATUSPARAMIntVIDEOSTATE = "int_videoState";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc.controls.defines']/class[@name='VideoCommonIpcDefines']/field[@name='MSG_CONTROLS_EVENTORCMD_VIDEOSTATUS_PARAM_intVOLUME']"
 		[Register ("MSG_CONTROLS_EVENTORCMD_VIDEOSTATUS_PARAM_intVOLUME")]
-		public const string MSGCONTROLSEVENTORCMDVIDEOSTATUSPARAMIntVOLUME = (string) "int_volume";
+		public const string MSGCONTROLSEVENTORCMDVIDEOSTATUSPARAMIntVOLUME = "int_volume";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dsi.ant.plugins.antplus.pcc.controls.defines']/class[@name='VideoCommonIpcDefines']/field[@name='MSG_REQACC_PARAM_MODE_iVIDEOCONTROLS']"
 		[Register ("MSG_REQACC_PARAM_MODE_iVIDEOCONTROLS")]
-		public const int MSGREQACCPARAMMODEIVIDEOCONTROLS = (int) 301;
+		public const int MSGREQACCPARAMMODEIVIDEOCONTROLS = 301;
 
 		/// <summary>
 		/// Cached constructor ID; zero until the first direct construction.
