@@ -92,7 +92,7 @@ namespace Dorbefen.Droid
             // nothing.
             EventHandler<FileSelectedEventArgs> handler = async (sender, args) => 
                 {
-                    var files = args.Files as IEnumerable<StorageFile>;
+                    var files = args.Files;
 
                     foreach (var file in files)
                     {

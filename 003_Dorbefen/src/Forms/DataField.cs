@@ -56,8 +56,8 @@ namespace Dorbefen.Forms
             if (newValue == oldValue)
                 return;
 
-            // Explicit conversion to LapViewModel; a null or non-activity value passes null on.
-            @this.Implementation.Activity = (LapViewModel)(newValue as ActivityViewModel);
+            // A null or non-activity value passes null on.
+            @this.Implementation.Activity = newValue as ActivityViewModel;
         }
 
         protected override void OnPropertyChanged(string propertyName = null)

@@ -41,7 +41,7 @@ namespace Dorbefen.Forms
 
 		public SimpleDataFieldType Type {
 			get { return (SimpleDataFieldType)GetValue (TypeProperty); }
-			set { SetValue (TypeProperty, (object)value); }
+			set { SetValue (TypeProperty, value); }
 		}
 
 		public static readonly BindableProperty TypeProperty =
@@ -60,7 +60,7 @@ namespace Dorbefen.Forms
 
 		public string Caption {
 			get { return GetValue (CaptionProperty) as string; }
-			private set { SetValue (CaptionProperty, (object)value); }
+			private set { SetValue (CaptionProperty, value); }
 		}
 
 		public static readonly BindableProperty CaptionProperty =
@@ -69,8 +69,8 @@ namespace Dorbefen.Forms
 
 
 		public object Value {
-			get { return GetValue (ValueProperty) as object; }
-			private set { SetValue (ValueProperty, (object)value); }
+			get { return GetValue (ValueProperty); }
+			private set { SetValue (ValueProperty, value); }
 		}
 
 		public static readonly BindableProperty ValueProperty =
@@ -78,8 +78,8 @@ namespace Dorbefen.Forms
 				p => p.Value, null);
 
 		public object Unit {
-			get { return GetValue (UnitProperty) as object; }
-			private set { SetValue (UnitProperty, (object)value); }
+			get { return GetValue (UnitProperty); }
+			private set { SetValue (UnitProperty, value); }
 		}
 
 		public static readonly BindableProperty UnitProperty =

@@ -152,14 +152,14 @@ namespace Dorbefen.Droid.Sensors.AntPlus
 				Log.Diagnostics ("ANT+ footpod cadence value received: {0} {1}", instantaneousCadence, estTimestamp);
 				// The decimal cadence is converted through IntValue, dropping the fraction before
 				// the byte cast.
-				_footPod.SetCadence ((byte)(instantaneousCadence as Java.Lang.Number).IntValue());
+				_footPod.SetCadence ((byte)instantaneousCadence.IntValue());
 			}
 
 			public void OnNewInstantaneousSpeed (long estTimestamp, EnumSet eventFlags, Java.Math.BigDecimal instantaneousSpeed)
 			{
 				Log.Diagnostics ("ANT+ footpod speed value received: {0} {1}", instantaneousSpeed, estTimestamp);
 				// Speed from the plugin is taken as meters per second.
-				_footPod.Speed		= new Speed ((float)(instantaneousSpeed as Java.Lang.Number).FloatValue(), SpeedUnit.MeterPerSecond);
+				_footPod.Speed		= new Speed (instantaneousSpeed.FloatValue(), SpeedUnit.MeterPerSecond);
 			}
 		}
 	}
