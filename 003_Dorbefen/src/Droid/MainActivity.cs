@@ -38,9 +38,7 @@ namespace Dorbefen.Droid
 
             base.OnCreate(savedInstanceState);
 
-            var id = 2130837712;
-
-            this.ActionBar.SetIcon(id);
+            this.ActionBar.SetIcon(2130837712);
 
             global::Xamarin.Forms.Forms.Init(this, savedInstanceState);
             Acr.UserDialogs.UserDialogs.Init(()=> (Android.App.Activity)Xamarin.Forms.Forms.Context);

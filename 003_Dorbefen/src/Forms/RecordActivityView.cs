@@ -195,10 +195,7 @@ namespace Dorbefen.Forms
 
 				foreach (var supportedType in _dataFieldViewModel.SupportedTypesForRecording)
 				{
-					// Each action gets its own copy of the type, so it assigns the entry it was
-					// created for.
-					var currentType = supportedType;
-					asc.Add(supportedType.ToText(), () => { df.Type = currentType; });
+					asc.Add(supportedType.ToText(), () => { df.Type = supportedType; });
 				}
 
 				UserDialogs.Instance.ActionSheet(asc);

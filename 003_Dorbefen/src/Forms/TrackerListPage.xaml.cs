@@ -28,11 +28,8 @@ namespace Dorbefen.Forms
 			var c = new ActionSheetConfig ();
 			c.SetTitle ("Add tracker");
 			foreach (var t in ViewModelLocator.Instance.App.SupportedTrackers) {
-				// Copies the loop variable so each action-sheet callback creates the tracker type
-				// of its own entry.
-				TrackerTypeViewModel tracker = t;
 				c.Add (Dorbefen.Platform.Current.ServiceLocator.TrackerService.GetTrackerName (t.TrackerType), () => {
-					ViewModelLocator.Instance.App.NewTracker (tracker.TrackerType);
+					ViewModelLocator.Instance.App.NewTracker (t.TrackerType);
 				});
 			}
 			c.SetCancel ("cancel");

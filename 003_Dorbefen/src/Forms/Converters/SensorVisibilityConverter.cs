@@ -16,7 +16,6 @@ namespace Dorbefen.Forms.Converters
             if (sensor == null)
                 return false;
 
-            var m = sensor.Model;
             return true;
         }
 
