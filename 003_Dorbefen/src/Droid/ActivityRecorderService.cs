@@ -49,7 +49,7 @@ namespace Dorbefen.Droid
             var pendingIntent = PendingIntent.GetActivity(this, 0, notificationIntent, PendingIntentFlags.CancelCurrent);
 
             return new Notification.Builder(this)
-                .SetSmallIcon(2130837711)
+                .SetSmallIcon(Resource.Drawable.icon_notification)
                 .SetContentTitle("Recording activity")
                 .SetContentText("Tap to open the application!")
                 .SetAutoCancel(true)

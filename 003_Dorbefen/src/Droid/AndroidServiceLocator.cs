@@ -268,7 +268,7 @@ namespace Dorbefen.Droid
 
 				// The class name must match the service's registered Java name; any other name is
 				// ignored.
-				if (name.ClassName == "com.dorbefen.SensorService")
+				if (name.ClassName == Dorbefen.Droid.Sensors.SensorService.ServiceName)
 				{
 					var sensorService = ((Dorbefen.Droid.Sensors.SensorService.SensorServiceBinder)service).Service;
 					// The watch finder is attached before the service is published so listeners
@@ -283,7 +283,7 @@ namespace Dorbefen.Droid
 			{
 				base.OnServiceDisconnected(name);
 
-				if (name.ClassName == "com.dorbefen.SensorService")
+				if (name.ClassName == Dorbefen.Droid.Sensors.SensorService.ServiceName)
 				{
 					ServiceLocator.AndroidSensorService = null;
 				}
@@ -303,7 +303,7 @@ namespace Dorbefen.Droid
 
 				// Must match the recorder service's registered Java name, otherwise the connection
 				// is ignored.
-				if (name.ClassName == "com.dorbefen.ActivityRecorderService")
+				if (name.ClassName == ActivityRecorderService.ServiceName)
 				{
 					var recorderService = ((ActivityRecorderService.ActivityRecorderServiceBinder)service).Service;
 					ServiceLocator.AndroidRecorderService = recorderService;
@@ -314,7 +314,7 @@ namespace Dorbefen.Droid
 			{
 				base.OnServiceDisconnected(name);
 
-				if (name.ClassName == "com.dorbefen.ActivityRecorderService")
+				if (name.ClassName == ActivityRecorderService.ServiceName)
 				{
 					ServiceLocator.AndroidRecorderService = null;
 				}

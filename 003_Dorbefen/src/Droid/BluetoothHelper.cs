@@ -35,8 +35,8 @@ namespace Dorbefen.Droid
 			{
 				var enableIntent = new Intent(BluetoothAdapter.ActionRequestEnable);
 				// Asks the user to switch Bluetooth on; the result arrives in the activity's
-				// OnActivityResult with request code 100.
-				_activity.StartActivityForResult(enableIntent, 100);
+				// OnActivityResult with RequestCode.EnableBluetooth.
+				_activity.StartActivityForResult(enableIntent, RequestCode.EnableBluetooth);
 			}
 
 			return;

@@ -38,7 +38,7 @@ namespace Dorbefen.Droid
 
             base.OnCreate(savedInstanceState);
 
-            this.ActionBar.SetIcon(2130837712);
+            this.ActionBar.SetIcon(Resource.Drawable.icon_background);
 
             global::Xamarin.Forms.Forms.Init(this, savedInstanceState);
             Acr.UserDialogs.UserDialogs.Init(()=> (Android.App.Activity)Xamarin.Forms.Forms.Context);

@@ -2,7 +2,7 @@ namespace Dorbefen
 {
     /// <summary>
     /// The ids of the Android resources under Resources/ (what aapt generates as Resource.designer.cs).
-    /// The drawable ids are the ones the code uses as numbers.
+    /// The drawable ids are the ones the code uses.
     /// </summary>
     public partial class Resource
     {

@@ -35,7 +35,7 @@ namespace Dorbefen.Forms
 			}
 			// Runs after every property change from the provider, not only caption, unit or value,
 			// so listeners are notified even when nothing on this field changed.
-			Xamarin.Forms.MessagingCenter.Send<SimpleDataField, SimpleDataFieldMessage> (this, "SimpleDataFieldMessage", new SimpleDataFieldUpdateMessage ());
+			Xamarin.Forms.MessagingCenter.Send<SimpleDataField, SimpleDataFieldMessage> (this, SimpleDataFieldMessage.Message, new SimpleDataFieldUpdateMessage ());
 
 		}
 

@@ -26,7 +26,7 @@ namespace Dorbefen.Droid.Renderers
 
                         // API level 21 and later use the asynchronous removal call; older levels
                         // use the synchronous one.
-                        if ((int)Android.OS.Build.VERSION.SdkInt >= 21)
+                        if (Android.OS.Build.VERSION.SdkInt >= Android.OS.BuildVersionCodes.Lollipop)
                             cookieMan.RemoveAllCookies(null);
                         else
                             cookieMan.RemoveAllCookie();
