@@ -86,13 +86,13 @@ namespace Dorbefen.Droid.Sensors
 				_bikeSpeed = bikeSpeed;
 			}
 
-			public void OnResultReceived(Java.Lang.Object p0, RequestAccessResult p1, DeviceState p2)
+			public void OnResultReceived(Java.Lang.Object result, RequestAccessResult resultCode, DeviceState initialDeviceState)
 			{
-				if(p1 == RequestAccessResult.Success)
+				if(resultCode == RequestAccessResult.Success)
 				{
-					p0.JavaCast<AntPlusBikeSpeedDistancePcc>().SubscribeCalculatedSpeedEvent(new SpeedDataReceiver(_bikeSpeed));
+					result.JavaCast<AntPlusBikeSpeedDistancePcc>().SubscribeCalculatedSpeedEvent(new SpeedDataReceiver(_bikeSpeed));
 				}
-				Log.Diagnostics("ANT+ device access result: {0}, {1}", p1, p2);
+				Log.Diagnostics("ANT+ device access result: {0}, {1}", resultCode, initialDeviceState);
 			}
 		}
 
@@ -109,7 +109,7 @@ namespace Dorbefen.Droid.Sensors
 				_bikeSpeed = bikeSpeed;
 			}
 
-			public override void OnNewCalculatedSpeed(long p0, EnumSet p1, BigDecimal speedInMetersPerSecond)
+			public override void OnNewCalculatedSpeed(long estTimestamp, EnumSet eventFlags, BigDecimal speedInMetersPerSecond)
 			{
 				Log.Diagnostics("ANT+ speed value received: {0}", speedInMetersPerSecond);
 

@@ -72,14 +72,14 @@ namespace Dorbefen.Droid.Sensors
 				_sensor = sensor;
 			}
 
-			public void OnResultReceived(Java.Lang.Object p0, RequestAccessResult p1, DeviceState p2)
+			public void OnResultReceived(Java.Lang.Object result, RequestAccessResult resultCode, DeviceState initialDeviceState)
 			{
-				if (p1 == RequestAccessResult.Success)
+				if (resultCode == RequestAccessResult.Success)
 				{
 					// Subscribing only on Success; other results are just logged.
-					p0.JavaCast<AntPlusHeartRatePcc>().SubscribeHeartRateDataEvent(new HeartRateDataReceiver(_sensor));
+					result.JavaCast<AntPlusHeartRatePcc>().SubscribeHeartRateDataEvent(new HeartRateDataReceiver(_sensor));
 				}
-				Log.Diagnostics("ANT+ device access result: {0}, {1}", p1, p2);
+				Log.Diagnostics("ANT+ device access result: {0}, {1}", resultCode, initialDeviceState);
 			}
 		}
 
@@ -102,7 +102,7 @@ namespace Dorbefen.Droid.Sensors
 			}
 
 			
-			public void OnNewHeartRateData(long p0, Java.Util.EnumSet p1, int heartRate, long p3, BigDecimal p4, AntPlusHeartRatePcc.DataState p5)
+			public void OnNewHeartRateData(long estTimestamp, Java.Util.EnumSet eventFlags, int heartRate, long heartBeatCount, BigDecimal heartBeatEventTime, AntPlusHeartRatePcc.DataState dataState)
 			{
 				Log.Diagnostics("Ant+ data received {{ heartRate: {0} }}", heartRate);
 				// Only the heart rate value is kept; the other fields of the callback are ignored.

@@ -71,13 +71,13 @@ namespace Dorbefen.Droid.Sensors
 				_tempSensor = sensor;
 			}
 
-			public void OnResultReceived(Java.Lang.Object p0, RequestAccessResult p1, DeviceState p2)
+			public void OnResultReceived(Java.Lang.Object result, RequestAccessResult resultCode, DeviceState initialDeviceState)
 			{
-				if (p1 == RequestAccessResult.Success)
+				if (resultCode == RequestAccessResult.Success)
 				{
-					p0.JavaCast<AntPlusEnvironmentPcc>().SubscribeTemperatureDataEvent(new TemperatureDataReceiver(_tempSensor));
+					result.JavaCast<AntPlusEnvironmentPcc>().SubscribeTemperatureDataEvent(new TemperatureDataReceiver(_tempSensor));
 				}
-				Log.Diagnostics("ANT+ device access result: {0}, {1}", p1, p2);
+				Log.Diagnostics("ANT+ device access result: {0}, {1}", resultCode, initialDeviceState);
 			}
 		}
 
@@ -98,7 +98,7 @@ namespace Dorbefen.Droid.Sensors
 				_tempSensor = sensor;
 			}
 
-			public void OnNewTemperatureData(long p0, Java.Util.EnumSet p1, BigDecimal currentTemperature, long eventCount, BigDecimal lowLast24Hours, BigDecimal highLast24Hours)
+			public void OnNewTemperatureData(long estTimestamp, Java.Util.EnumSet eventFlags, BigDecimal currentTemperature, long eventCount, BigDecimal lowLast24Hours, BigDecimal highLast24Hours)
 			{
 				var p2 = (decimal)currentTemperature.DoubleValue();
 				Log.Diagnostics("Ant+ data received {{ temp:{0}, lastbeat: {1} }}", p2, eventCount);

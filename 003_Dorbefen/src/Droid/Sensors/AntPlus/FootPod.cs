@@ -121,18 +121,18 @@ namespace Dorbefen.Droid.Sensors.AntPlus
 				_dataReceiver		= new FootPodDataReceiver (footPod);
 			}
 
-			public void OnResultReceived (Java.Lang.Object p0, RequestAccessResult p1, DeviceState p2)
+			public void OnResultReceived (Java.Lang.Object result, RequestAccessResult resultCode, DeviceState initialDeviceState)
 			{
 				// Events are subscribed only after access succeeds; any other result is just
 				// logged.
-				if (p1 == RequestAccessResult.Success) {
-					var footPod		= p0.JavaCast<AntPlusStrideSdmPcc> ();
+				if (resultCode == RequestAccessResult.Success) {
+					var footPod		= result.JavaCast<AntPlusStrideSdmPcc> ();
 					// Footpod may provide only speed and cadence
 					footPod.SubscribeInstantaneousSpeedEvent (_dataReceiver);
 					footPod.SubscribeInstantaneousCadenceEvent (_dataReceiver);
 				}
 
-				Log.Diagnostics ("ANT+ device access result: {0}, {1}", p1, p2);
+				Log.Diagnostics ("ANT+ device access result: {0}, {1}", resultCode, initialDeviceState);
 			}
 		}
 

@@ -74,18 +74,18 @@ namespace Dorbefen.Droid.Sensors.AntPlus
                 _hrm = hrm;
             }
 
-            public void OnResultReceived(Java.Lang.Object p0, RequestAccessResult p1, DeviceState p2)
+            public void OnResultReceived(Java.Lang.Object result, RequestAccessResult resultCode, DeviceState initialDeviceState)
             {
-                if (p1 == RequestAccessResult.Success)
+                if (resultCode == RequestAccessResult.Success)
                 {
                     // The plugin returns a generic Java object, so it must be JavaCast to the
                     // heart-rate pcc before subscribing.
-                    AntPlusHeartRatePcc pcc = p0.JavaCast<AntPlusHeartRatePcc>();
+                    AntPlusHeartRatePcc pcc = result.JavaCast<AntPlusHeartRatePcc>();
                     
                     pcc.SubscribeHeartRateDataEvent(new HeartRateDataReceiver(_hrm));
                 }
 
-                Log.Diagnostics("ANT+ device access result: {0}, {1}", p1, p2);
+                Log.Diagnostics("ANT+ device access result: {0}, {1}", resultCode, initialDeviceState);
             }
         }
 
