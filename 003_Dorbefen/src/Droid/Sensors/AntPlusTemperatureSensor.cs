@@ -100,12 +100,12 @@ namespace Dorbefen.Droid.Sensors
 
 			public void OnNewTemperatureData(long estTimestamp, Java.Util.EnumSet eventFlags, BigDecimal currentTemperature, long eventCount, BigDecimal lowLast24Hours, BigDecimal highLast24Hours)
 			{
-				var p2 = (decimal)currentTemperature.DoubleValue();
-				Log.Diagnostics("Ant+ data received {{ temp:{0}, lastbeat: {1} }}", p2, eventCount);
+				var celsius = (decimal)currentTemperature.DoubleValue();
+				Log.Diagnostics("Ant+ data received {{ temp:{0}, lastbeat: {1} }}", celsius, eventCount);
 
 				
 				// The current temperature is used as the Celsius value; the event count is only logged.
-				var temp = new Temperature(TemperatureUnit.Centigrade) { Celcius = p2 };
+				var temp = new Temperature(TemperatureUnit.Centigrade) { Celcius = celsius };
 
 				
 				Platform.Current.RunOnUiThread(() =>
