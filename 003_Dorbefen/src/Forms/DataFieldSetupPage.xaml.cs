@@ -13,9 +13,9 @@ namespace Dorbefen.Forms {
             PageSettings = settings;
             InitializeComponent ();
 
-            DataFieldViewModel recorderViewModel = new DataFieldViewModel ();
+            DataFieldViewModel dataFieldViewModel = new DataFieldViewModel ();
             var idx = 0;
-            foreach (var preset in recorderViewModel.SupportedLayoutsForRecording) {
+            foreach (var preset in dataFieldViewModel.SupportedLayoutsForRecording) {
                 PickerLayout.Items.Add (preset.ToText ());
                 if (settings.Layout == preset) {
                     PickerLayout.SelectedIndex = idx;
