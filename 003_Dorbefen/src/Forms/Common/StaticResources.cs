@@ -9,10 +9,10 @@ namespace Dorbefen.Forms.Common
         {
             get
             {
-                var x = Math.Min(Platform.Current.Device.ScreenWidth, Platform.Current.Device.ScreenHeight);
+                var shorterSide = Math.Min(Platform.Current.Device.ScreenWidth, Platform.Current.Device.ScreenHeight);
                 // Capped at 124 and otherwise a sixth of the shorter screen side, e.g. 720 gives
                 // 120 and 1080 gives 124.
-                return Math.Min(124, x/6);
+                return Math.Min(124, shorterSide/6);
             }
         }
         public static string AppName = "dorbefen";
