@@ -204,13 +204,13 @@ namespace Dorbefen.Droid
 
 			protected ServiceConnection(AndroidServiceLocator serviceLocator, Type serviceType)
 			{
-				Type mType = typeof(Service);
+				Type serviceBaseType = typeof(Service);
 
 				// Rejects any type that is not an Android Service, since it is used to build the
 				// start and bind intents.
-				if (!mType.IsAssignableFrom(serviceType))
+				if (!serviceBaseType.IsAssignableFrom(serviceType))
 				{
-					throw new ArgumentException(string.Format("{0} is not assignable from {1}", mType.FullName, serviceType.FullName));
+					throw new ArgumentException(string.Format("{0} is not assignable from {1}", serviceBaseType.FullName, serviceType.FullName));
 				}
 
 				ServiceType = serviceType;
