@@ -31,11 +31,11 @@ namespace Dorbefen.Droid.Renderers
             if (_cell == null || _nativeCell == null)
                 return;
 
-            var nativeCell = (LinearLayout)_nativeCell.GetChildAt(1);
+            var textStack = (LinearLayout)_nativeCell.GetChildAt(1);
 
-            nativeCell.SetGravity(GravityFlags.CenterVertical);
+            textStack.SetGravity(GravityFlags.CenterVertical);
 
-            var textView = (TextView)nativeCell.GetChildAt(0);
+            var textView = (TextView)textStack.GetChildAt(0);
 
             // Disabled items are drawn gray; enabled items without an explicit color default to
             // white.
