@@ -74,7 +74,7 @@ namespace Dorbefen.Droid
             return Task.Run(() => { });
         }
 
-        public override async Task<IEnumerable<ILocalFile>> OpenFiles(OpenFileOptions op)
+        public override async Task<IEnumerable<ILocalFile>> OpenFiles(OpenFileOptions options)
         {
             var activity = SimpleIoc.Default.GetInstance<MainActivity>();
 
