@@ -204,13 +204,13 @@ namespace Dorbefen.Droid
 
 			protected ServiceConnection(AndroidServiceLocator serviceLocator, Type serviceType)
 			{
-				Type mType = typeof(Service);
+				Type serviceBaseType = typeof(Service);
 
 				// Rejects any type that is not an Android Service, since it is used to build the
 				// start and bind intents.
-				if (!mType.IsAssignableFrom(serviceType))
+				if (!serviceBaseType.IsAssignableFrom(serviceType))
 				{
-					throw new ArgumentException(string.Format("{0} is not assignable from {1}", mType.FullName, serviceType.FullName));
+					throw new ArgumentException(string.Format("{0} is not assignable from {1}", serviceBaseType.FullName, serviceType.FullName));
 				}
 
 				ServiceType = serviceType;
@@ -268,7 +268,7 @@ namespace Dorbefen.Droid
 
 				// The class name must match the service's registered Java name; any other name is
 				// ignored.
-				if (name.ClassName == "com.dorbefen.SensorService")
+				if (name.ClassName == Dorbefen.Droid.Sensors.SensorService.ServiceName)
 				{
 					var sensorService = ((Dorbefen.Droid.Sensors.SensorService.SensorServiceBinder)service).Service;
 					// The watch finder is attached before the service is published so listeners
@@ -283,7 +283,7 @@ namespace Dorbefen.Droid
 			{
 				base.OnServiceDisconnected(name);
 
-				if (name.ClassName == "com.dorbefen.SensorService")
+				if (name.ClassName == Dorbefen.Droid.Sensors.SensorService.ServiceName)
 				{
 					ServiceLocator.AndroidSensorService = null;
 				}
@@ -303,7 +303,7 @@ namespace Dorbefen.Droid
 
 				// Must match the recorder service's registered Java name, otherwise the connection
 				// is ignored.
-				if (name.ClassName == "com.dorbefen.ActivityRecorderService")
+				if (name.ClassName == ActivityRecorderService.ServiceName)
 				{
 					var recorderService = ((ActivityRecorderService.ActivityRecorderServiceBinder)service).Service;
 					ServiceLocator.AndroidRecorderService = recorderService;
@@ -314,7 +314,7 @@ namespace Dorbefen.Droid
 			{
 				base.OnServiceDisconnected(name);
 
-				if (name.ClassName == "com.dorbefen.ActivityRecorderService")
+				if (name.ClassName == ActivityRecorderService.ServiceName)
 				{
 					ServiceLocator.AndroidRecorderService = null;
 				}

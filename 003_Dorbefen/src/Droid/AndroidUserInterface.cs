@@ -74,7 +74,7 @@ namespace Dorbefen.Droid
             return Task.Run(() => { });
         }
 
-        public override async Task<IEnumerable<ILocalFile>> OpenFiles(OpenFileOptions op)
+        public override async Task<IEnumerable<ILocalFile>> OpenFiles(OpenFileOptions options)
         {
             var activity = SimpleIoc.Default.GetInstance<MainActivity>();
 
@@ -92,7 +92,7 @@ namespace Dorbefen.Droid
             // nothing.
             EventHandler<FileSelectedEventArgs> handler = async (sender, args) => 
                 {
-                    var files = args.Files as IEnumerable<StorageFile>;
+                    var files = args.Files;
 
                     foreach (var file in files)
                     {

@@ -121,18 +121,18 @@ namespace Dorbefen.Droid.Sensors.AntPlus
 				_dataReceiver		= new FootPodDataReceiver (footPod);
 			}
 
-			public void OnResultReceived (Java.Lang.Object p0, RequestAccessResult p1, DeviceState p2)
+			public void OnResultReceived (Java.Lang.Object result, RequestAccessResult resultCode, DeviceState initialDeviceState)
 			{
 				// Events are subscribed only after access succeeds; any other result is just
 				// logged.
-				if (p1 == RequestAccessResult.Success) {
-					var footPod		= p0.JavaCast<AntPlusStrideSdmPcc> ();
+				if (resultCode == RequestAccessResult.Success) {
+					var footPod		= result.JavaCast<AntPlusStrideSdmPcc> ();
 					// Footpod may provide only speed and cadence
 					footPod.SubscribeInstantaneousSpeedEvent (_dataReceiver);
 					footPod.SubscribeInstantaneousCadenceEvent (_dataReceiver);
 				}
 
-				Log.Diagnostics ("ANT+ device access result: {0}, {1}", p1, p2);
+				Log.Diagnostics ("ANT+ device access result: {0}, {1}", resultCode, initialDeviceState);
 			}
 		}
 
@@ -152,14 +152,14 @@ namespace Dorbefen.Droid.Sensors.AntPlus
 				Log.Diagnostics ("ANT+ footpod cadence value received: {0} {1}", instantaneousCadence, estTimestamp);
 				// The decimal cadence is converted through IntValue, dropping the fraction before
 				// the byte cast.
-				_footPod.SetCadence ((byte)(instantaneousCadence as Java.Lang.Number).IntValue());
+				_footPod.SetCadence ((byte)instantaneousCadence.IntValue());
 			}
 
 			public void OnNewInstantaneousSpeed (long estTimestamp, EnumSet eventFlags, Java.Math.BigDecimal instantaneousSpeed)
 			{
 				Log.Diagnostics ("ANT+ footpod speed value received: {0} {1}", instantaneousSpeed, estTimestamp);
 				// Speed from the plugin is taken as meters per second.
-				_footPod.Speed		= new Speed ((float)(instantaneousSpeed as Java.Lang.Number).FloatValue(), SpeedUnit.MeterPerSecond);
+				_footPod.Speed		= new Speed (instantaneousSpeed.FloatValue(), SpeedUnit.MeterPerSecond);
 			}
 		}
 	}
