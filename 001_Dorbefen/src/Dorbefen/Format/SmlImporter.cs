@@ -117,9 +117,9 @@ namespace Dorbefen.Format
 									if (dist != 0)
 										frame.Distance = new Distance(dist, DistanceUnit.Meter);
 									
-									var epochDist = elem.GetAttributeValue<float>("Speed");
-									if (epochDist != 0)
-										frame.Speed = new Speed(epochDist, SpeedUnit.MeterPerSecond);
+									var speed = elem.GetAttributeValue<float>("Speed");
+									if (speed != 0)
+										frame.Speed = new Speed(speed, SpeedUnit.MeterPerSecond);
 									
 									var alt = elem.GetAttributeValue<int>("altitude");
 									if (alt != 0)
