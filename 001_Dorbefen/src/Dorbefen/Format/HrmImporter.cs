@@ -43,22 +43,22 @@ namespace Dorbefen.Format
 		}
 
 		/// <summary>
-		/// True when the line opens with the section header "[y]".
+		/// True when the line opens with the section header "[section]".
 		/// </summary>
-		private bool BeginsWith(string x, string y)
+		private bool BeginsWith(string line, string section)
 		{
-			return x.StartsWith(@"[" + y + @"]");
+			return line.StartsWith(@"[" + section + @"]");
 		}
 
 		/// <summary>
 		/// Speed is stored in tenths, so "123" becomes 12.3 km/h, or mph when the file uses
 		/// American units.
 		/// </summary>
-		private Speed ConvertSpeed(string str)
+		private Speed ConvertSpeed(string text)
 		{
 			return new Speed
 			{
-				Value = Convert.ToInt32(str) / 10f,
+				Value = Convert.ToInt32(text) / 10f,
 				Unit = m_unitSystem == UnitSystem.Metric ? SpeedUnit.KilometerPerHour : SpeedUnit.MilePerHour
 			};
 		}
@@ -66,11 +66,11 @@ namespace Dorbefen.Format
 		/// <summary>
 		/// Distance is stored in tenths, so "105" becomes 10.5 km, or miles in American units.
 		/// </summary>
-		private Distance ConvertDistance(string str)
+		private Distance ConvertDistance(string text)
 		{
 			return new Distance
 			{
-				Value = Convert.ToInt32(str) / 10f,
+				Value = Convert.ToInt32(text) / 10f,
 				Unit = m_unitSystem == UnitSystem.Metric ? DistanceUnit.Kilometer : DistanceUnit.Mile
 			};
 		}
@@ -79,13 +79,13 @@ namespace Dorbefen.Format
 		/// Only files whose version equals HrmVersion106 get altitude scaled by ten ("12" becomes
 		/// 120); all others take the value as is.
 		/// </summary>
-		private Distance ConvertAlititude(string distanceBytes)
+		private Distance ConvertAlititude(string text)
 		{
 			return new Distance
 			{
 				Value = m_version == HrmVersion106
-					? Convert.ToInt32(distanceBytes) * 10.0f
-					: Convert.ToInt32(distanceBytes),
+					? Convert.ToInt32(text) * 10.0f
+					: Convert.ToInt32(text),
 				Unit = m_unitSystem == UnitSystem.Metric ? DistanceUnit.Meter : DistanceUnit.Foot
 			};
 		}
@@ -118,58 +118,58 @@ namespace Dorbefen.Format
 				while (!reader.EndOfStream)
 				{
 					line = reader.ReadLine();
-					string str;
+					string value;
 
-					if (HasAttribute(line, "Version", out str))
+					if (HasAttribute(line, "Version", out value))
 					{
 						// A "Version=106" line becomes "1.0.6" after the two inserts: the second
 						// position is handled first so the earlier insert does not shift it.
-						m_version = new Version(str.Insert(2, ".").Insert(1, "."));
+						m_version = new Version(value.Insert(2, ".").Insert(1, "."));
 						continue;
 					}
-					if (HasAttribute(line, "Mode", out str))
+					if (HasAttribute(line, "Mode", out value))
 					{
 						// Indexes 0 to 2 are read directly, so a value shorter than three
 						// characters throws.
-						if (str[0] == '0')
+						if (value[0] == '0')
 							m_cadenceContained = true;
-						else if (str[0] == '1')
+						else if (value[0] == '1')
 							m_altitudeContained = true;
 
-						if (str[1] == '1')
+						if (value[1] == '1')
 							m_summary.Sport = Dynastream.Fit.Sport.Cycling;
 						else m_summary.Sport = Dynastream.Fit.Sport.Running;
 
-						if (str[2] == '0')
+						if (value[2] == '0')
 							m_unitSystem = UnitSystem.Metric;
-                        else if (str[2] == '1')
+                        else if (value[2] == '1')
 							m_unitSystem = UnitSystem.American;
 
 						continue;
                     }
 					// Later flag lines override earlier ones, since sport and unit system are
 					// assigned again here.
-					if (HasAttribute(line, "SMode", out str))
+					if (HasAttribute(line, "SMode", out value))
 					{
 						// phrase bytes
-						if (str[0] == '1')
+						if (value[0] == '1')
 							m_distanceContained = true;
-						if (str[1] == '1')
+						if (value[1] == '1')
 							m_cadenceContained = true;
-						if (str[2] == '1')
+						if (value[2] == '1')
 							m_altitudeContained = true;
-						if (str[3] == '1')
+						if (value[3] == '1')
 							m_powerContained = true;
                     
 						// Indexes up to 7 are read, so the value must hold at least eight
 						// characters.
-						if (str[6] == '1')
+						if (value[6] == '1')
 							m_summary.Sport = Dynastream.Fit.Sport.Cycling;
 						else m_summary.Sport = Dynastream.Fit.Sport.Running;
 
-						if (str[7] == '0')
+						if (value[7] == '0')
 							m_unitSystem = UnitSystem.Metric;
-                        else if (str[7] == '1')
+                        else if (value[7] == '1')
 							m_unitSystem = UnitSystem.American;
 
 						continue;
@@ -177,23 +177,23 @@ namespace Dorbefen.Format
 					}
 					// Start time must match the tenth-of-second pattern exactly; otherwise it
 					// stays at its previous value. It is the time of day of Date.
-					if (HasAttribute(line, "StartTime", out str))
+					if (HasAttribute(line, "StartTime", out value))
 					{
 						DateTime time;
-						if (DateTime.TryParseExact(str, "HH:mm:ss.f", CultureInfo.InvariantCulture, DateTimeStyles.None, out time))
+						if (DateTime.TryParseExact(value, "HH:mm:ss.f", CultureInfo.InvariantCulture, DateTimeStyles.None, out time))
 							m_recordingStartTime = m_recordingStartTime.Date.Add(time.TimeOfDay);
 						continue;
 					}
-					if (HasAttribute(line, "Date", out str))
+					if (HasAttribute(line, "Date", out value))
 					{
 						DateTime time;
-						if (DateTime.TryParseExact(str, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out time))
+						if (DateTime.TryParseExact(value, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out time))
 							m_recordingStartTime = time.Add(m_recordingStartTime.TimeOfDay);
 						continue;
 					}
-					if (HasAttribute(line, "Interval", out str))
+					if (HasAttribute(line, "Interval", out value))
 					{
-						m_recordingRate = Convert.ToInt32(str);
+						m_recordingRate = Convert.ToInt32(value);
 						continue;
 					}
 					// Reads exactly the next eight lines as fixed slots; slots 1, 3, 4 and 7 are
