@@ -52,14 +52,14 @@ namespace Dorbefen.Format
 						case XmlNodeType.Element:
 							if (reader.Name == "Activity")
 							{
-								string activityName = reader.GetAttribute("Sport");
-								if (!string.IsNullOrEmpty(activityName))
+								string sportName = reader.GetAttribute("Sport");
+								if (!string.IsNullOrEmpty(sportName))
 								{
-									if (activityName == "Biking")
+									if (sportName == "Biking")
 										Activity.Sport = Sport.Cycling;
-									else if (activityName == "Running")
+									else if (sportName == "Running")
 										Activity.Sport = Sport.Running;
-									else if (activityName == "Other")
+									else if (sportName == "Other")
 										Activity.Sport = Sport.Multisport;
 								}
 								nodeKind = TcxNodeType.Activity;
