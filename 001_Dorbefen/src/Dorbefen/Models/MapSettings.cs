@@ -14,15 +14,15 @@ namespace Dorbefen.Models
 		{
 			get 
 			{
-				var s = Settings.GetValueOrDefault<string>(MAP_VIEW_BOUND, null);
+				var json = Settings.GetValueOrDefault<string>(MAP_VIEW_BOUND, null);
 				// A missing saved value falls back to the default area around 46.84, 16.85.
-				Bound v = string.IsNullOrEmpty(s) ? DEFAULT_BOUND : JsonConvert.DeserializeObject<Bound>(s);
+				Bound bound = string.IsNullOrEmpty(json) ? DEFAULT_BOUND : JsonConvert.DeserializeObject<Bound>(json);
 				// A saved bound holding NaN is replaced by the default so the map never opens on
 				// an invalid area.
-				if (v.IsNaN())
+				if (bound.IsNaN())
 					return DEFAULT_BOUND; 
 
-                return v;
+                return bound;
 			}
 			set { Settings.AddOrUpdateValue(MAP_VIEW_BOUND, JsonConvert.SerializeObject(value)); }
 		}
