@@ -118,22 +118,22 @@ namespace Dorbefen.Views
 				Type == SimpleDataFieldType.Cadence || Type == SimpleDataFieldType.Power)
 			{
 				// Subscribes once an activity is set, and unsubscribes when the activity goes.
-				if (Activity != null && !_initializedHrSensor)
+				if (Activity != null && !_isClockSubscribed)
 				{
 					ServiceLocator.SensorService.Clock.StatusChanged += OnClockStatusChanged;
-					_initializedHrSensor = true;
+					_isClockSubscribed = true;
 				}
-				else if (Activity == null && _initializedHrSensor)
+				else if (Activity == null && _isClockSubscribed)
 				{
 					ServiceLocator.SensorService.Clock.StatusChanged -= OnClockStatusChanged;
-					_initializedHrSensor = false;
+					_isClockSubscribed = false;
 				}
 			}
 		}
 		#endregion
 		#region Hr sensor
 
-		private bool _initializedHrSensor = false;
+		private bool _isClockSubscribed = false;
 		private DateTime _time = DateTime.Now;
 		Dorbefen.Sensors.Power _pwr = Dorbefen.Sensors.Power.None;
 		private byte _cad = 0;
@@ -150,20 +150,20 @@ namespace Dorbefen.Views
 			switch (Type)
 			{
 				case SimpleDataFieldType.HeartRate:
-					var hr = ServiceLocator.SensorService.HeartRateMonitor;
+					var heartRateMonitor = ServiceLocator.SensorService.HeartRateMonitor;
 					// A missing monitor keeps the previous reading and skips the refresh.
-					if (hr != null)
+					if (heartRateMonitor != null)
 					{
-						_hr = hr.HeartRateData;
+						_hr = heartRateMonitor.HeartRateData;
 						Update();
 					}
 					break;
 
 				case SimpleDataFieldType.Speed:
-					var speed = ServiceLocator.SensorService.SpeedSensor;
-					if (speed != null)
+					var speedSensor = ServiceLocator.SensorService.SpeedSensor;
+					if (speedSensor != null)
 					{
-						_speed = speed.Speed;
+						_speed = speedSensor.Speed;
 						Update();
 					}
 					else
@@ -173,27 +173,27 @@ namespace Dorbefen.Views
 						var gps = ServiceLocator.SensorService.Gps;
 						if (gps != null)
 						{
-							var val = 0.0;
+							var gpsSpeed = 0.0;
 							if (gps.Geolocator.Status != null)
-								val = gps.Geolocator.Status.Speed;
-							_speed = new Dorbefen.Models.Speed { Value = (float)val, Unit = SpeedUnit.MeterPerSecond };
+								gpsSpeed = gps.Geolocator.Status.Speed;
+							_speed = new Dorbefen.Models.Speed { Value = (float)gpsSpeed, Unit = SpeedUnit.MeterPerSecond };
 							Update();
 						}
 					}
 					break;
 				case SimpleDataFieldType.Cadence:
-					var cad = ServiceLocator.SensorService.CadenceSensor;
-					if (cad != null)
+					var cadenceSensor = ServiceLocator.SensorService.CadenceSensor;
+					if (cadenceSensor != null)
 					{
-						_cad = cad.Cadence.RevolutionsPerMinute;
+						_cad = cadenceSensor.Cadence.RevolutionsPerMinute;
 						Update();
 					}
 					break;
 				case SimpleDataFieldType.Power:
-					var pwr = ServiceLocator.SensorService.BikePowerMeter;
-					if (pwr != null)
+					var powerMeter = ServiceLocator.SensorService.BikePowerMeter;
+					if (powerMeter != null)
 					{
-						_pwr = pwr.Power;
+						_pwr = powerMeter.Power;
 
 						Update();
 					}
@@ -327,7 +327,7 @@ namespace Dorbefen.Views
 				return;
 
 			
-			IActivity timeFrame = (Activity != null) ? Activity.Model as IActivity : null;
+			IActivity timedActivity = (Activity != null) ? Activity.Model as IActivity : null;
 
 			switch (Type)
 			{
@@ -411,9 +411,9 @@ namespace Dorbefen.Views
 					Caption = "Lap Time";
 					// Set here because the else branch only writes Value.
 					Unit = "";
-					if (timeFrame != null)
+					if (timedActivity != null)
 					{
-						var lap = timeFrame.Laps.Current;
+						var lap = timedActivity.Laps.Current;
 						// With no current lap the time shows as formatted 0, not "-".
 						FormatTime(lap != null ? lap.ElapsedTime : 0);
 					}
@@ -425,74 +425,74 @@ namespace Dorbefen.Views
 					Caption = "Avg. Speed (Lap)";
 					// Lap fields fall back to the empty or zero value, which the format helpers
 					// render as "-" where they check for it.
-					if (timeFrame == null || timeFrame.Laps.Current == null)
+					if (timedActivity == null || timedActivity.Laps.Current == null)
 						FormatSpeed(Speed.Empty);
 					else
-						FormatSpeed(timeFrame.Laps.Current.AvgSpeed);
+						FormatSpeed(timedActivity.Laps.Current.AvgSpeed);
 					break;
 
 				case SimpleDataFieldType.MaxSpeedLap:
 					Caption = "Max. Speed (Lap)";
-					if (timeFrame == null || timeFrame.Laps.Current == null)
+					if (timedActivity == null || timedActivity.Laps.Current == null)
 						FormatSpeed(Speed.Empty);
 					else
-						FormatSpeed(timeFrame.Laps.Current.MaxSpeed);
+						FormatSpeed(timedActivity.Laps.Current.MaxSpeed);
 					break;
 
 
 				case SimpleDataFieldType.AvgHeartRateLap:
 					Caption = "Avg. Heart Rate (Lap)";
 
-					if (timeFrame == null || timeFrame.Laps.Current == null)
+					if (timedActivity == null || timedActivity.Laps.Current == null)
 						FormatHeartRate(0);
 					else
-						FormatHeartRate(timeFrame.Laps.Current.AvgHeartRate);
+						FormatHeartRate(timedActivity.Laps.Current.AvgHeartRate);
 					break;
 
 				case SimpleDataFieldType.MaxHeartRateLap:
 					Caption = "Max. Heart Rate (Lap)";
 
-					if (timeFrame == null || timeFrame.Laps.Current == null)
+					if (timedActivity == null || timedActivity.Laps.Current == null)
 						FormatHeartRate(0);
 					else
-						FormatHeartRate(timeFrame.Laps.Current.MaxHeartRate);
+						FormatHeartRate(timedActivity.Laps.Current.MaxHeartRate);
 					break;
 
 
 				case SimpleDataFieldType.AvgPowerLap:
 					Caption = "Avg. Power (Lap)";
 
-					if (timeFrame == null || timeFrame.Laps.Current == null)
+					if (timedActivity == null || timedActivity.Laps.Current == null)
 						FormatPower(0);
 					else
-						FormatPower(timeFrame.Laps.Current.AvgPower);
+						FormatPower(timedActivity.Laps.Current.AvgPower);
 					break;
 
 				case SimpleDataFieldType.MaxPowerLap:
 					Caption = "Max. Power (Lap)";
 
-					if (timeFrame == null || timeFrame.Laps.Current == null)
+					if (timedActivity == null || timedActivity.Laps.Current == null)
 						FormatPower(0);
 					else
-						FormatPower(timeFrame.Laps.Current.MaxPower);
+						FormatPower(timedActivity.Laps.Current.MaxPower);
 					break;
 
 				case SimpleDataFieldType.AvgCadenceLap:
 					Caption = "Avg. Cadence (Lap)";
 
-					if (timeFrame == null || timeFrame.Laps.Current == null)
+					if (timedActivity == null || timedActivity.Laps.Current == null)
 						FormatCadence(0);
 					else
-						FormatCadence(timeFrame.Laps.Current.AvgCadence);
+						FormatCadence(timedActivity.Laps.Current.AvgCadence);
 					break;
 
 				case SimpleDataFieldType.MaxCadenceLap:
 					Caption = "Max. Cadence (Lap)";
 
-					if (timeFrame == null || timeFrame.Laps.Current == null)
+					if (timedActivity == null || timedActivity.Laps.Current == null)
 						FormatCadence(0);
 					else
-						FormatCadence(timeFrame.Laps.Current.MaxCadence);
+						FormatCadence(timedActivity.Laps.Current.MaxCadence);
 					break;
 
 				case SimpleDataFieldType.Ascent:
