@@ -292,7 +292,7 @@ namespace Dorbefen.ViewModel
 
         public async Task InitializeAsync()
         {
-            using (var wi = Work.Begin("Initialize", false))
+            using (var work = Work.Begin("Initialize", false))
             {
                 // Unlike the commands, this dereferences Model without a check, so it needs a
                 // recorder attached first.
