@@ -92,7 +92,7 @@ namespace Dorbefen.ViewModel
 
         public async Task DeleteSelectedAsync()
         {
-            WorkItemViewModel view = null;
+            WorkItemViewModel workItem = null;
 
             try
             {
@@ -100,7 +100,7 @@ namespace Dorbefen.ViewModel
                 // once.
                 IsDeleting = false;
 
-                view = Work.Begin(WorkItemViewModel.CommonParameters.Database, false);
+                workItem = Work.Begin(WorkItemViewModel.CommonParameters.Database, false);
                 // The selection is copied with ToList because each DeleteAsync may remove its item
                 // from Activities while the loop runs.
                 foreach (LocalActivityViewModel item in Activities.Where(a => a.IsSelected).Select(a => a as LocalActivityViewModel).ToList())
@@ -110,7 +110,7 @@ namespace Dorbefen.ViewModel
             }
             finally
             {
-                if (view != null) view.Dispose();
+                if (workItem != null) workItem.Dispose();
             }
         }
 
@@ -195,7 +195,7 @@ namespace Dorbefen.ViewModel
 
         private async Task UploadSelectedAsync()
         {
-            WorkItemViewModel view = null;
+            WorkItemViewModel workItem = null;
 
             // Leaving the confirm state and entering the in-progress state before the first await
             // disables both Begin commands for the whole upload.
@@ -220,7 +220,7 @@ namespace Dorbefen.ViewModel
                     }
                 }
 
-                view = Work.Begin(ResourceStrings.GetString(26948), false);
+                workItem = Work.Begin(ResourceStrings.GetString(26948), false);
 
                 foreach (var item in items)
                 {
@@ -233,7 +233,7 @@ namespace Dorbefen.ViewModel
             }
             finally
             {
-                if (view != null) view.Dispose();
+                if (workItem != null) workItem.Dispose();
 
                 // Cleared in finally so the commands re-enable even when an upload or the dialog
                 // throws.
@@ -253,7 +253,7 @@ namespace Dorbefen.ViewModel
             ViewModelLocator.App.Trackers.CurrentChanged += OnTrackerChanged;
 
             // Refreshes the can-execute state of the per-item and list upload commands.
-            UploadActivities();
+            RaiseUploadCanExecuteChanged();
         }
 
         public override void Cleanup()
@@ -316,7 +316,7 @@ namespace Dorbefen.ViewModel
             }
         }
 
-        private void UploadActivities()
+        private void RaiseUploadCanExecuteChanged()
         {
             foreach (LocalActivityViewModel item in Activities)
             {
@@ -347,7 +347,7 @@ namespace Dorbefen.ViewModel
 
         public async Task RefreshAsync()
         {
-            WorkItemViewModel view = null;
+            WorkItemViewModel workItem = null;
 
             try
             {
@@ -356,7 +356,7 @@ namespace Dorbefen.ViewModel
                 await semaphore.WaitAsync();
                 IsRefreshing = true;
 
-                view = Work.Begin("Refreshing activity list", false);
+                workItem = Work.Begin("Refreshing activity list", false);
 
                 var folder = await GetFolderAsync();
                 var files = await folder.GetFilesAsync();
@@ -388,7 +388,7 @@ namespace Dorbefen.ViewModel
                 // balances every acquired wait.
                 semaphore.Release();
 
-                if (view != null) view.Dispose();
+                if (workItem != null) workItem.Dispose();
             }
         }
 
@@ -459,13 +459,13 @@ namespace Dorbefen.ViewModel
                     {
                         // A unique name keeps an existing activity file with the same name from
                         // being overwritten.
-                        var n = await folder.GetUniqueFileNameAsync(file.Name);
+                        var uniqueName = await folder.GetUniqueFileNameAsync(file.Name);
 
-                        var path = Path.Combine(folder.Path, n);
+                        var path = Path.Combine(folder.Path, uniqueName);
 
                         await file.CopyAsync(path);
 
-                        Log.Diagnostics("Activity file copied - {0}", n);
+                        Log.Diagnostics("Activity file copied - {0}", uniqueName);
 
                         copied = await storage.GetFileAsync(path);
                     }
@@ -636,11 +636,11 @@ namespace Dorbefen.ViewModel
 
         private async void OnImport()
         {
-            WorkItemViewModel view = null;
+            WorkItemViewModel workItem = null;
 
             try
             {
-                view = Work.Begin(WorkItemViewModel.DialogParameters.Import, false);
+                workItem = Work.Begin(WorkItemViewModel.DialogParameters.Import, false);
 
                 var parameters = new OpenFileOptions();
 
@@ -660,7 +660,7 @@ namespace Dorbefen.ViewModel
             }
             finally
             {
-                if (view != null) view.Dispose();
+                if (workItem != null) workItem.Dispose();
             }
         }
 
