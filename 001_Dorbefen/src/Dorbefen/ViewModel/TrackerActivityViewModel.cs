@@ -137,9 +137,9 @@ namespace Dorbefen.ViewModel
             Platform.Current.CreateStorage();
             // The summary cached for an earlier file of that name is removed so that the list
             // decodes the newly written file.
-            var folder2 = await folder.GetFileAsync(fileName + ".ex_meta");
-            if (folder2 != null)
-                await folder2.DeleteAsync();
+            var metaFile = await folder.GetFileAsync(fileName + ".ex_meta");
+            if (metaFile != null)
+                await metaFile.DeleteAsync();
 
             using (var s = await file.OpenForWriteAsync())
                 await new FitExporter(activity).SaveAsync(s);
