@@ -366,16 +366,16 @@ namespace Dorbefen.ViewModel
 			})); }
 		}
 
-		private void StartDownloadActivities()
+		private void RequestLoadStop()
 		{
 			// Setting this makes a running AddActivitiesFiltered loop leave at its next pass;
 			// LoadActivities resets it before each new load.
-			_loadAllActivities = true;
+			_isLoadStopRequested = true;
 		}
 
 		private async Task MarkLoadedAsync()
 		{
-			StartDownloadActivities();
+			RequestLoadStop();
 			// Waiting on and at once releasing the semaphore blocks until any load in progress has
 			// finished, so the reload that follows starts only after it has seen the stop request.
 			await _refreshSemaphore.WaitAsync();
@@ -393,7 +393,7 @@ namespace Dorbefen.ViewModel
 				{
 					// This must be cleared before loading, or a stop request left over from
 					// ApplyFilter would end this load before its first fetch.
-					_loadAllActivities = false;
+					_isLoadStopRequested = false;
 
 					using (BackgroundWork.Begin(Strings.Loading, false))
 					{
@@ -427,7 +427,7 @@ namespace Dorbefen.ViewModel
 			// with no hits on the first page keeps paging back instead of showing an empty list.
 			while (anyMatched == false)
 			{
-				if (_loadAllActivities == true)
+				if (_isLoadStopRequested == true)
 				{
 					break;
 				}
@@ -467,7 +467,7 @@ namespace Dorbefen.ViewModel
 			}
 		}
 
-		private bool _loadAllActivities = false;
+		private bool _isLoadStopRequested = false;
 
 		private const int MaxEmptyPages = 12;
 
