@@ -51,13 +51,13 @@ namespace Dorbefen.ViewModel
 			// hence Work must exist before this call.
 			OnSensorService_Detected(sensorService);
 		}
-		void OnSensorService_Detected(ISensorService sensor)
+		void OnSensorService_Detected(ISensorService sensorService)
 		{
-			SensorService = sensor;
-			if (sensor == null)
+			SensorService = sensorService;
+			if (sensorService == null)
 				return;
 
-			IsScanning = sensor.IsScanning;
+			IsScanning = sensorService.IsScanning;
 		}
 		void OnServiceLocator_ServiceDetected(object sender, object e)
 		{
