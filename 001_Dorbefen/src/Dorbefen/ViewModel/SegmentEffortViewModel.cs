@@ -9,7 +9,7 @@ namespace Dorbefen.ViewModel
 	public class SegmentEffortViewModel : ViewModelBase, ISegmentEffortViewModel
 	{
 		private readonly SegmentEffort segment;
-		private readonly AthleteProvider vdp;
+		private readonly AthleteProvider athleteProvider;
 		private Athlete athlete;
 
 		/// <summary>
@@ -68,7 +68,7 @@ namespace Dorbefen.ViewModel
 				throw new ArgumentNullException("segment");
 			}
 			this.segment = segment;
-			this.vdp = provider;
+			this.athleteProvider = provider;
 		}
 
 		/// <summary>
@@ -77,7 +77,7 @@ namespace Dorbefen.ViewModel
 		/// </summary>
 		public async Task InitializeAsync()
 		{
-			athlete = await vdp.GetAthleteAsync(segment.Athlete.Id);
+			athlete = await athleteProvider.GetAthleteAsync(segment.Athlete.Id);
             RaisePropertyChanged(() => AthleteName);
 		}
 	}
