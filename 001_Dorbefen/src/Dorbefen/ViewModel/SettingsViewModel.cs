@@ -94,8 +94,8 @@ namespace Dorbefen.ViewModel
 
         void SetupPage1()
         {
-			var vs = Platform.Current.UserInterface.NavigationService;
-			vs.NavigateTo(SettingsViewModel2.Key, this.settingsModel.ActivityRecorder.Page1);
+			var navigation = Platform.Current.UserInterface.NavigationService;
+			navigation.NavigateTo(SettingsViewModel2.Key, this.settingsModel.ActivityRecorder.Page1);
         }
 
         bool CanSetupPage1()
@@ -105,10 +105,10 @@ namespace Dorbefen.ViewModel
 
         void SetupPage2()
         {
-			var vs = Platform.Current.UserInterface.NavigationService;
+			var navigation = Platform.Current.UserInterface.NavigationService;
 			// Passes the Page2 model itself to the setup screen, so edits there act on this same
 			// object.
-			vs.NavigateTo(SettingsViewModel2.Key, this.settingsModel.ActivityRecorder.Page2);
+			navigation.NavigateTo(SettingsViewModel2.Key, this.settingsModel.ActivityRecorder.Page2);
         }
 
         bool CanSetupPage2()
