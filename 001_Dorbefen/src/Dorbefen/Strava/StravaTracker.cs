@@ -76,12 +76,12 @@ namespace Dorbefen.Strava
         public async Task<IEnumerable<IActivitySummary>> GetActivitiesAsync(Object last)
         {
             // Convert.ToInt32 throws if last cannot be converted to an int.
-            var id = Convert.ToInt32(last);
+            var count = Convert.ToInt32(last);
             var activities = new List<IActivitySummary>();
             // The page is derived from the count held, rounded up to whole pages of 20, so a last
             // page that was not full is not asked again. For example, last = 0 gives page 1,
             // last = 19 or 20 gives page 2 and last = 25 gives page 3.
-            var results = await _client.Activities.GetAthleteActivities(page: (id + DefaultPageSize - 1) / DefaultPageSize + 1, perPage: DefaultPageSize);
+            var results = await _client.Activities.GetAthleteActivities(page: (count + DefaultPageSize - 1) / DefaultPageSize + 1, perPage: DefaultPageSize);
 
             await PopulateActivities(results, activities);
 
@@ -202,12 +202,12 @@ namespace Dorbefen.Strava
             // A null activity is ignored without an upload.
             if (activity != null)
             {
-                var adapter = ActivityMapper.ToDataType(activity.File.Name);
+                var dataType = ActivityMapper.ToDataType(activity.File.Name);
                 // The options must be StravaUploadOptions, otherwise the cast throws
                 // InvalidCastException.
                 var stravaOptions = (StravaUploadOptions) options;
 
-                var result = await _client.Activities.Upload(ActivityMapper.ToActivityType(activity.Sport), adapter, source,
+                var result = await _client.Activities.Upload(ActivityMapper.ToActivityType(activity.Sport), dataType, source,
                                                              activity.File.Name, stravaOptions.ActivityName, stravaOptions.ActivityDescription,
                                                              stravaOptions.IncludeHeartRate, stravaOptions.IncludeDescription);
 
@@ -233,7 +233,7 @@ namespace Dorbefen.Strava
                                                            StreamType.HeartRate, StreamType.Cadence, StreamType.Watts, StreamType.Moving);
 
             var timeStream = streams.SingleOrDefault(w => w.StreamType == StreamType.Time);
-            var pausedStream = streams.SingleOrDefault(w => w.StreamType == StreamType.Moving);
+            var movingStream = streams.SingleOrDefault(w => w.StreamType == StreamType.Moving);
             var heartRateStream = streams.SingleOrDefault(w => w.StreamType == StreamType.HeartRate);
             var positionStream = streams.SingleOrDefault(w => w.StreamType == StreamType.Latlng);
             var altitudeStream = streams.SingleOrDefault(w => w.StreamType == StreamType.Altitude);
@@ -263,7 +263,7 @@ namespace Dorbefen.Strava
                     // for example, a time sample of 90 gives StartDate plus 1 minute 30 seconds.
                     frame.Timestamp = startTime.AddSeconds(Convert.ToInt32(timeStream.Data[i]));
 
-                    var wasMoving = Convert.ToBoolean(pausedStream.Data[i]);
+                    var wasMoving = Convert.ToBoolean(movingStream.Data[i]);
 
                     // A Stop frame carries only its timestamp, because continue skips all the
                     // sensor fields for that sample.
