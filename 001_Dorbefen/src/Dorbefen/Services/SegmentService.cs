@@ -27,9 +27,9 @@ namespace Dorbefen.Services
         public async Task<IEnumerable<Segment>> GetSegmentsAsync(Bound bound)
         {
             SQLite.SQLiteAsyncConnection conn = helper.CreateAsyncConnection();
-            string q = "SELECT * FROM [Segment] WHERE StartLatitude <= ? AND StartLongitude >= ? AND StartLatitude >= ? AND StartLongitude <= ?";
+            string query = "SELECT * FROM [Segment] WHERE StartLatitude <= ? AND StartLongitude >= ? AND StartLatitude >= ? AND StartLongitude <= ?";
             // Arguments follow the placeholder order: North, West, South, East.
-            return await conn.QueryAsync<Segment>(q, bound.North, bound.West, bound.South, bound.East);
+            return await conn.QueryAsync<Segment>(query, bound.North, bound.West, bound.South, bound.East);
         }
 
         public async Task AddSegmentsAsync(IEnumerable<Segment> segments)
