@@ -33,9 +33,9 @@ namespace Dorbefen.Authentication
         public async Task<bool> OnPageLoaded(Uri uri)
         {
             // Prefix match, case-insensitive, so the redirect may carry any query string.
-            var r = uri.AbsoluteUri.StartsWith(Client.Configuration.RedirectUri, StringComparison.CurrentCultureIgnoreCase);
+            var isRedirect = uri.AbsoluteUri.StartsWith(Client.Configuration.RedirectUri, StringComparison.CurrentCultureIgnoreCase);
 
-            if (r)
+            if (isRedirect)
             {
                 // Drops the leading "?"; an empty query makes Remove throw, as no character is
                 // left to remove.
