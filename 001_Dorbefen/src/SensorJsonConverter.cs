@@ -50,10 +50,10 @@ internal class SensorJsonConverter : JsonConverter
 		writer.WriteValue (sensor.Id);
 		writer.WritePropertyName ("name");
 		writer.WriteValue (sensor.Name);
-		var bss = sensor as IBikeSpeedSensor;
-		if (bss != null) {
+		var bikeSpeedSensor = sensor as IBikeSpeedSensor;
+		if (bikeSpeedSensor != null) {
 			writer.WritePropertyName ("wheelsize");
-		    writer.WriteValue(bss.WheelSize);
+		    writer.WriteValue(bikeSpeedSensor.WheelSize);
 		}
 		writer.WriteEndObject ();
 	}
