@@ -29,8 +29,7 @@ class RsaCrypt : ICrypt
         get
         {
             // Exports private parameters too, so the returned string also holds the public key.
-            RSAParameters param = this.provider.ExportParameters(true);
-            return KeyToString(param);
+            return KeyToString(this.provider.ExportParameters(true));
         }
     }
 

@@ -22,8 +22,7 @@ namespace Dorbefen.Authentication
 
         public async Task<Uri> GetLoginLinkUri()
         {
-            var uri = await Client.GetLoginLinkUri();
-            return new Uri(uri);
+            return new Uri(await Client.GetLoginLinkUri());
         }
 
         /// <summary>

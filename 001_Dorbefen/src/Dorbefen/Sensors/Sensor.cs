@@ -45,8 +45,7 @@ namespace Dorbefen.Sensors
 			// A lost connection starts the retry loop, only while the sensor is enabled and the
 			// sensor service is connected.
 			if (state == SensorConnectionState.Lost) {
-				var enabled = IsEnabled;
-				if (enabled && _service.IsConnected) {
+				if (IsEnabled && _service.IsConnected) {
 					// The loop runs off the event thread, so this handler returns without waiting
 					// for the connect attempts.
 					Task.Run(Starter);

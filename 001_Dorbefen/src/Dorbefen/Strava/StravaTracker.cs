@@ -106,10 +106,7 @@ namespace Dorbefen.Strava
 
         public async Task<IUserProfile> GetUserAsync()
         {
-            var result = await _client.Athletes.GetCurrent();
-
-            var profile = new AthleteProfile(result);
-            return profile;
+            return new AthleteProfile(await _client.Athletes.GetCurrent());
         }
 
         public JObject Credentials

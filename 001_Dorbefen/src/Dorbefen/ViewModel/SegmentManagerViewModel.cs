@@ -194,9 +194,7 @@ namespace Dorbefen.ViewModel
                 {
                     // A failed lookup leaves Weather unchanged, so a null value is retried on the
                     // next call.
-                    Weather weather = await this.weatherService.GetDataAsync(position);
-
-                    segment.Weather = weather;
+                    segment.Weather = await this.weatherService.GetDataAsync(position);
                 }
                 catch (Exception)
                 {

@@ -289,9 +289,7 @@ namespace Dorbefen.Views
 		void FormatAscent(float? asc)
 		{
 			// A missing ascent or descent is shown as 0 meters.
-			var tmp = asc ?? 0;
-
-			Distance dist = new Distance(tmp, DistanceUnit.Meter);
+			Distance dist = new Distance(asc ?? 0, DistanceUnit.Meter);
 			Value = ConversionHelper.FormatAscent(ServiceLocator.Settings, dist, false);
 			Unit = ConversionHelper.GetAscentUnits(ServiceLocator.Settings, dist);
 		}
