@@ -401,8 +401,7 @@ namespace Dorbefen.ViewModel
 				return;
 			}
 
-			bool isOnGenericPage = e.PageKey == AppPageKeys.Home;
-			if (isOnGenericPage)
+			if (e.PageKey == AppPageKeys.Home)
 			{
 				// release sensors
 				var settings = this.ServiceLocator.Settings.Sensors;

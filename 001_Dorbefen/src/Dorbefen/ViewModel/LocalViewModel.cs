@@ -166,9 +166,7 @@ namespace Dorbefen.ViewModel
             get
             {
                 // Lazily created on first access and then given the default tracker.
-                var viewModel = uploadViewModel;
-
-                if (viewModel == null)
+                if (uploadViewModel == null)
                 {
                     uploadViewModel = new UploadViewModel();
                     uploadViewModel.SelectDefaultTracker(ViewModelLocator.App.Trackers);

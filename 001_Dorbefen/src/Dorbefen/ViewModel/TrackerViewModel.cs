@@ -122,9 +122,8 @@ namespace Dorbefen.ViewModel
 		private bool IsActivityMatchingFilter(ActivityViewModel activity, bool addToFiltered = true)
 		{
 			var processed = false;
-			var filterModel = _filter.Model;
 
-			if (filterModel == null)
+			if (_filter.Model == null)
 			{
 				_activities.Add(activity);
 				processed = true;
@@ -209,9 +208,7 @@ namespace Dorbefen.ViewModel
 			get { return _user; }
 			private set
 			{
-				var oldUser = _user;
-
-				if (oldUser != value)
+				if (_user != value)
 				{
 					_user = value;
 					RaisePropertyChanged(nameof(User));
@@ -276,10 +273,7 @@ namespace Dorbefen.ViewModel
 			get { return _isRefreshing; }
 			private set
 			{
-				var oldValue = _isRefreshing;
-				var newValue = value;
-
-				if (oldValue != newValue)
+				if (_isRefreshing != value)
 				{
 					_isRefreshing = value;
 					RaisePropertyChanged(nameof(IsRefreshing));

@@ -98,8 +98,7 @@ namespace Dorbefen.ViewModel
       get { return this.current; }
       set
       {
-        TrackerViewModel old = this.current;
-        if (old == value)
+        if (this.current == value)
           return;
         this.current = value;
         // PropertyChanged is raised before CurrentChanged, so property listeners see the new value

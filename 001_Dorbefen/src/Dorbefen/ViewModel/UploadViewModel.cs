@@ -45,8 +45,7 @@ namespace Dorbefen.ViewModel
       get { return this.stripCadence; }
       set
       {
-        bool old = this.stripCadence;
-        if (old == value)
+        if (this.stripCadence == value)
           return;
         this.stripCadence = value;
         this.RaisePropertyChanged("StripCadence");
@@ -58,8 +57,7 @@ namespace Dorbefen.ViewModel
       get { return this.stripHeartrate; }
       set
       {
-        bool old = this.stripHeartrate;
-        if (old == value)
+        if (this.stripHeartrate == value)
           return;
         this.stripHeartrate = value;
         this.RaisePropertyChanged("StripHeartRate");
@@ -71,8 +69,7 @@ namespace Dorbefen.ViewModel
       get { return this.stripPower; }
       set
       {
-        bool old = this.stripPower;
-        if (old == value)
+        if (this.stripPower == value)
           return;
         this.stripPower = value;
         this.RaisePropertyChanged("StripPower");
@@ -84,8 +81,7 @@ namespace Dorbefen.ViewModel
       get { return this.deleteFileAfterUpload; }
       set
       {
-        bool old = this.deleteFileAfterUpload;
-        if (old == value)
+        if (this.deleteFileAfterUpload == value)
           return;
         this.deleteFileAfterUpload = value;
         this.RaisePropertyChanged("DeleteFileAfterUpload");
@@ -109,8 +105,7 @@ namespace Dorbefen.ViewModel
       get { return this.tracker; }
       set
       {
-        TrackerViewModel old = this.tracker;
-        if (old == value)
+        if (this.tracker == value)
           return;
         this.tracker = value;
         this.RaisePropertyChanged("Tracker");

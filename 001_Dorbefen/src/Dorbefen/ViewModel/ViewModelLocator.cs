@@ -228,9 +228,7 @@ namespace Dorbefen.ViewModel
         protected void Register<T>(Func<T> instance = null)
             where T : class
         {
-            var isRegisted = SimpleIoc.Default.IsRegistered<T>();
-
-            if (isRegisted)
+            if (SimpleIoc.Default.IsRegistered<T>())
             {
                 SimpleIoc.Default.Unregister<T>();
             }
