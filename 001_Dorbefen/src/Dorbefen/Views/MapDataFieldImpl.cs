@@ -242,8 +242,6 @@ namespace Dorbefen.Views
         {
             set
             {
-                SegmentManagerViewModel oldValue = segmentManager;
-
                 if (segmentManager != value)
                 {
                     if (segmentManager != null)
@@ -393,7 +391,6 @@ namespace Dorbefen.Views
             get { return route; }
             set
             {
-                ActivityViewModel oldValue = route;
                 if (route != value)
                 {
                     route = value;
@@ -420,7 +417,6 @@ namespace Dorbefen.Views
                                     if (timeFrame.Timestamp.Subtract(lastTimestamp).TotalSeconds < 5)
                                         continue;
 
-                                    Position position = timeFrame.Position.Value;
                                     positions.Add(timeFrame.Position.Value);
                                     lastTimestamp = timeFrame.Timestamp;
                                 }
