@@ -319,7 +319,7 @@ namespace Dorbefen.ViewModel
                             var file = (await Platform.Current.UserInterface.OpenFiles(new OpenFileOptions
                             {
                                 SupportedTypes = { ".fit" }
-                            }) as IEnumerable<ILocalFile>).FirstOrDefault();
+                            })).FirstOrDefault();
 
                             if (file != null)
                                 await ImportRouteAsync(file);

@@ -63,7 +63,7 @@ namespace Dorbefen.ViewModel
 		{
 			var service = e as ISensorService;
 			if (service != null)
-				OnSensorService_Detected((ISensorService)e);
+				OnSensorService_Detected(service);
 			// Runs for every detected service, not just sensor services, so a manager built with a
 			// null service initializes once one arrives.
 			Initialize();
