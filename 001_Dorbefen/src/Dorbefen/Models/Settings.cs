@@ -110,7 +110,7 @@ namespace Dorbefen.Models
 				string result = GetValueOrDefault<string>(UnitSystemProperty, null);
 				UnitSystem unitSystem;
 				// An unknown or unparsable stored name falls back to Metric.
-				if (result != null && Enum.TryParse(result.ToString(), out unitSystem))
+				if (result != null && Enum.TryParse(result, out unitSystem))
 				{
 					return unitSystem;
 				}
@@ -137,7 +137,7 @@ namespace Dorbefen.Models
 			{
 				string result = GetValueOrDefault<string>(TelemetryOptionProperty, null);
 				TelemetryOption option;
-				if (result != null && Enum.TryParse(result.ToString(), out option))
+				if (result != null && Enum.TryParse(result, out option))
 				{
 					return option;
 				}
@@ -165,7 +165,7 @@ namespace Dorbefen.Models
 				string result = GetValueOrDefault<string>(AutoPauseProperty, null);
 				bool autoPause;
 
-				if (result != null && bool.TryParse(result.ToString(), out autoPause))
+				if (result != null && bool.TryParse(result, out autoPause))
 				{
 					return autoPause;
 				}
@@ -211,13 +211,13 @@ namespace Dorbefen.Models
 				{
 					var settings = GetValueOrDefault<string>(ActivityRecorderProperty, null);
 					// No stored value gives default recorder settings.
-					if (settings == null || String.IsNullOrEmpty(settings.ToString()))
+					if (settings == null || String.IsNullOrEmpty(settings))
 					{
 						activityRecorder = new ActivityRecorderSettings();
 					}
 					else
 					{
-						using (var reader = new JsonTextReader(new System.IO.StringReader(settings.ToString())))
+						using (var reader = new JsonTextReader(new System.IO.StringReader(settings)))
 						{
 							var serializer = new JsonSerializer();
 							serializer.Converters.Add(new ActivityRecorderConverter());
@@ -259,7 +259,7 @@ namespace Dorbefen.Models
 				string result = GetValueOrDefault<string>(KeepScreenOnProperty, null);
 				bool keepScreenOn;
 
-				if (result != null && bool.TryParse(result.ToString(), out keepScreenOn))
+				if (result != null && bool.TryParse(result, out keepScreenOn))
 				{
 					return keepScreenOn;
 				}
