@@ -40,7 +40,7 @@ namespace Dynastream.Fit
          long end = headerSize + (long)dataSize;
          if (end + 2 > file.Length)
             throw new FitException("FIT file is truncated");
-         if (headerSize >= 14)
+         if (headerSize >= Fit.HeaderSize)
          {
             ushort headerCrc = BitConverter.ToUInt16(file, 12);
             if (headerCrc != 0 && headerCrc != CRC.Calc16(file, 12))
