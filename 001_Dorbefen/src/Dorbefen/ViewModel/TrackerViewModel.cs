@@ -367,7 +367,7 @@ namespace Dorbefen.ViewModel
 			_isLoadStopRequested = true;
 		}
 
-		private async Task MarkLoadedAsync()
+		private async Task StopLoadingAsync()
 		{
 			RequestLoadStop();
 			// Waiting on and at once releasing the semaphore blocks until any load in progress has
@@ -510,7 +510,7 @@ namespace Dorbefen.ViewModel
 			// the filter already applied until the command runs again.
 			Filter = new ActivityFilterViewModel(FilterToApply.Model?.Clone());
 
-			await MarkLoadedAsync();
+			await StopLoadingAsync();
 			await ReloadActivitiesAsync();
 		}
 
