@@ -292,7 +292,7 @@ namespace Dorbefen.ViewModel
 
         public async Task InitializeAsync()
         {
-            using (var wi = Work.Begin("Initialize", false))
+            using (var work = Work.Begin("Initialize", false))
             {
                 // Unlike the commands, this dereferences Model without a check, so it needs a
                 // recorder attached first.
@@ -319,7 +319,7 @@ namespace Dorbefen.ViewModel
                             var file = (await Platform.Current.UserInterface.OpenFiles(new OpenFileOptions
                             {
                                 SupportedTypes = { ".fit" }
-                            }) as IEnumerable<ILocalFile>).FirstOrDefault();
+                            })).FirstOrDefault();
 
                             if (file != null)
                                 await ImportRouteAsync(file);

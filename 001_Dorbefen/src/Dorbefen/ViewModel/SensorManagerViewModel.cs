@@ -51,19 +51,19 @@ namespace Dorbefen.ViewModel
 			// hence Work must exist before this call.
 			OnSensorService_Detected(sensorService);
 		}
-		void OnSensorService_Detected(ISensorService sensor)
+		void OnSensorService_Detected(ISensorService sensorService)
 		{
-			SensorService = sensor;
-			if (sensor == null)
+			SensorService = sensorService;
+			if (sensorService == null)
 				return;
 
-			IsScanning = sensor.IsScanning;
+			IsScanning = sensorService.IsScanning;
 		}
 		void OnServiceLocator_ServiceDetected(object sender, object e)
 		{
 			var service = e as ISensorService;
 			if (service != null)
-				OnSensorService_Detected((ISensorService)e);
+				OnSensorService_Detected(service);
 			// Runs for every detected service, not just sensor services, so a manager built with a
 			// null service initializes once one arrives.
 			Initialize();

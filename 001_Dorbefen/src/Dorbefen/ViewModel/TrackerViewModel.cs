@@ -122,9 +122,8 @@ namespace Dorbefen.ViewModel
 		private bool IsActivityMatchingFilter(ActivityViewModel activity, bool addToFiltered = true)
 		{
 			var processed = false;
-			var filterModel = _filter.Model;
 
-			if (filterModel == null)
+			if (_filter.Model == null)
 			{
 				_activities.Add(activity);
 				processed = true;
@@ -209,9 +208,7 @@ namespace Dorbefen.ViewModel
 			get { return _user; }
 			private set
 			{
-				var oldUser = _user;
-
-				if (oldUser != value)
+				if (_user != value)
 				{
 					_user = value;
 					RaisePropertyChanged(nameof(User));
@@ -276,10 +273,7 @@ namespace Dorbefen.ViewModel
 			get { return _isRefreshing; }
 			private set
 			{
-				var oldValue = _isRefreshing;
-				var newValue = value;
-
-				if (oldValue != newValue)
+				if (_isRefreshing != value)
 				{
 					_isRefreshing = value;
 					RaisePropertyChanged(nameof(IsRefreshing));
@@ -366,16 +360,16 @@ namespace Dorbefen.ViewModel
 			})); }
 		}
 
-		private void StartDownloadActivities()
+		private void RequestLoadStop()
 		{
 			// Setting this makes a running AddActivitiesFiltered loop leave at its next pass;
 			// LoadActivities resets it before each new load.
-			_loadAllActivities = true;
+			_isLoadStopRequested = true;
 		}
 
-		private async Task MarkLoadedAsync()
+		private async Task StopLoadingAsync()
 		{
-			StartDownloadActivities();
+			RequestLoadStop();
 			// Waiting on and at once releasing the semaphore blocks until any load in progress has
 			// finished, so the reload that follows starts only after it has seen the stop request.
 			await _refreshSemaphore.WaitAsync();
@@ -393,7 +387,7 @@ namespace Dorbefen.ViewModel
 				{
 					// This must be cleared before loading, or a stop request left over from
 					// ApplyFilter would end this load before its first fetch.
-					_loadAllActivities = false;
+					_isLoadStopRequested = false;
 
 					using (BackgroundWork.Begin(Strings.Loading, false))
 					{
@@ -427,7 +421,7 @@ namespace Dorbefen.ViewModel
 			// with no hits on the first page keeps paging back instead of showing an empty list.
 			while (anyMatched == false)
 			{
-				if (_loadAllActivities == true)
+				if (_isLoadStopRequested == true)
 				{
 					break;
 				}
@@ -467,7 +461,7 @@ namespace Dorbefen.ViewModel
 			}
 		}
 
-		private bool _loadAllActivities = false;
+		private bool _isLoadStopRequested = false;
 
 		private const int MaxEmptyPages = 12;
 
@@ -516,7 +510,7 @@ namespace Dorbefen.ViewModel
 			// the filter already applied until the command runs again.
 			Filter = new ActivityFilterViewModel(FilterToApply.Model?.Clone());
 
-			await MarkLoadedAsync();
+			await StopLoadingAsync();
 			await ReloadActivitiesAsync();
 		}
 
