@@ -28,16 +28,16 @@ namespace Dorbefen.ViewModel
         public BaseViewModel(ViewModelLocator viewModelLocator)
         {
             this.ViewModelLocator = viewModelLocator;
-            // Any PlaceholderHolder message sent through the default messenger runs Cleanup on
+            // Any StopWorkMessage message sent through the default messenger runs Cleanup on
             // every registered instance, which drops this registration.
-            Messenger.Default.Register<PlaceholderHolder>(this, OnStopWork);
+            Messenger.Default.Register<StopWorkMessage>(this, OnStopWork);
         }
 
         public override void Cleanup()
         {
-            // Only the PlaceholderHolder registration is removed here; subclasses that register
+            // Only the StopWorkMessage registration is removed here; subclasses that register
             // other messages must unregister them in their own override.
-            Messenger.Default.Unregister<PlaceholderHolder>(this);            
+            Messenger.Default.Unregister<StopWorkMessage>(this);            
         }
 
         /// <summary>
@@ -58,7 +58,7 @@ namespace Dorbefen.ViewModel
             get { return backgroundWork; }
         }
 
-        private void OnStopWork(PlaceholderHolder message)
+        private void OnStopWork(StopWorkMessage message)
         {
             Cleanup();
         }
