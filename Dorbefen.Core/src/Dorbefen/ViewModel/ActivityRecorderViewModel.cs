@@ -261,8 +261,8 @@ namespace Dorbefen.ViewModel
         }
 
         /// <summary>
-        /// This is async void because it is an event handler. An exception from RefreshAsync is not
-        /// caught here.
+        /// This is async void because it is an event handler, so an exception from RefreshAsync is
+        /// logged and shown here.
         /// </summary>
         private async void Model_Finished(object sender, ActivityRecorderEventArgs e)
         {
@@ -270,7 +270,15 @@ namespace Dorbefen.ViewModel
             RaisePropertyChanged(() => IsStarted);
             // The local view model is refreshed after finishing, which picks up the finished
             // activity.
-            await ViewModelLocator.Local.RefreshAsync();
+            try
+            {
+                await ViewModelLocator.Local.RefreshAsync();
+            }
+            catch (Exception ex)
+            {
+                XTools.Diagnostics.Log.Error(ex);
+                Platform.Current.UserInterface.DialogService.ShowError(ex);
+            }
         }
 
         private void Model_Started(object sender, ActivityRecorderEventArgs e)

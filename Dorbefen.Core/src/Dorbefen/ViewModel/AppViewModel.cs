@@ -305,7 +305,15 @@ namespace Dorbefen.ViewModel
 							await CurrentTracker.ReloadActivitiesAsync();
 						}
 
-						await ViewModelLocator.Local.RefreshAsync();
+						try
+						{
+							await ViewModelLocator.Local.RefreshAsync();
+						}
+						catch (Exception ex)
+						{
+							XTools.Diagnostics.Log.Error(ex);
+							Platform.Current.UserInterface.DialogService.ShowError(ex);
+						}
 					}));
 			}
 		}
