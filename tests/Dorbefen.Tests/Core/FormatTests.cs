@@ -88,6 +88,12 @@ namespace Dorbefen.Tests.Core
             Assert.Equal(new[] { T0, T0.AddSeconds(5) }, activity.TimeFrames.Select(f => f.Timestamp));
             Assert.Equal(30f, activity.TimeFrames[1].Speed.GetValueAs(SpeedUnit.KilometerPerHour));
             Assert.Equal(85, activity.MaxCadence);
+
+            // Version 1.05 files hold altitude in tens of metres; 1.06 ones in metres.
+            activity = await Import(a => new HrmImporter(a), Encoding.ASCII.GetBytes("[Params]\nVersion=105\nMode=100\nInterval=5\n\n[HRData]\n120\t12\n"));
+            Assert.Equal(120f, activity.TimeFrames[0].Altitude.Value.GetValueAs(DistanceUnit.Meter));
+            activity = await Import(a => new HrmImporter(a), Encoding.ASCII.GetBytes("[Params]\nVersion=106\nSMode=00100000\nInterval=5\n\n[HRData]\n120\t12\n"));
+            Assert.Equal(12f, activity.TimeFrames[0].Altitude.Value.GetValueAs(DistanceUnit.Meter));
         }
 
         [Fact]

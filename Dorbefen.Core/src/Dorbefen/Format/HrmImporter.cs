@@ -23,7 +23,7 @@ namespace Dorbefen.Format
 			Power
 		}
 
-		private readonly static Version HrmVersion106 = new Version("1.05");
+		private readonly static Version HrmVersion105 = new Version("1.05");
 		private readonly static Version HrmVersion107 = new Version("1.07");
 		private readonly static Version HrmVersion200 = new Version("2.00");
 		private readonly static Version HrmVersion300 = new Version("3.00");
@@ -76,14 +76,14 @@ namespace Dorbefen.Format
 		}
 
 		/// <summary>
-		/// Only files whose version equals HrmVersion106 get altitude scaled by ten ("12" becomes
+		/// Only files whose version equals HrmVersion105 get altitude scaled by ten ("12" becomes
 		/// 120); all others take the value as is.
 		/// </summary>
 		private Distance ConvertAlititude(string text)
 		{
 			return new Distance
 			{
-				Value = m_version == HrmVersion106
+				Value = m_version == HrmVersion105
 					? Convert.ToInt32(text) * 10.0f
 					: Convert.ToInt32(text),
 				Unit = m_unitSystem == UnitSystem.Metric ? DistanceUnit.Meter : DistanceUnit.Foot
@@ -122,9 +122,8 @@ namespace Dorbefen.Format
 
 					if (HasAttribute(line, "Version", out value))
 					{
-						// A "Version=106" line becomes "1.0.6" after the two inserts: the second
-						// position is handled first so the earlier insert does not shift it.
-						m_version = new Version(value.Insert(2, ".").Insert(1, "."));
+						// A "Version=106" line becomes "1.06", the form of the constants above.
+						m_version = new Version(value.Insert(1, "."));
 						continue;
 					}
 					if (HasAttribute(line, "Mode", out value))
