@@ -22,5 +22,11 @@ namespace Dorbefen.Tests.Forms
             fields[1].GestureRecognizers.OfType<TapGestureRecognizer>().Single().SendTapped(fields[1]);
             Assert.Equal(SimpleDataFieldType.Cadence, page1.DataFields[1]);
         }
+
+        [Fact]
+        public void TheHeartRateConverterShowsBeatsPerMinute()
+        {
+            Assert.Equal("150 bpm", new Dorbefen.Forms.Converters.HeartRateConverter().Convert(150, typeof(string), "true", null));
+        }
     }
 }

@@ -89,6 +89,13 @@ namespace Dorbefen.Helpers
             return withUnits ? text + " W" : text;
         }
 
+        /// <summary>Beats per minute as "0", or "0 bpm" withUnits.</summary>
+        public static string FormatHeartRate(int beatsPerMinute, bool withUnits)
+        {
+            var text = beatsPerMinute.ToString(CultureInfo.CurrentCulture);
+            return withUnits ? text + " bpm" : text;
+        }
+
         /// <summary>Revolutions per minute as "0", or "0 rpm" withUnits.</summary>
         public static string FormatCadence(int revolutionsPerMinute, bool withUnits)
         {

@@ -40,8 +40,7 @@ namespace Dorbefen.Forms.Converters
     }
 
     /// <summary>
-    /// Shares the parameter handling of the other converters here; the formatting call matches
-    /// PowerConverter's.
+    /// Shares the parameter handling of the other converters here.
     /// </summary>
     public class HeartRateConverter: IValueConverter
     {
@@ -49,7 +48,7 @@ namespace Dorbefen.Forms.Converters
         {
             var adjustedForDate = parameter != null ? System.Convert.ToBoolean(parameter) : false;
 
-            return ConversionHelper.FormatPower(System.Convert.ToInt32(value), adjustedForDate);
+            return ConversionHelper.FormatHeartRate(System.Convert.ToInt32(value), adjustedForDate);
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
